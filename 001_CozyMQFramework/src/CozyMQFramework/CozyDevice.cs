@@ -67,6 +67,42 @@ namespace CozyMQFramework
             digits = new char[1024];
         }
 
+        cozyMain owner;
+        public CozyClientType eClientType;
+        public int retryTime;
+
+        public CozyDevice(cozyMain main)
+        {
+            owner = main;
+            digits = new char[1024];
+        }
+
+        /// <summary>Connects to endpointin; after a failure Reconnect retries, first after retryTime ms.</summary>
+        public int CreateConnection2(string endpointin)
+        {
+            endpoint = endpointin;
+            rDelayTime = retryTime;
+            return ConnectDevice(endpointin);
+        }
+
+        /// <summary>Which of a device's addresses is used; text other than a known name is UNKNOWN.</summary>
+        public class CozyClientType
+        {
+            public static readonly CozyClientType UNKNOWN = new CozyClientType("UNKNOWN");
+            public static readonly CozyClientType FIRST = new CozyClientType("FIRST");
+            readonly string sName;
+
+            CozyClientType(string name)
+            {
+                sName = name;
+            }
+
+            public static CozyClientType valueOf(string name)
+            {
+                return name == FIRST.sName ? FIRST : UNKNOWN;
+            }
+        }
+
         public CozyDeviceMeters DeviceMeters
         {
             get
@@ -190,9 +226,8 @@ namespace CozyMQFramework
 
         /// <summary>
         /// Turns on keep-alive, disables Nagle and uses a zero-timeout linger, so Close resets the
-        /// connection rather than draining. The IOControl payload is three 32-bit values: on/off,
-        /// idle time and probe interval in milliseconds. With the defaults that is 1, 10000 and
-        /// 10000.
+        /// connection rather than draining. Idle time and probe interval are given in milliseconds
+        /// and set in whole seconds through the portable TCP keep-alive options.
         /// </summary>
         public void SetTcpKeepAlive(bool iskeepalive, int starttime = 10 * 1000, int interval = 10 * 1000)
         {
@@ -204,21 +239,15 @@ namespace CozyMQFramework
             if (client.Client == null)
             { return; }
 
-            client.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
+            client.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, iskeepalive);
             client.Client.NoDelay = true;
             client.Client.LingerState = new LingerOption(true, 0);
             client.Client.SendBufferSize = 5024000;
             client.Client.ReceiveBufferSize = 5024000;
 
-            uint dummy = 0;
-            byte[] inOptionValues = new byte[Marshal.SizeOf(dummy) * 3];
-
-            BitConverter.GetBytes((uint)(iskeepalive ? 1 : 0)).CopyTo(inOptionValues, 0);
-            BitConverter.GetBytes((uint)starttime).CopyTo(inOptionValues, Marshal.SizeOf(dummy));
-            BitConverter.GetBytes((uint)interval).CopyTo(inOptionValues, Marshal.SizeOf(dummy) * 2);
-
             // Set KeepAlive Start
-            client.Client.IOControl(IOControlCode.KeepAliveValues, inOptionValues, null);
+            client.Client.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.TcpKeepAliveTime, starttime / 1000);
+            client.Client.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.TcpKeepAliveInterval, interval / 1000);
         }
 
             /// <summary>

@@ -212,6 +212,13 @@ namespace CozyMQFramework
         }
 
         /// <summary>
+        /// Subclass can over ride this method to act once cozyMain has created the device's connection
+        /// </summary>
+        public virtual void OnCreateConnection()
+        {
+        }
+
+        /// <summary>
         /// Subclass can over ride this method to detect when the device is reconnected
         /// </summary>
         public virtual void OnReconnected()

@@ -32,7 +32,7 @@ namespace CozyMQFramework
 
         public enum LogLevel
         {
-            ERROR,
+            LOGERROR,
             NORMAL,
             DEBUG
         }
@@ -54,7 +54,7 @@ namespace CozyMQFramework
                 eLevel = LoggerLevel.Debug;
 
             }
-            if (logLevel == LogLevel.ERROR)
+            if (logLevel == LogLevel.LOGERROR)
             {
                 eLevel = LoggerLevel.Error;
             }
@@ -150,7 +150,7 @@ namespace CozyMQFramework
         /// Runs reads until Close cancels the token; after any read failure the device reconnects
         /// and reading resumes.
         /// </summary>
-        async Task reconnectAsync(CozyDevice Device)
+        internal async Task reconnectAsync(CozyDevice Device)
         {
             while (!cs.Token.IsCancellationRequested)
             {
@@ -647,13 +647,12 @@ namespace CozyMQFramework
 
             if (iFound != -1)
             {
-                // Start and length use 5, not the length of "LicenserIp=", so the value returned
-                // begins inside the property name.
-                int iFoundend = sConnString.IndexOf('|', iFound + 5);
+                int nStart = iFound + "LicenserIp=".Length;
+                int iFoundend = sConnString.IndexOf('|', nStart);
 
                 if (iFoundend != -1)
                 {
-                    string sValue = sConnString.Substring(iFound + 5, iFoundend - iFound - 5);
+                    string sValue = sConnString.Substring(nStart, iFoundend - nStart);
 
                     return sValue;
                 }
