@@ -101,6 +101,10 @@ internal sealed partial class NorenSessionCallback : CozyDeviceCallback
             AddRespSCBmap(StringCache.du(-1111184926), new GetClientsResponseCallback());
             AddRespSCBmap(StringCache.du(-1111184909), new GetClientsResponseCallback());
 
+            AddRespSCBmap(NorenConstants.HOLDINGINFO, new GetHoldingsCallback());
+            AddRespSCBmap(NorenConstants.bLQ, new GetUserDetailsCallback());
+            AddRespSCBmap(NorenConstants.bLR, new GetAccountDetailsCallback());
+
             AddRespSCBmap(StringCache.du(-1111184959), new GetAllProductsCallback());
             AddRespSCBmap(NorenConstants.ConfigTextE, new GetScripsCallback());
             AddRespSCBmap(StringCache.du(-1111184944), new GetAuScripsInfoCallback());

@@ -2,14 +2,9 @@
 
 using System;
 using CozyMQFramework;
-using OmsEntities;
 using OmsProtos;
 using MilaBex;
 using SyreVex;
-using UFT_Entities;
-using static OmsCommonUtils.OmsGenCalls;
-using static OmsCommonUtils.OmsGenApi;
-using static OmsCommonUtils.OmsGenUi;
 
 #endregion
 
@@ -370,8 +365,8 @@ namespace NorenBluApi
             oBrLineParams[1] = n.BASKET_UNIQ_ID;
             oBrLineParams[2] = BasketOrdId;
 
-            // IsUnique is false here, and the removal must pass the same value.
-            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_AddSubscription(n.NSTM_APINC_BLUBASKETORDER_UNIQID_LINE_UPDATES, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, oBrLineParams, new ElseMessageCallback<BluBroadcastParams>(BluInstanceHolder.Instance.OnBluUpatesInst), IsUnique: false);
+            // The last argument is false here, and the removal must pass the same value.
+            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_AddSubscription(n.NSTM_APINC_BLUBASKETORDER_UNIQID_LINE_UPDATES, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, oBrLineParams, new ElseMessageCallback<BluBroadcastParams>(BluInstanceHolder.Instance.OnBluUpatesInst), false);
 
             return true;
         }
@@ -385,7 +380,7 @@ namespace NorenBluApi
             oBrLineParams[1] = n.BASKET_UNIQ_ID;
             oBrLineParams[2] = BasketOrdId;
 
-            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_RemoveSubscription(n.NSTM_APINC_BLUBASKETORDER_UNIQID_LINE_UPDATES, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, oBrLineParams, IsUnique: false);
+            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_RemoveSubscription(n.NSTM_APINC_BLUBASKETORDER_UNIQID_LINE_UPDATES, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, oBrLineParams, false);
 
             return true;
         }

@@ -15,7 +15,7 @@ internal sealed class ElseMessageCallback<T> : CozyDeviceCallback where T : IExt
     {
         // Only the Size bytes from Offset are read, because the buffer may hold more than this
         // message.
-        var rsp = lMsg.Data.ProtoDeSerializer<T>( lMsg.Offset, lMsg.Size,true);
+        var rsp = UFT_Convertor.ProtoDeSerializer<T>(lMsg.Data, lMsg.Offset, lMsg.Size, true);
         if (rsp != null)
         {
             if (this.m_callback != null)

@@ -3,7 +3,6 @@ using MilaBex;
 using CozyMQFramework;
 using CozyMQSpace.Core.Utils;
 using ProtoBuf;
-using CozyMQ;
 using OmsProtos;
 
 namespace NorenBluApi

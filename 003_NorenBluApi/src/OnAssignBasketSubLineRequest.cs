@@ -3,7 +3,6 @@ using MilaBex;
 using CozyMQSpace.Core.Utils;
 using ProtoBuf;
 using CozyMQFramework;
-using CozyMQ;
 using OmsProtos;
 
 namespace NorenBluApi

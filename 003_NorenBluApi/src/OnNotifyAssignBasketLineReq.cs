@@ -2,7 +2,6 @@ using MilaBex;
 using CozyMQSpace.Core.Utils;
 using ProtoBuf;
 using CozyMQFramework;
-using CozyMQ;
 using OmsProtos;
 
 namespace NorenBluApi

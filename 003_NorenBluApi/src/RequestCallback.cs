@@ -15,7 +15,7 @@ internal sealed class RequestCallback<T> : CozyServiceCallback where T : IExtens
         // Messages that are not requests are skipped here but still reach the base notification.
         if (IsRequest())
         {
-            var rsp = this.PayLoad.ProtoDeSerializer<T>(true);
+            var rsp = UFT_Convertor.ProtoDeSerializer<T>(this.PayLoad, true);
             if (rsp != null)
             {
                 if (m_callback != null)

@@ -27,7 +27,7 @@ internal sealed class ResponseCallback<T> : CozyServiceCallback where T : IExten
         }
         else if (IsResponse())
         {
-            var rsp = this.PayLoad.ProtoDeSerializer<T>(true);
+            var rsp = UFT_Convertor.ProtoDeSerializer<T>(this.PayLoad, true);
             // A payload that fails to deserialize is dropped without telling the handler.
             if (rsp != null)
             {

@@ -337,6 +337,16 @@ namespace AlgoPlugin
             Fixed
         }
 
+        /// <summary>
+        /// AlgoOptionList.algoFieldType codes: 1 pick list, 2 free text, 3 text even with options.
+        /// </summary>
+        public enum AlgoFieldType
+        {
+            YesNo = 1,
+            Numeric = 2,
+            Text = 3
+        }
+
         public enum prefGroup
         {
             Init,

@@ -1,4 +1,3 @@
-using FontAwesome.WPF;
 using SyreVex;
 using System.ComponentModel.Composition;
 using System.Windows.Media.Imaging;
@@ -97,6 +96,8 @@ namespace AlgoPlugin
         public string PluginVersion { get; set; } = AlgoConstant.PLUGIN_VERSION;
 
         public int NPlugSchema { get; set; } = AlgoConstant.PLUGIN_SCHEMA;
+
+        public string PluginIntegrationID { get; set; }
 
         public string PluggerRoleKey { get; set; } = AlgoConstant.PLUGIN_EDIT_ROLE;
 

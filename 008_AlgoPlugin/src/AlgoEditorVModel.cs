@@ -6,14 +6,14 @@ using System.Windows;
 using System.Windows.Input;
 using OmsProtos;
 using SyreVex;
-using SyreVex.Controls;
 using AlgoPlugin.Store;
-using SyreVex.Store;
 using DevExpress.Xpf.Editors;
 using DevExpress.Mvvm;
 using System.Runtime.CompilerServices;
 using System.Linq;
 using System.Windows.Threading;
+using static AlgoPlugin.AlgoConstant;
+using static SyreVex.ApiConstants;
 
 namespace AlgoPlugin
 {
@@ -1223,7 +1223,7 @@ namespace AlgoPlugin
             }
             catch 
             {
-                AlgoPluginStore.uftactions.AddLog("Failed to load Algo", string.Empty, LogMsgType.Error);
+                AlgoPluginStore.uftactions.AddLog("Failed to load Algo", string.Empty, LogMsgType.ERROR);
             }
 
             // This line sits outside the try block, and the catch swallows every exception, so the
@@ -1527,29 +1527,29 @@ namespace AlgoPlugin
                 srcMap["Modify to XTND LMT Price"].Select(AlgoDataHelper.ModActionOnLinePrice(algoDef.ModifyOnLinePrice));
             }
 
-            if (algoDef.ShouldSerializeEvleriaTradeTerminalModAction())
+            if (algoDef.ShouldSerializeNorenTradeTerminalModAction())
             {
-                srcMap["TT"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.EvleriaTradeTerminalModAction));
+                srcMap["TT"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.NorenTradeTerminalModAction));
             }
             
-            if (algoDef.ShouldSerializeEvleriaFixWorkedModAction())
+            if (algoDef.ShouldSerializeNorenFixWorkedModAction())
             {
-                srcMap["FIXWO"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.EvleriaFixWorkedModAction));
+                srcMap["FIXWO"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.NorenFixWorkedModAction));
             }
 
-            if (algoDef.ShouldSerializeEvleriaFixDmaAlgoModAction())
+            if (algoDef.ShouldSerializeNorenFixDmaAlgoModAction())
             {
-                srcMap["FIXDMAL"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.EvleriaFixDmaAlgoModAction));
+                srcMap["FIXDMAL"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.NorenFixDmaAlgoModAction));
             }
 
-            if (algoDef.ShouldSerializeEvleriaFix1touchAlgoModAction())
+            if (algoDef.ShouldSerializeNorenFix1touchAlgoModAction())
             {
-                srcMap["FIX1TAL"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.EvleriaFix1touchAlgoModAction));
+                srcMap["FIX1TAL"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.NorenFix1touchAlgoModAction));
             }
 
-            if (algoDef.ShouldSerializeEvleriaFixWorkedAlgoModAction())
+            if (algoDef.ShouldSerializeNorenFixWorkedAlgoModAction())
             {
-                srcMap["FIXWOAL"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.EvleriaFixWorkedAlgoModAction));
+                srcMap["FIXWOAL"].Select(AlgoDataHelper.ModActionOnOrdSrc(algoDef.NorenFixWorkedAlgoModAction));
             }
         }
 
@@ -2253,9 +2253,9 @@ namespace AlgoPlugin
         public void ResetWindow(bool bGetAlgoNames = true)
         {
             string strMBoxMsg = "Do you want to Refresh Algo Editor ?";
-            MsgBoxResults result = AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strMBoxMsg, MsgBoxButtons.YesNo);
+            int result = AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strMBoxMsg, MsgBoxButtons.YES_NO);
 
-            if (result != MsgBoxResults.Yes)
+            if (result != 1)
                 return;
 
             AlgoPluginStore.algoEditor.comboAlgo.SelectedIndex = -1;
@@ -2400,7 +2400,7 @@ namespace AlgoPlugin
 
             if (optionlistMap["Price Offset Based"].selectedIndex != -1)
             {
-                algoDefinition.PriceOffsetBsd = AlgoDataHelper.GetLibUI_OffsetBased(optionlistMap["Price Offset Based"].SelectedOption).GetIntValue();
+                algoDefinition.PriceOffsetBsd = AlgoDataHelper.GetLibUI_OffsetBased(optionlistMap["Price Offset Based"].SelectedOption, false).GetIntValue();
             }
 
             if (optionlistMap["Modify Order Event"].selectedIndex != -1)
@@ -2416,7 +2416,7 @@ namespace AlgoPlugin
             if (optionlistMap["Modify PriceOffset Based"].selectedIndex != -1)
             {
                 algoDefinition.ModifyPriceOffsetBsd = AlgoDataHelper.GetLibUI_OffsetBased(
-                                                                                optionlistMap["Modify PriceOffset Based"].SelectedOption).GetIntValue();
+                                                                                optionlistMap["Modify PriceOffset Based"].SelectedOption, false).GetIntValue();
             }
 
             if (optionlistMap["Place OrderTick Type"].selectedIndex != -1)
@@ -2641,37 +2641,37 @@ namespace AlgoPlugin
 
             if (optionlistMap["End Modify Order Event"].selectedIndex != -1)
             {
-                algoDefinition.EndModifyOrdEvent = AlgoDataHelper.GetLibUI_EndModEvent(optionlistMap["End Modify Order Event"].SelectedOption).GetIntValue();
+                algoDefinition.EndModifyOrdEvent = AlgoDataHelper.GetLibUI_EndModEvent(optionlistMap["End Modify Order Event"].SelectedOption, false).GetIntValue();
             }
 
             if (optionlistMap["End Modify Tick Type"].selectedIndex != -1)
             {
-                algoDefinition.EndModifyOrdTickType = AlgoDataHelper.GetLibUI_EndOrdTickType(optionlistMap["End Modify Tick Type"].SelectedOption).GetIntValue();
+                algoDefinition.EndModifyOrdTickType = AlgoDataHelper.GetLibUI_EndOrdTickType(optionlistMap["End Modify Tick Type"].SelectedOption, false).GetIntValue();
             }
 
             if (optionlistMap["TT"].selectedIndex != -1)
             {
-                algoDefinition.EvleriaTradeTerminalModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["TT"].SelectedOption);
+                algoDefinition.NorenTradeTerminalModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["TT"].SelectedOption);
             }
 
             if (optionlistMap["FIXWO"].selectedIndex != -1)
             {
-                algoDefinition.EvleriaFixWorkedModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIXWO"].SelectedOption);
+                algoDefinition.NorenFixWorkedModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIXWO"].SelectedOption);
             }
 
             if (optionlistMap["FIXDMAL"].selectedIndex != -1)
             {
-                algoDefinition.EvleriaFixDmaAlgoModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIXDMAL"].SelectedOption);
+                algoDefinition.NorenFixDmaAlgoModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIXDMAL"].SelectedOption);
             }
 
             if (optionlistMap["FIX1TAL"].selectedIndex != -1)
             {
-                algoDefinition.EvleriaFix1touchAlgoModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIX1TAL"].SelectedOption);
+                algoDefinition.NorenFix1touchAlgoModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIX1TAL"].SelectedOption);
             }
 
             if (optionlistMap["FIXWOAL"].selectedIndex != -1)
             {
-                algoDefinition.EvleriaFixWorkedAlgoModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIXWOAL"].SelectedOption);
+                algoDefinition.NorenFixWorkedAlgoModAction = AlgoDataHelper.ModActionOnOrdSrc(optionlistMap["FIXWOAL"].SelectedOption);
             }
             if (optionlistMap["Modify to XTND LMT Price"].selectedIndex != -1)
             {
@@ -2970,7 +2970,7 @@ namespace AlgoPlugin
                 UpdateFieldRequirement(ref arrFields, 41, algoExeSettings["MKT Type"]);
                 if (IsAlgoFieldRequired(algoExeSettings["MKT Type"]))
                 {
-                    algoExecutor.MktType = GeneralConvertor.GetIntValue(AlgoDataHelper.GetLibUI_MKT_Type(algoExeSettings["MKT Type"].fieldValue));
+                    algoExecutor.MktType = GeneralConvertor.GetIntValue(AlgoDataHelper.GetLibUI_MKT_Type(algoExeSettings["MKT Type"].fieldValue, false));
                 }
 
                 UpdateFieldRequirement(ref arrFields, 59, algoExeSettings["Product"]);
@@ -3105,28 +3105,28 @@ namespace AlgoPlugin
                 if (IsAlgoFieldRequired(algoExeSettings["Price State 1"]))
                 {
                     algoExecutor.PriceChangeDir = AlgoDataHelper.GetLibUI_Direction(
-                                                         algoExeSettings["Price State 1"].fieldValue).GetBoolValue();
+                                                         algoExeSettings["Price State 1"].fieldValue, false).GetBoolValue();
                 }
 
                 UpdateFieldRequirement(ref arrFields, 46, algoExeSettings["Price State 2"]);
                 if (IsAlgoFieldRequired(algoExeSettings["Price State 2"]))
                 {
                     algoExecutor.PriceChangeDir2 = AlgoDataHelper.GetLibUI_Direction(
-                                                         algoExeSettings["Price State 2"].fieldValue).GetBoolValue();
+                                                         algoExeSettings["Price State 2"].fieldValue, false).GetBoolValue();
                 }
 
                 UpdateFieldRequirement(ref arrFields, 47, algoExeSettings["Modify Partc State 1"]);
                 if (IsAlgoFieldRequired(algoExeSettings["Modify Partc State 1"]))
                 {
                     algoExecutor.ModifyDir = AlgoDataHelper.GetLibUI_Direction(
-                                                         algoExeSettings["Modify Partc State 1"].fieldValue).GetBoolValue();
+                                                         algoExeSettings["Modify Partc State 1"].fieldValue, false).GetBoolValue();
                 }
 
                 UpdateFieldRequirement(ref arrFields, 48, algoExeSettings["Modify Partc State 2"]);
                 if (IsAlgoFieldRequired(algoExeSettings["Modify Partc State 2"]))
                 {
                     algoExecutor.ModifyDir2 = AlgoDataHelper.GetLibUI_Direction(
-                                                         algoExeSettings["Modify Partc State 2"].fieldValue).GetBoolValue();
+                                                         algoExeSettings["Modify Partc State 2"].fieldValue, false).GetBoolValue();
                 }
 
 
@@ -3147,7 +3147,7 @@ namespace AlgoPlugin
                     // This writes the same field as Price State 1. Because it runs later, the
                     // index direction wins when both have values.
                     algoExecutor.PriceChangeDir = AlgoDataHelper.GetLibUI_Direction(
-                                                         algoExeSettings["Index Price Direction"].fieldValue).GetBoolValue();
+                                                         algoExeSettings["Index Price Direction"].fieldValue, false).GetBoolValue();
                 }
 
                 UpdateFieldRequirement(ref arrFields, 55, algoExeSettings["Index Price"]);
@@ -3353,9 +3353,9 @@ namespace AlgoPlugin
             }
 
             string strMBoxMsg = "Do you want to delete Algo : " + selectedAlgo;
-            MsgBoxResults result = AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strMBoxMsg, MsgBoxButtons.YesNo);
+            int result = AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strMBoxMsg, MsgBoxButtons.YES_NO);
 
-            if (result != MsgBoxResults.Yes)
+            if (result != 1)
                 return;
 
             // The name is copied before selectedAlgo is cleared so the toast can still show it.

@@ -10,14 +10,19 @@ namespace AlgoPlugin
     using static AlgoPlugin.Store.AlgoData;
     using static SyreVex.ApiConstants;
     using static SyreVex.GenericExtensions;
-    using static OmsProtos.AlgoDefinition.Types;
     using static Store.AlgoDataHelper;
-    using static Store.AlgoPluginStore;
+    using static AlgoPlugin.AlgoPluginStore;
     using static Store.AlgoRequestHndler;
 
     public partial class AlgoOrdEntryVModel : Store.AlgoData
     {
         #region Commands and Fields
+        RelayCommand jz, ka, kb, kc, kd, ke, kf, kg;
+        ObservableCollection<string> ki;
+        bool kj, kk, kn, ko, kp, kq, kv, le;
+        string kr, ks, kt, kw, kx, ky, kz, la, lb;
+        long ku;
+        int lc, ld;
 
         public string placeBtnTxt
         {
@@ -258,7 +263,7 @@ namespace AlgoPlugin
 
                 // Pause quantity is recalculated only for fresh orders here; modify and view keep
                 // the quantities that came with the order.
-                if (algoEntryMode == AlgoEntryMode.NEW || algoEntryMode == AlgoEntryMode.REPEAT)
+                if (algoEntryMode == AlgoEntryMode.Create || algoEntryMode == AlgoEntryMode.Place)
                     RecalPauseQty();
             }
             else
@@ -276,7 +281,7 @@ namespace AlgoPlugin
                 bDisableProduct = false;
                 // In modify mode the product list comes from the exchange of the first basket
                 // line; the null-conditional lets a line without scrip info pass a null exchange.
-                if (algoEntryMode == AlgoEntryMode.MOD_PENDING && multiLineItems.Count > 0)
+                if (algoEntryMode == AlgoEntryMode.Modify && multiLineItems.Count > 0)
                     LoadProductsForExch(multiLineItems[0].curBluInfo.scripInfo?.Exchange);
 
                 RecalPauseQty();
@@ -296,7 +301,7 @@ namespace AlgoPlugin
         }
 
         /// <summary>
-        /// Keeps the modify flag and button text in step with the mode; only VIEW_ACTIVE disables
+        /// Keeps the modify flag and button text in step with the mode; only View disables
         /// editing. SetWindowMode later sets more specific captions.
         /// </summary>
         public AlgoEntryMode algoEntryMode
@@ -310,28 +315,28 @@ namespace AlgoPlugin
                 OnPropertyChanged("algoEntryMode");
                 switch (p_algoEntryMode)
                 {
-                    case AlgoEntryMode.NEW:
+                    case AlgoEntryMode.Create:
                         b_EnableMod = true;
                         placeBtnTxt = "Place Algo";
                         break;
 
-                    case AlgoEntryMode.REPEAT:
+                    case AlgoEntryMode.Place:
                         b_EnableMod = true;
                         placeBtnTxt = "Place Algo";
                         break;
 
-                    case AlgoEntryMode.MOD_PENDING:
+                    case AlgoEntryMode.Modify:
                         b_EnableMod = true;
                         placeBtnTxt = "Modify Line";
                         break;
 
-                    case AlgoEntryMode.VIEW_ACTIVE:
+                    case AlgoEntryMode.View:
                         b_EnableMod = false;
                         placeBtnTxt = "Place Algo";
                         break;
 
-                    case AlgoEntryMode.MULTI_REVIEW:
-                    case AlgoEntryMode.UNDERLINE_REVIEW:
+                    case AlgoEntryMode.Multi_LUCreate:
+                    case AlgoEntryMode.Multi_LUEdit:
                         b_EnableMod = true;
                         placeBtnTxt = "Submit";
                         break;
@@ -344,17 +349,17 @@ namespace AlgoPlugin
 
         /// <summary>
         /// Sets captions, enabled panels and the venue list for the given entry mode. The BluType
-        /// picks the caption suffix: NONE gives " Basket", MULTI_LINE gives " Line", anything else
-        /// gives " UnderLine", so NEW with MULTI_LINE shows "Create Line".
+        /// picks the caption suffix: Basket gives " Basket", Line gives " Line", anything else
+        /// gives " UnderLine", so Create with Line shows "Create Line".
         /// </summary>
         public void SetWindowMode(AlgoEntryMode mode, BluType bType)
         {
             string opName = string.Empty;
 
-            if (bType == BluType.NONE)
+            if (bType == BluType.Basket)
                 opName = " Basket";
             else
-                opName = (bType == BluType.MULTI_LINE) ? " Line" : " UnderLine";
+                opName = (bType == BluType.Line) ? " Line" : " UnderLine";
 
             //default
             ShowUsrSel = false;
@@ -370,11 +375,11 @@ namespace AlgoPlugin
 
             switch (mode)
             {
-                case AlgoEntryMode.NEW:
+                case AlgoEntryMode.Create:
                     bDisableProduct = false;
                     b_EnableMod = true;
                     placeBtnTxt = "Create" + opName;
-                    if (bType != BluType.UNDER_LINE)
+                    if (bType != BluType.UndLine)
                     {
                         ShowUsrSel = true;
                         srcExeVenue.Add("MULTI");
@@ -385,17 +390,17 @@ namespace AlgoPlugin
                     }
                     break;
 
-                case AlgoEntryMode.REPEAT:
+                case AlgoEntryMode.Place:
                     bDisableProduct = false;
                     b_EnableMod = true;
                     placeBtnTxt = "Place" + opName;
-                    if (bType != BluType.UNDER_LINE)
+                    if (bType != BluType.UndLine)
                         srcExeVenue.Add("MULTI");
                     else
                         targetWin.panelLinePrice.IsEnabled = false;
                     break;
 
-                case AlgoEntryMode.MOD_PENDING:
+                case AlgoEntryMode.Modify:
                     bEnblAutoCalc = false;
                     b_EnableMod = true;
                     if (bLoadInProgress)
@@ -407,15 +412,15 @@ namespace AlgoPlugin
                     bEnblAutoCalc = true;
                     break;
 
-                case AlgoEntryMode.VIEW_ACTIVE:
+                case AlgoEntryMode.View:
                     bDisableProduct = true;
                     b_EnableMod = false;
                     placeBtnTxt = "View" + opName;
                     targetWin.chkShowEnv.Visibility = System.Windows.Visibility.Visible;
                     break;
 
-                case AlgoEntryMode.MULTI_REVIEW:
-                case AlgoEntryMode.UNDERLINE_REVIEW:
+                case AlgoEntryMode.Multi_LUCreate:
+                case AlgoEntryMode.Multi_LUEdit:
                     bDisableProduct = false;
                     b_EnableMod = true;
                     placeBtnTxt = "Submit";
@@ -448,7 +453,7 @@ namespace AlgoPlugin
 
             if (bDefShowViewEnvOnce)
             {
-                if (mode == AlgoEntryMode.VIEW_ACTIVE || mode == AlgoEntryMode.MOD_PENDING)
+                if (mode == AlgoEntryMode.View || mode == AlgoEntryMode.Modify)
                 {
                     bDefShowViewEnvOnce = false;
                     // Showing env params is deferred by 600 ms and done only once per window (the

@@ -491,19 +491,19 @@ namespace AlgoPlugin
             if (algoInfo != null)
                 algoInfo.selectedExeVenue = "ANY";
 
-            // Splitting only applies in Normal and Linksa selection modes.
-            if (!(algoEntryMode == AlgoEntryMode.NormalSelection || algoEntryMode == AlgoEntryMode.LinksaSelection))
+            // Splitting only applies in Create and Place modes.
+            if (!(algoEntryMode == AlgoEntryMode.Create || algoEntryMode == AlgoEntryMode.Place))
                 return;
             List<AlgoItemData> itemsToSplit = new List<AlgoItemData>();
             if (bApplyToAll)
             {
                 foreach (AlgoItemData itemData in multiLineItems)
                 {
-                    // A line is eligible only if its exchange is ANY, it is not itself a MultiLine
+                    // A line is eligible only if its exchange is ANY, it is not itself a Line
                     // BLU, it has a basket id that is neither empty nor "0", and it has not been
                     // split already. The single-line branch below applies the same four rules.
                     if (itemData.curBluInfo.Exchange == "ANY" &&
-                        itemData.curBluInfo.bluType != BluType.MultiLine &&
+                        itemData.curBluInfo.bluType != BluType.Line &&
                         !(String.IsNullOrEmpty(itemData.curBluInfo.BasketId)) &&
                         itemData.curBluInfo.BasketId != "0" &&
                         !(itemData.bSplitDone))
@@ -517,7 +517,7 @@ namespace AlgoPlugin
                 bool bIsValidBasket = true;
                 if (selectedMLineItem.curBluInfo.Exchange != "ANY")
                     bIsValidBasket = false;
-                else if (selectedMLineItem.curBluInfo.bluType == BluType.MultiLine)
+                else if (selectedMLineItem.curBluInfo.bluType == BluType.Line)
                     bIsValidBasket = false;
                 else if (String.IsNullOrEmpty(selectedMLineItem.curBluInfo.BasketId) || selectedMLineItem.curBluInfo.BasketId == "0")
                     bIsValidBasket = false;

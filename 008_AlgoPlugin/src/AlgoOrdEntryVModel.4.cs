@@ -161,7 +161,7 @@ namespace AlgoPlugin
                 AlgoPluginStore.algoDefParams = new ViewDefParams();
             }
 
-            AlgoPluginStore.uftactions.InvokeWindow(AlgoPluginStore.algoDefParams, false, selectedAlgoName, strExeType, req);
+            AlgoPluginStore.uftactions.InvokeWindow(AlgoPluginStore.algoDefParams, false, new object[] { selectedAlgoName, strExeType, req });
         }
 
         private void ShowEnvParams()
@@ -185,7 +185,7 @@ namespace AlgoPlugin
 
             // Multi-modify and basket modes request distribution info in single-item form; every
             // other mode requests it in multi form.
-            bool bMulti = (algoEntryMode == ApiConstants.AlgoEntryMode.MULTIMODIFY || algoEntryMode == ApiConstants.AlgoEntryMode.BASKET) ? false : true;
+            bool bMulti = (algoEntryMode == ApiConstants.AlgoEntryMode.Multi_LUEdit || algoEntryMode == ApiConstants.AlgoEntryMode.BASKET) ? false : true;
 
             // Falls back to the first multi-line row when nothing is selected; with no rows at all
             // there is no item to request for, so the method stops.
@@ -248,7 +248,7 @@ namespace AlgoPlugin
             orderInfo.Clear();
             AlgoDataHelper.ClearWatchers();
             multiLineItems.Clear();
-            algoEntryMode = ApiConstants.AlgoEntryMode.SINGLENEW;
+            algoEntryMode = ApiConstants.AlgoEntryMode.Create;
             bMultiLineMode = false;
             loadedAlgoStatus = null;
 
@@ -322,7 +322,7 @@ namespace AlgoPlugin
             catch (Exception ex)
             {
                 AlgoPluginStore.uftactions.NPlugShow_DebugMessage(ex);
-                AlgoPluginStore.uftactions.AddLog("Failed to get visible AlgoItems", string.Empty, ApiConstants.LogMsgType.Error);
+                AlgoPluginStore.uftactions.AddLog("Failed to get visible AlgoItems", string.Empty, ApiConstants.LogMsgType.ERROR);
                 targetWin.gridMultLines.EndDataUpdate();
             }
 
@@ -339,7 +339,7 @@ namespace AlgoPlugin
             string strDEFAULT = AlgoPluginStore.uftactions.GetProdUiAliasName("M");
 
             // 1.  If each scrip in different segments, then load Min Product
-            if (!bSameSegments && algoEntryMode == ApiConstants.AlgoEntryMode.MULTIMODIFY && !bDisableProduct)
+            if (!bSameSegments && algoEntryMode == ApiConstants.AlgoEntryMode.Multi_LUEdit && !bDisableProduct)
             {
                 srcAlgoProducts.Clear();
                 srcAlgoProducts.Add(strDEFAULT);
@@ -352,7 +352,7 @@ namespace AlgoPlugin
             }
 
             // 2. If each scrip in different segments, then load Min Product
-            if ((!bSameSegments && algoEntryMode != ApiConstants.AlgoEntryMode.MULTIMODIFY) || string.IsNullOrWhiteSpace(strExch))
+            if ((!bSameSegments && algoEntryMode != ApiConstants.AlgoEntryMode.Multi_LUEdit) || string.IsNullOrWhiteSpace(strExch))
             {
                 srcAlgoProducts.Clear();
                 srcAlgoProducts.Add(strDEFAULT);
@@ -380,7 +380,7 @@ namespace AlgoPlugin
 
             // In multi-modify mode rows that have no product yet get the default; rows that
             // already have one keep it.
-            if (algoEntryMode == ApiConstants.AlgoEntryMode.MULTIMODIFY && !bDisableProduct)
+            if (algoEntryMode == ApiConstants.AlgoEntryMode.Multi_LUEdit && !bDisableProduct)
             {
                 foreach (AlgoItemData algoIt in multiLineItems)
                 {
@@ -455,7 +455,7 @@ namespace AlgoPlugin
                 }
                 // Pause quantity is recalculated only when entering new orders, not when
                 // modifying.
-                if (algoEntryMode == ApiConstants.AlgoEntryMode.SINGLENEW || algoEntryMode == ApiConstants.AlgoEntryMode.MULTINEW)
+                if (algoEntryMode == ApiConstants.AlgoEntryMode.Create || algoEntryMode == ApiConstants.AlgoEntryMode.Multi_LUCreate)
                 {
                     RecalPauseQty();
                 }

@@ -44,7 +44,7 @@ namespace AlgoPlugin
 
             // Edit allows changes and hides the status panel. View locks changes, shows the panel
             // and asks for the current execution status of this exact basket, line and sub-line.
-            if (algoEntry != ApiConstants.AlgoEntryMode.VIEW)
+            if (algoEntry != ApiConstants.AlgoEntryMode.View)
             {
                 b_EnableMod = true;
                 AlgoPluginStore.algoOrdEntry.panelAlgoStatus.Visibility = Visibility.Collapsed;
@@ -58,7 +58,7 @@ namespace AlgoPlugin
 
             // This copies the basket line into the single item that is added to multiLineItems
             // below.
-            AlgoDataHelper.AlgoBsktOrdInfoToAlgoItemData(algoInfo, basketOrder);
+            AlgoDataHelper.AlgoBsktOrdInfoToAlgoItemData(algoInfo, basketOrder, false);
 
             // A basket id that does not parse to a positive number makes the quantity fields
             // read-only. The pro-rata quantity spread also skips such lines.
@@ -84,7 +84,7 @@ namespace AlgoPlugin
                 }
                 selectedAlgoName = sAlgo;
                 OnPropertyChanged(nameof(this.selectedAlgoName));
-                LoadAlgoModes(selectedAlgoName);
+                LoadAlgoModes(selectedAlgoName, true);
 
                 // The variant must be set before the mode change, because the mode change reads
                 // selectedExeType.
@@ -92,7 +92,7 @@ namespace AlgoPlugin
                 OnAlgoModeChange(algoInfo.selectedExeType);
 
                 //delay for loading algo definitions incase not loaded already
-                int delay = AlgoPluginStore.IsAlgoDefLoaded(basketOrder.AlgoExeInfo.AlgoName)
+                int delay = AlgoPluginStore.IsAlgoDefLoaded(basketOrder.AlgoExeInfo.AlgoName, string.Empty)
                     ? 300 : 900;
 
                 // The algo parameters load after a delay. The delay is longer when the algo
@@ -113,7 +113,7 @@ namespace AlgoPlugin
 
             SetWindowMode(algoEntryMode, algoBluType);
 
-            RefreshStatusbar();
+            RefreshStatusbar(null, null);
 
             // This is cleared only on the normal path. The early return on null happens before the
             // flag is set.
@@ -208,8 +208,8 @@ namespace AlgoPlugin
             if (dPerc <= 0 || !bEnblAutoCalc)
                 return;
 
-            bool isEditMode = (algoEntryMode == ApiConstants.AlgoEntryMode.EDIT ||
-                               algoEntryMode == ApiConstants.AlgoEntryMode.EDIT_MULTILINE) ? true : false;
+            bool isEditMode = (algoEntryMode == ApiConstants.AlgoEntryMode.Modify ||
+                               algoEntryMode == ApiConstants.AlgoEntryMode.Multi_LUEdit) ? true : false;
 
             foreach (AlgoItemData item in multiLineItems)
             {
@@ -245,16 +245,16 @@ namespace AlgoPlugin
                     AlgoDataHelper.RoundOffToLotSize(ref qty, item.curBluInfo.scripInfo);
                 }
 
-                // Outside EDIT mode, the quantity can never exceed the residual, even when the
+                // Outside Modify mode, the quantity can never exceed the residual, even when the
                 // base is the total quantity.
-                if (algoEntryMode != ApiConstants.AlgoEntryMode.EDIT && qty > residualQty)
+                if (algoEntryMode != ApiConstants.AlgoEntryMode.Modify && qty > residualQty)
                 {
                     qty = residualQty;
                 }
 
                 item.OrdQty = qty.ToString();
             }
-            RefreshStatusbar();
+            RefreshStatusbar(null, null);
 
             //refresh slice qty if applicable
             RecalPauseQty();
@@ -1010,8 +1010,8 @@ namespace AlgoPlugin
                 dProRataVal = 100;
 
             double lTotalOrigQty = 0;
-            bool isEditMode = (algoEntryMode == ApiConstants.AlgoEntryMode.EDIT ||
-                               algoEntryMode == ApiConstants.AlgoEntryMode.EDIT_MULTILINE) ? true : false;
+            bool isEditMode = (algoEntryMode == ApiConstants.AlgoEntryMode.Modify ||
+                               algoEntryMode == ApiConstants.AlgoEntryMode.Multi_LUEdit) ? true : false;
             foreach (AlgoItemData multiLineItem in multiLineItems)
             {
                 if (multiLineItem.curBluInfo.bluType == ApiConstants.BluType.OPTION && !isEditMode)
@@ -1054,9 +1054,9 @@ namespace AlgoPlugin
                         continue;
                     long residualQty = GeneralConvertor.GetLongValue(multiLineItem.ResidualQty);
                     long maxOrdQty = bPercOnTotQty ? multiLineItem.curBluInfo.TotQty : residualQty;
-                    // The cap is the total quantity only in EDIT with total-based percentages. In
+                    // The cap is the total quantity only in Modify with total-based percentages. In
                     // every other case it is the residual quantity.
-                    long minOrdQty = (algoEntryMode == ApiConstants.AlgoEntryMode.EDIT && bPercOnTotQty) ? multiLineItem.curBluInfo.TotQty : residualQty;
+                    long minOrdQty = (algoEntryMode == ApiConstants.AlgoEntryMode.Modify && bPercOnTotQty) ? multiLineItem.curBluInfo.TotQty : residualQty;
                     if (maxOrdQty == 0)
                         continue;
 
@@ -1096,7 +1096,7 @@ namespace AlgoPlugin
                     long dValue = (long)dMaxVal;
                     AlgoDataHelper.RoundOffToLotSize(ref dValue, aMaxItem.curBluInfo.scripInfo);
                     long curResidualQty = GeneralConvertor.GetLongValue(aMaxItem.ResidualQty);
-                    long maxOrdQty = (algoEntryMode == ApiConstants.AlgoEntryMode.EDIT && bPercOnTotQty) ? aMaxItem.curBluInfo.TotQty : curResidualQty;
+                    long maxOrdQty = (algoEntryMode == ApiConstants.AlgoEntryMode.Modify && bPercOnTotQty) ? aMaxItem.curBluInfo.TotQty : curResidualQty;
                     if (dValue > maxOrdQty)
                     {
                         dValue = maxOrdQty;
@@ -1158,7 +1158,7 @@ namespace AlgoPlugin
                     continue;
                 long residualQty = GeneralConvertor.GetLongValue(multiLineItem.ResidualQty);
                 long maxOrdQty = bPercOnTotQty ? multiLineItem.curBluInfo.TotQty : residualQty;
-                long minOrdQty = (algoEntryMode == ApiConstants.AlgoEntryMode.EDIT && bPercOnTotQty) ? multiLineItem.curBluInfo.TotQty : residualQty;
+                long minOrdQty = (algoEntryMode == ApiConstants.AlgoEntryMode.Modify && bPercOnTotQty) ? multiLineItem.curBluInfo.TotQty : residualQty;
                 if (maxOrdQty == 0)
                     continue;
 

@@ -46,7 +46,7 @@ namespace AlgoPlugin
                     if (doubleVal > 100 || doubleVal < 0)
                     {
                         AlgoPluginStore.algoOrdEntry.proRataQtyTxt.Focus();
-                        AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Qty Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.ERROR);
+                        AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Qty Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.Error);
                         return;
                     }
                 }
@@ -65,7 +65,7 @@ namespace AlgoPlugin
                     if (doubleVal > 100 || doubleVal < 0)
                     {
                         AlgoPluginStore.algoOrdEntry.proRataSliceTxt.Focus();
-                        AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Slice Qty Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.ERROR);
+                        AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Slice Qty Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.Error);
                         return;
                     }
                 }
@@ -81,7 +81,7 @@ namespace AlgoPlugin
                 if (doubleVal > 100 || doubleVal < 0)
                 {
                     AlgoPluginStore.algoOrdEntry.proRataPovTxt.Focus();
-                    AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "POV Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "POV Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.Error);
                     return;
                 }
             }
@@ -94,7 +94,7 @@ namespace AlgoPlugin
                 if (doubleVal > 100 || doubleVal < 0)
                 {
                     AlgoPluginStore.algoOrdEntry.proRataMaxPovTxt.Focus();
-                    AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Max POV Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Max POV Pro Rata % must be in Range (1-100)%", ApiConstants.IconType.Error);
                     return;
                 }
             }
@@ -108,7 +108,7 @@ namespace AlgoPlugin
             // showing the message.
             if (activeItems?.Count == 0)
             {
-                AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "No Valid items found", ApiConstants.IconType.ERROR);
+                AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "No Valid items found", ApiConstants.IconType.Error);
                 return;
             }
 
@@ -120,10 +120,10 @@ namespace AlgoPlugin
                 string blinfo = string.Empty;
                 if (item == null || item.curBluInfo == null || item.curBluInfo.scripInfo == null)
                 {
-                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "BLU Info not loaded.", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "BLU Info not loaded.", ApiConstants.IconType.Error);
                     return;
                 }
-                if (item.curBluInfo.bluType == ApiConstants.BluType.LINE)
+                if (item.curBluInfo.bluType == ApiConstants.BluType.Line)
                     blinfo = item.curBluInfo.BasketId + "-" + item.curBluInfo.LineId;
                 else
                     blinfo = item.curBluInfo.BasketId + "-" + item.curBluInfo.LineId + "-" + item.curBluInfo.SubLineId;
@@ -135,21 +135,21 @@ namespace AlgoPlugin
                 if (GeneralConvertor.GetLongValue(item.OrdQty) == 0)
                 {
                     AlgoPluginStore.algoOrdEntry.QtyTxt.Focus();
-                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", blinfo + "Please Enter valid Qty", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", blinfo + "Please Enter valid Qty", ApiConstants.IconType.Error);
                     return;
                 }
                 if (GeneralConvertor.GetLongValue(item.OrdQty) > item.curBluInfo.MaxQtyToPlace)
                 {
                     AlgoPluginStore.algoOrdEntry.QtyTxt.Focus();
-                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", blinfo + "Qty can not be greater than allocated qty : " + item.curBluInfo.MaxQtyToPlace, ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", blinfo + "Qty can not be greater than allocated qty : " + item.curBluInfo.MaxQtyToPlace, ApiConstants.IconType.Error);
                     return;
                 }
                 // An underline must take its whole allocation, for example 500 of 500. Only modify
                 // mode may send a different quantity.
-                if (item.curBluInfo.bluType == ApiConstants.BluType.UNDERLINE && GeneralConvertor.GetLongValue(item.OrdQty) != item.curBluInfo.MaxQtyToPlace && this.algoEntryMode != ApiConstants.AlgoEntryMode.MODIFY)
+                if (item.curBluInfo.bluType == ApiConstants.BluType.UndLine && GeneralConvertor.GetLongValue(item.OrdQty) != item.curBluInfo.MaxQtyToPlace && this.algoEntryMode != ApiConstants.AlgoEntryMode.Modify)
                 {
                     AlgoPluginStore.algoOrdEntry.QtyTxt.Focus();
-                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", blinfo + "Partial Qty not allowed for a Algo UnderLine", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", blinfo + "Partial Qty not allowed for a Algo UnderLine", ApiConstants.IconType.Error);
                     return;
                 }
 
@@ -160,7 +160,7 @@ namespace AlgoPlugin
                 AlgoExecutor algoExe = AlgoDataHelper.FillExecutionParam(item, item.curBluInfo, blinfo, false);
                 if (algoExe == null)
                 {
-                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "Algo:Invalid operation.\n Check logs for more Info", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "Algo:Invalid operation.\n Check logs for more Info", ApiConstants.IconType.Error);
                     AlgoPluginStore.uftactions.AddLog(blinfo + "Algo:Invalid operation", "", ApiConstants.LogMsgType.ERROR);
                     return;
                 }
@@ -176,14 +176,14 @@ namespace AlgoPlugin
                 foreach (var algoExe in exeParams)
                 {
                     var item = exeAndItemMap[(AlgoExecutor)algoExe];
-                    if (this.algoEntryMode == ApiConstants.AlgoEntryMode.NEW)
+                    if (this.algoEntryMode == ApiConstants.AlgoEntryMode.Create)
                     {
-                        if (this.algoBluType == ApiConstants.BluType.BASKET)
+                        if (this.algoBluType == ApiConstants.BluType.Basket)
                             CreateAlgoBasket((AlgoExecutor) algoExe, item);
                         else
                             CreateAlgoLineOrUndLine((AlgoExecutor)algoExe, item, item.curBluInfo.OwnerId);
                     }                        
-                    else if (this.algoEntryMode == ApiConstants.AlgoEntryMode.MANUAL)
+                    else if (this.algoEntryMode == ApiConstants.AlgoEntryMode.Place)
                     {
                         //Chk whether Algo already placed for input.
                         bool bAlgoAlreadyPlaced = false;
@@ -192,7 +192,7 @@ namespace AlgoPlugin
                         // already allocated (TotQty differs from UnAlocQty). FIXWO and TT basket
                         // logic also count. In those cases a new algo line is created rather than
                         // placing the existing one.
-                        if (item.curBluInfo.bluType == ApiConstants.BluType.LINE)
+                        if (item.curBluInfo.bluType == ApiConstants.BluType.Line)
                         {
                             if (GeneralConvertor.GetLongValue(item.OrdQty) != item.curBluInfo.UnAlocQty || item.curBluInfo.TotQty != item.curBluInfo.UnAlocQty)
                                 bAlgoAlreadyPlaced = true;
@@ -203,19 +203,19 @@ namespace AlgoPlugin
                             }
                         }
                         // Underlines are always placed directly, whatever the check above found.
-                        if (item.curBluInfo.bluType == ApiConstants.BluType.UNDERLINE || !bAlgoAlreadyPlaced)
+                        if (item.curBluInfo.bluType == ApiConstants.BluType.UndLine || !bAlgoAlreadyPlaced)
                             PlaceLineOrUnderLine((AlgoExecutor)algoExe, item, item.curBluInfo.OwnerId);
                         else
                             CreateAlgoLineOrUndLine((AlgoExecutor)algoExe, item, item.curBluInfo.OwnerId);
                     }                        
-                    else if (this.algoEntryMode == ApiConstants.AlgoEntryMode.MODIFY)
+                    else if (this.algoEntryMode == ApiConstants.AlgoEntryMode.Modify)
                         ModifyLineOrUnderLine((AlgoExecutor)algoExe, item, item.curBluInfo.OwnerId);
                 }
                 this.CloseAlgoOrdEntry();
             }
             else
             {
-                AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Algo:Invalid operation.\n Check logs for more Info", ApiConstants.IconType.ERROR);
+                AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Algo:Invalid operation.\n Check logs for more Info", ApiConstants.IconType.Error);
             }        
         }
 
@@ -239,12 +239,12 @@ namespace AlgoPlugin
                     {
                         if (AlgoPluginStore.GetDisplayAlgoName(item.curBluInfo.AlgoExeInfo.AlgoName) != this.selectedAlgoName)
                         {
-                            AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", item.curBluInfo.BasketLogic + " : Algo Change not allowed!", ApiConstants.IconType.ERROR);
+                            AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", item.curBluInfo.BasketLogic + " : Algo Change not allowed!", ApiConstants.IconType.Error);
                             return false;
                         }
                         if (GeneralConvertor.GetLongValue(item.OrdQty) != item.curBluInfo.MaxQtyToPlace)
                         {
-                            AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", item.curBluInfo.BasketLogic + " : Algo Qty Change not allowed!", ApiConstants.IconType.ERROR);
+                            AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", item.curBluInfo.BasketLogic + " : Algo Qty Change not allowed!", ApiConstants.IconType.Error);
                             return false;
                         }
                     }
@@ -262,12 +262,12 @@ namespace AlgoPlugin
                     return true;
                 if (AlgoPluginStore.GetDisplayAlgoName(algoInfo.curBluInfo.AlgoExeInfo.AlgoName) != this.selectedAlgoName)
                 {
-                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", algoInfo.curBluInfo.BasketLogic + " : Algo Change not allowed!", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", algoInfo.curBluInfo.BasketLogic + " : Algo Change not allowed!", ApiConstants.IconType.Error);
                     return false;
                 }
                 if (GeneralConvertor.GetLongValue(this.algoInfo.OrdQty) != this.algoInfo.curBluInfo.MaxQtyToPlace)
                 {
-                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", algoInfo.curBluInfo.BasketLogic + " : Algo Qty Change not allowed!", ApiConstants.IconType.ERROR);
+                    AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", algoInfo.curBluInfo.BasketLogic + " : Algo Qty Change not allowed!", ApiConstants.IconType.Error);
                     return false;
                 }
             }          
@@ -534,7 +534,7 @@ namespace AlgoPlugin
             var bluData = algoItem.curBluInfo.args as BasketOrderParams;
             if (bluData == null)
             {
-                AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "Basket Info not loaded!", ApiConstants.IconType.ERROR);
+                AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", "Basket Info not loaded!", ApiConstants.IconType.Error);
                 return;
             }
 

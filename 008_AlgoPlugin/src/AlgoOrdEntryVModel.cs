@@ -1,7 +1,6 @@
 using DevExpress.Mvvm;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Grid;
-using FontAwesome.WPF;
 using SyreVex;
 using System;
 using System.Collections.Generic;
@@ -225,7 +224,7 @@ namespace AlgoPlugin
         /// <summary>
         /// Caption of the place button in its default state.
         /// </summary>
-        string _orderTagValue = "Place Algo";
+        string kl = "Place Algo";
         public bool bDefShowViewEnvOnce = true;
         #region Order Entry Free Form Fields
         bool _bCoPXEnabled = true;
@@ -250,11 +249,11 @@ namespace AlgoPlugin
 		DispatcherTimer timStsBar;
 		public string p_selectedAlgoName;
 		private ApiConstants.AlgoEntryMode p_algoEntryMode;
-        AlgoBasketOrderInfo _basketInfo;
+        AlgoBasketOrderInfo kh;
         ObservableCollection<string> _users;
         #endregion
 		bool _bDescendForEach;
-		ApiConstants.BluType _selBlueType;
+		ApiConstants.BluType km;
 		bool bChildEntryBlue;
 		string _percUnchangedPov = "0";
 		long _chkForSecs = (long)0;

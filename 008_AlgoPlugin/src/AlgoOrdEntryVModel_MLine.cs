@@ -8,7 +8,6 @@ using static SyreVex.ApiConstants;
 using AlgoPlugin.Store;
 using static AlgoPlugin.Store.AlgoDataHelper;
 using OmsProtos;
-using AlgoPlugin.Uc;
 
 
 namespace AlgoPlugin
@@ -302,9 +301,9 @@ namespace AlgoPlugin
 
         public void RefreshAlgoReadOnlyParams()
         {
-            // Read-only algo info is requested only in the modify modes (AMOD and PMOD). The
+            // Read-only algo info is requested only in the modify modes (Modify and Multi_LUEdit). The
             // replies arrive later through UpdateReadOnlyInfo.
-            if ( algoEntryMode != AlgoEntryMode.AMOD && algoEntryMode != AlgoEntryMode.PMOD )
+            if ( algoEntryMode != AlgoEntryMode.Modify && algoEntryMode != AlgoEntryMode.Multi_LUEdit )
                 return;
 
             foreach ( AlgoItemData item in multiLineItems )
@@ -315,7 +314,7 @@ namespace AlgoPlugin
 
         public void RefreshAlgoReadOnlyParamOnDblClick()
         {
-            if ( algoEntryMode != AlgoEntryMode.AMOD && algoEntryMode != AlgoEntryMode.PMOD )
+            if ( algoEntryMode != AlgoEntryMode.Modify && algoEntryMode != AlgoEntryMode.Multi_LUEdit )
                 return;
 
             if ( selectedMLineItem == null )
@@ -627,7 +626,7 @@ namespace AlgoPlugin
 
                     // Cancel applies the pause quantity offset and stops this submit, so the
                     // operator has to submit again.
-                    if( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", paused, MsgBoxButtons.OKCancel ) != 1 )
+                    if( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", paused, MsgBoxButtons.OK_CANCEL ) != 1 )
                     {
                         RecalPauseQty();
                         AlgoPluginStore.uftactions.ShowToastMessage( "Pause Qty offset applied" , 1, false );
@@ -672,18 +671,18 @@ namespace AlgoPlugin
             if ( !string.IsNullOrEmpty( strMesg ) )
             {
                 strMesg += "\n[OK]Continue anyway...";
-                if ( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", strMesg, MsgBoxButtons.OKCancel ) != 1 )
+                if ( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", strMesg, MsgBoxButtons.OK_CANCEL ) != 1 )
                     return;
             }
 
             //When algo type changed after scrip selection, the default product will be "M". 
-            if ( targetWin.comboAlgoProd.Visibility == Visibility.Visible && algoEntryMode != AlgoEntryMode.AMOD )
+            if ( targetWin.comboAlgoProd.Visibility == Visibility.Visible && algoEntryMode != AlgoEntryMode.Modify )
             {
                 string strMKI = AlgoPluginStore.uftactions.GetProdUiAliasName( "M" );
                 foreach ( AlgoItemData d in multiLineItems )
                 {
                     // A blank product, or one that is not offered for this algo, falls back to the
-                    // alias of "M". This does not happen in AMOD mode.
+                    // alias of "M". This does not happen in Modify mode.
                     if ( string.IsNullOrEmpty( d.selectedProduct ) ) //This is to avoid s_empty string in combobox if type changed product disappears
                         d.selectedProduct = strMKI;
                     else if ( srcAlgoProducts.Contains( d.selectedProduct ) == false )
@@ -722,11 +721,11 @@ namespace AlgoPlugin
                 return;
             }
 
-            if ( curBluInfo.bluType == BluType.Undrl )
+            if ( curBluInfo.bluType == BluType.UndLine )
             {
                 // Underlying lines must place the full allocated quantity, except when the order
                 // is being modified.
-                if ( ordQty != curBluInfo.MaxQtyToPlace && algoEntryMode != AlgoEntryMode.AMOD )
+                if ( ordQty != curBluInfo.MaxQtyToPlace && algoEntryMode != AlgoEntryMode.Modify )
                 {
                     AlgoPluginStore.algoOrdEntry.QtyTxt.Focus();
                     AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Partial Qty not allowed for a Algo UnderLine", IconType.Error);
@@ -734,12 +733,12 @@ namespace AlgoPlugin
                 }
             }
 
-            if (algoEntryMode != AlgoEntryMode.AMOD)
+            if (algoEntryMode != AlgoEntryMode.Modify)
             {
                 if (ordQty != curBluInfo.MaxQtyToPlace)
                 {
-                    // Instruction modes (AINST and PINST) also reject a partial quantity.
-                    if (algoEntryMode == AlgoEntryMode.AINST || algoEntryMode == AlgoEntryMode.PINST)
+                    // Instruction modes (Multi_LUCreate and Multi_LUEdit) also reject a partial quantity.
+                    if (algoEntryMode == AlgoEntryMode.Multi_LUCreate || algoEntryMode == AlgoEntryMode.Multi_LUEdit)
                     {
                         AlgoPluginStore.algoOrdEntry.QtyTxt.Focus();
                         AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "Partial Qty not allowed", IconType.Error);
@@ -758,7 +757,7 @@ namespace AlgoPlugin
                 return;
             }
 
-            if ( algoEntryMode == AlgoEntryMode.AINST || algoEntryMode == AlgoEntryMode.PINST )
+            if ( algoEntryMode == AlgoEntryMode.Multi_LUCreate || algoEntryMode == AlgoEntryMode.Multi_LUEdit )
             {
                 // Instruction modes hand the executor back through the callback and close the
                 // screen. Nothing is created or placed here.
@@ -766,7 +765,7 @@ namespace AlgoPlugin
                 CloseAlgoOrdEntry();
                 return;
             }
-            else if ( algoEntryMode == AlgoEntryMode.AMLT )
+            else if ( algoEntryMode == AlgoEntryMode.Create )
             {
                 if ( algoBluType == BluType.Basket )
                     CreateAlgoBasket( algoExecutor, algoInfo );
@@ -781,13 +780,13 @@ namespace AlgoPlugin
                     CreateAlgoLineOrUndLine( algoExecutor, algoInfo, curBluInfo.OwnerId );
                 }
             }
-            else if ( algoEntryMode == AlgoEntryMode.PMLT )
+            else if ( algoEntryMode == AlgoEntryMode.Place )
             {
                 bool bLTUD_Initial = false;    //First time placement
 
                 if ( algoBluType == BluType.Line )
                 {
-                    // In PMLT mode a line counts as a first-time placement when a partial quantity
+                    // In Place mode a line counts as a first-time placement when a partial quantity
                     // is entered, when part of it is already allocated, or when its basket logic
                     // is FIXWO or TT. A first-time placement is created, not placed.
                     if ( GeneralConvertor.GetLongValue( algoInfo.OrdQty ) != curBluInfo.UnAlocQty || curBluInfo.TotQty != curBluInfo.UnAlocQty )
@@ -800,7 +799,7 @@ namespace AlgoPlugin
                     }
                 }
 
-                if ( algoBluType == BluType.Undrl || bLTUD_Initial == false )
+                if ( algoBluType == BluType.UndLine || bLTUD_Initial == false )
                 {
                     PlaceLineOrUnderLine( algoExecutor, algoInfo, curBluInfo.OwnerId );
                 }
@@ -814,7 +813,7 @@ namespace AlgoPlugin
                     CreateAlgoLineOrUndLine( algoExecutor, algoInfo, curBluInfo.OwnerId );
                 }
             }
-            else if ( algoEntryMode == AlgoEntryMode.AMOD )
+            else if ( algoEntryMode == AlgoEntryMode.Modify )
             {
                 ModifyLineOrUnderLine( algoExecutor, algoInfo, curBluInfo.OwnerId );
             }

@@ -98,7 +98,7 @@ namespace AlgoPlugin
             ReqApi = app.GetRequestApi;
             uftactions = app.uftActions;
             uftDb = app.uftDb;
-            NorenControlsStore.UFT_Actions = app.uftActions;
+            EvleriaControlsStore.UFT_Actions = app.uftActions;
 
             // When the plugin is incompatible, the method stops before any window or request is
             // created. Later callers must check bCompatible.
@@ -741,7 +741,9 @@ namespace AlgoPlugin
             }
         }
 
-        protected void po(PropertyChangedEventArgs eventArgs)
+        protected void OnPropertyChanged(string propertyName) => RaisePropertyChangedEvent(propertyName);
+
+        protected void RaisePropertyChanged(PropertyChangedEventArgs eventArgs)
         {
             // The handler is copied first, so a subscriber removed between the check and the call
             // cannot cause a null call.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using SyreVex;
 
 namespace AlgoPlugin
 {
@@ -24,7 +25,7 @@ namespace AlgoPlugin
 				return;
 
 			string sJSON = "";
-			SyreVex.NorenJsonUtil.Serialize_Into_String(AlgoPluginStore.lastMatchDefValue
+			SyreVex.EvleriaJsonUtil.Serialize_Into_String(AlgoPluginStore.lastMatchDefValue
 				, ref sJSON);
 
 			// The serialized definition travels as the exception message so the debug-message

@@ -42,7 +42,7 @@ namespace AlgoPlugin
                 return;
             if (!string.IsNullOrEmpty(vModel.selImpItem.ValidationErr))
             {
-                AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", vModel.selImpItem.ValidationErr, ApiConstants.IconType.ERROR);
+                AlgoPluginStore.uftactions.ShowMessageBox(null,"Error", vModel.selImpItem.ValidationErr, ApiConstants.IconType.Error);
             }               
         }
     }

@@ -145,6 +145,8 @@ namespace AlgoPlugin
         /// <value>The n plug schema.</value>
         public int NPlugSchema { get; set; } = 102;
 
+        public string PluginIntegrationID { get; set; }
+
         /// <summary>
         /// Gets or sets the plugger role key.
         /// </summary>
@@ -321,6 +323,8 @@ namespace AlgoPlugin
         /// </summary>
         /// <value>The n plug schema.</value>
         public int NPlugSchema { get; set; } = 102;
+
+        public string PluginIntegrationID { get; set; }
 
         /// <summary>
         /// Gets or sets the plugger role key.

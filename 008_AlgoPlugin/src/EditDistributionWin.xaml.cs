@@ -6,7 +6,6 @@ using AlgoPlugin.Store;
 using SyreVex;
 
 using static SyreVex.ApiConstants;
-using static SyreVex.ApiModel;
 using static SyreVex.GeneralConvertor;
 
 namespace AlgoPlugin

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using static SyreVex.ApiConstants;
-using static SyreVex.ApiModel;
 using static SyreVex.GeneralConvertor;
 using AlgoPlugin.Store;
 using SyreVex;
@@ -357,7 +356,7 @@ namespace AlgoPlugin
             string strMsg = "Do you want to Refresh ScripGroups and Distributions ?";
             // Only a result of 1 (Yes) goes ahead; any other answer leaves the lists as they are.
             if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(targetWin, "Confirmation", strMsg,
-                MsgBoxButtons.YesNo) != 1)
+                MsgBoxButtons.YES_NO) != 1)
             {
                 return;
             }
@@ -438,7 +437,7 @@ namespace AlgoPlugin
             {
                 string strMsg = "Distribution : " + strDisName + " already Exist. \nDo you want to override ?";
                 if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(targetWin, "Confirmation", strMsg,
-                                                    MsgBoxButtons.YesNo) != 1)
+                                                    MsgBoxButtons.YES_NO) != 1)
                 {
                     return;
                 }

@@ -241,7 +241,7 @@ namespace AlgoPlugin
         {
             if (this.importItems.Count == 0) return;
             // A dialog result of 1 is taken as Yes. Any other answer keeps the grid.
-            if (!bDontAsk && AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Clear Basket List", MsgBoxButtons.YesNo) != 1) return;
+            if (!bDontAsk && AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Clear Basket List", MsgBoxButtons.YES_NO) != 1) return;
             this.importItems.Clear();
             ClearStatusbar();
             // The running import counters restart only when the grid is cleared.
@@ -399,7 +399,7 @@ namespace AlgoPlugin
                     }
                     if (!AlgoPluginStore.algoNames.Contains(strFileWoExt)) //invalid file check
                     {
-                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:AlgoName '" + strFileWoExt + "' is invalid", string.Empty, ApiConstants.LogMsgType.Error);
+                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:AlgoName '" + strFileWoExt + "' is invalid", string.Empty, ApiConstants.LogMsgType.ERROR);
                         continue;
                     }
                     // ReadWrite sharing lets a file still open in another program be read.
@@ -416,28 +416,28 @@ namespace AlgoPlugin
                     //File Format Check
                     if (strLineArray == null || strLineArray.Length < 2)
                     {
-                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.Error);
+                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.ERROR);
                         continue;
                     }
                     strLineArray[0] = strLineArray[0].Trim();
                     string[] headerArray = strLineArray[0].Split(',');
                     if (headerArray == null || headerArray.Length == 0 || headerArray[0] != "Exchange")
                     {
-                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.Error);
+                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.ERROR);
                         continue;
                     }
                     // Fewer than 15 header columns cannot hold the fixed fields read by index in
                     // GetAlgoBasketInfo.
                     if (headerArray.Length < 15)
                     {
-                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.Error);
+                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.ERROR);
                         continue;
                     }
 
                     List<string> listHeaders = headerArray.ToList();
                     if (listHeaders == null)
                     {
-                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.Error);
+                        AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.ERROR);
                         continue;
                     }
 
@@ -559,7 +559,7 @@ namespace AlgoPlugin
                 // When no definition exists for this variant, algo info is requested for the
                 // actual variant name.
                 if (AlgoPluginStore.GetAlgoDefinition(strAlgoName, bsktInfo.AlgoVariant) == null)
-                    AlgoRequestHndler.GetAlgoInfo(AlgoPluginStore.GetActualAlgoName(strAlgoName, bsktInfo.AlgoVariant));
+                    AlgoRequestHndler.GetAlgoInfo(AlgoPluginStore.GetActualAlgoName(strAlgoName, bsktInfo.AlgoVariant), string.Empty);
             }
             if (GetFieldData(strFld, 15, "Start Time", listHeaders, strArray, ref str))
                 item.StartTime = AlgoDataHelper.GetTime(str, item.StartTime);
@@ -1010,8 +1010,8 @@ namespace AlgoPlugin
             bsktInfo.TargetSubId = bop.TargetCompSubId;
             bsktInfo.scripInfo = si;
             bsktInfo.args = bop;
-            bsktInfo.algoWinMode = ApiConstants.AlgoEntryMode.DirectAlgo;
-            bsktInfo.bluType = ApiConstants.BluType.Defined;
+            bsktInfo.algoWinMode = ApiConstants.AlgoEntryMode.Create;
+            bsktInfo.bluType = ApiConstants.BluType.Basket;
             bsktInfo.BasketLogic = "TT";
             if (!string.IsNullOrWhiteSpace(csvData[14 + iOldFrmt]))
                 bsktInfo.AlgoVariant = AlgoDataHelper.LibExecutionType(csvData[14 + iOldFrmt]);
@@ -1043,7 +1043,7 @@ namespace AlgoPlugin
             if (bHasVErr)
             {
                 string strmsg = "AlgoBaskets with Validation Errors will be excluded from Place.\n Do you want to continue?";
-                if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strmsg, MsgBoxButtons.YesNo) != 1)
+                if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strmsg, MsgBoxButtons.YES_NO) != 1)
                     return;
             }
             bool bPlaced = false;
@@ -1052,7 +1052,7 @@ namespace AlgoPlugin
             {
                 // Rows with errors stay in the grid and are never placed.
                 if (!string.IsNullOrEmpty(item.ValidationErr)) continue;
-                AlgoExecutor algoExeProto = AlgoDataHelper.FillExecutionParam(item, item.curBluInfo);
+                AlgoExecutor algoExeProto = AlgoDataHelper.FillExecutionParam(item, item.curBluInfo, string.Empty, true);
                 // A row whose execution parameters cannot be built is skipped and stays in the
                 // grid.
                 if (algoExeProto != null)

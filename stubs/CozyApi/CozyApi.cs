@@ -52,7 +52,7 @@ namespace CozyApi.Core
         /// <summary>Connection-stream lookup by key: this stand-in always answers that the key is invalid.</summary>
         public bool aa(string endpoint, string key, out string connectionString)
         {
-            connectionString = "Error=Invalid key|";
+            connectionString = "INVALIDKEY";
             return false;
         }
 

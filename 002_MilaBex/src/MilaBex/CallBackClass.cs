@@ -297,6 +297,7 @@ namespace MilaBex
             }
             // Goes through MilaBex_AddSubscription so the callback is bound to this key.
             AppState.Api.MilaBex_AddSubscription(strKey, AppState.Api._feed_endpoint, strSubs, (object)callBack);
+            AppState.Api.ScripRegistry.RegisterScripForSubscription(strKey, strSubs);
         }
         public static void UnSubscribeFor_LaggedFeed(string strExch, string strToken)
         {

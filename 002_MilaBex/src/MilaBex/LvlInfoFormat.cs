@@ -22,7 +22,7 @@ namespace MilaBex
         /// <summary>
         /// Entity type
         /// </summary>
-        public EvleriaConstants.EntityType entityType;
+        public NorenConstants.EntityType entityType;
 
         /// <summary>
         /// Segment

@@ -19,7 +19,7 @@ namespace MilaBex
     /// MilaBexMain: Implements the Noren Client API interface for enabling applications to
     ///               integrate new bourses, exchanges to the software
     /// </summary>
-    public class MilaBexMain : IMilaBex
+    public partial class MilaBexMain : IMilaBex
     {
         #region Global_Declarations
         internal cozyMain CozyConnection;
@@ -793,9 +793,9 @@ namespace MilaBex
             try
             {
                 NorenUtils.WriteLog(GlobalCodes.STR_ConnectingTo + strBrokerName + ".....", string.Empty, LogMsgType.NORMAL);
-                // The endpoint string is used both as the device name and as its address. That is
-                // why every lookup elsewhere passes the endpoint to getDevice.
-                return cs.AddDevice(strBrolnEP, strBrolnEP, cl, (short)CozyDeviceRole.BROKER_DEVICE);
+                // The endpoint string is used both as the device name ("name|type") and as its
+                // address. That is why every lookup elsewhere passes the endpoint to getDevice.
+                return cs.AddDevice(strBrolnEP + "|FIRST", strBrolnEP, cl, (short)CozyDeviceRole.BROKER_DEVICE);
             }
             catch (Exception e)
             {
@@ -1298,7 +1298,7 @@ namespace MilaBex
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_AddSub_Err + as1);
+                this.ReportBrokerError(what, GlobalCodes.STR_AddReg_Err + as1);
                 return false;
             }
         }
@@ -1543,10 +1543,9 @@ namespace MilaBex
         public bool MilaBex_RemoveSubscription(string strAbout, string sDeviceName, string[] sSubString, bool bLog = true)
         {
             string curDevice = GetEndPointByName(sDeviceName);
-            // The lookup uses the resolved endpoint. The name as passed is what goes to
-            // RemoveSubscriptionFrom.
+            // The lookup and the removal both use the resolved endpoint.
             this.GetBrokerCallback(curDevice).hq(strAbout);
-            return RemoveSubscriptionFrom(strAbout, sDeviceName, sSubString, bLog);
+            return RemoveSubscriptionFrom(strAbout, curDevice, sSubString, bLog);
         }
         /// <summary>
         /// To Remove Registration, to remove Event notification from Service Device server

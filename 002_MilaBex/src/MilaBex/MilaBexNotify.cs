@@ -403,7 +403,7 @@ public override void Log(string message)
     base.Log(message);
     // Every message is also appended to CozyMQFramework.log at NORMAL level, whatever its content.
     // Overriding Log without calling base drops both outputs.
-    EvleriaUtils.WriteLog(message, "CozyMQFramework.log", EvleriaConstants.LogMsgType.NORMAL);
+    NorenUtils.WriteLog(message, "CozyMQFramework.log", NorenConstants.LogMsgType.NORMAL);
 }
 }
 }

@@ -67,7 +67,7 @@ namespace MilaBex
             }
         }
 
-        internal static void ShowMessageBox(string strMsg, string title, NorenConstants.IconType iconType)
+        internal static void ShowMessageBox(string title, string strMsg, NorenConstants.IconType iconType)
         {
             if (NorenUtils.bIsAppClosed)
                 return;
@@ -118,7 +118,7 @@ namespace MilaBex
             return null;
         }
 
-        internal static void ShowMessageDialog(string strMsg, string title, NorenConstants.MsgBoxButtons buttons, NorenConstants.IconType icon)
+        internal static void ShowMessageDialog(string title, string strMsg, NorenConstants.MsgBoxButtons buttons, NorenConstants.IconType icon)
         {
             if (NorenUtils.bIsAppClosed) return;
             if (msgDlgFn != null)
@@ -133,13 +133,13 @@ namespace MilaBex
         /// </summary>
         internal static void ResetAndCloseApp()
         {
-            AppState.Api._SingleInstance = null;
             AppState.Api._req_endpoint = string.Empty;
             AppState.Api._order_endpoint = string.Empty;
             AppState.Api._feed_endpoint = string.Empty;
             AppState.Api.UserId = string.Empty;
 
             AppState.Api.CloseBrokerConnections();
+            AppState.Api._SingleInstance = null;
             if (closeAppFn != null)
             {
                 closeAppFn.Invoke();
@@ -160,12 +160,12 @@ namespace MilaBex
             // closes all the broker connections
             AppState.Api.CloseBrokerConnections();
 
-            //just set it to null so that accessing it will crash
-            AppState.Api._SingleInstance = null;
             AppState.Api._req_endpoint = string.Empty;
             AppState.Api._order_endpoint = string.Empty;
             AppState.Api._feed_endpoint = string.Empty;
             AppState.Api.UserId = string.Empty;
+            //just set it to null so that accessing it will crash
+            AppState.Api._SingleInstance = null;
         }
 
         public static bool GetFeedBrokerStatus()

@@ -42,7 +42,7 @@ namespace MilaBex
                 strRequestType = "/MCXCancelOrder";
             }
 
-            SessionState.MilaBex_SendRequestMsg("Cancel Order : " + cancelParams.NorenOrdNum.ToString(), SessionState._order_endpoint, strRequestType, request, null, true);
+            SessionState.MilaBex_SendRequestMsg("Cancel Order : " + cancelParams.EvleriaOrdNum.ToString(), SessionState._order_endpoint, strRequestType, request, null, true);
             return (true);
         }
 
@@ -192,7 +192,7 @@ namespace MilaBex
             }
 
             request = UFT_Convertor.ProtoSerialize<OmsProtos.ModifyOrderParams>(ModParams);
-            SessionState.MilaBex_SendRequestMsg("Modify Order : " + ModParams.NorenOrdNum.ToString(), SessionState._order_endpoint, strRequestMethod, request, null, true);
+            SessionState.MilaBex_SendRequestMsg("Modify Order : " + ModParams.EvleriaOrdNum.ToString(), SessionState._order_endpoint, strRequestMethod, request, null, true);
             return (true);
         }
 

@@ -21,8 +21,8 @@ namespace MilaBex
 
                 if (scripInfo != null)
                 {
-                    dPricePrecision = scripInfo.PricePrecision;
-                    dPriceMultiplier = scripInfo.PriceMultiplier;
+                    dPricePrecision = (decimal)scripInfo.PricePrecision;
+                    dPriceMultiplier = (decimal)scripInfo.PriceMultiplier;
                     dPrecipoints = scripInfo.PreciPoints;
                 }
 
@@ -35,7 +35,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }
@@ -51,8 +51,8 @@ namespace MilaBex
 
                 if (scripInfo != null)
                 {
-                    dPricePrecision = scripInfo.PricePrecision;
-                    dPriceMultiplier = scripInfo.PriceMultiplier;
+                    dPricePrecision = (decimal)scripInfo.PricePrecision;
+                    dPriceMultiplier = (decimal)scripInfo.PriceMultiplier;
                     dPrecipoints = scripInfo.PreciPoints;
                 }
 
@@ -63,7 +63,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }
@@ -79,7 +79,7 @@ namespace MilaBex
 
                 if (scripInfo != null)
                 {
-                    dPricePrecision = scripInfo.PricePrecision;
+                    dPricePrecision = (decimal)scripInfo.PricePrecision;
                     dMultiplier = scripInfo.Multiplier;
                     dPrecipoints = scripInfo.PreciPoints;
                 }
@@ -93,7 +93,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }
@@ -125,7 +125,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }
@@ -141,7 +141,7 @@ namespace MilaBex
                 if (scripInfo != null)
                 {
                     dPriceDivisor = scripInfo.Multiplier;
-                    dPriceMultiplier = scripInfo.PriceMultiplier;
+                    dPriceMultiplier = (double)scripInfo.PriceMultiplier;
                     // The price is rounded to the instrument's places before dividing, so the
                     // quotient itself is returned unrounded.
                     dPrice = Math.Round(dPrice, scripInfo.PreciPoints);
@@ -154,7 +154,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }
@@ -168,7 +168,7 @@ namespace MilaBex
             }
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }
@@ -186,7 +186,7 @@ namespace MilaBex
 
                 if (scripInfo != null)
                 {
-                    dPricePrecision = scripInfo.PricePrecision;
+                    dPricePrecision = (double)scripInfo.PricePrecision;
                     dPriceMultiplier = scripInfo.Multiplier;
                     dPrecipoints = scripInfo.PreciPoints;
                 }
@@ -203,7 +203,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }
@@ -226,7 +226,7 @@ namespace MilaBex
 
                 if (scripInfo != null)
                 {
-                    dPricePrecision = scripInfo.PricePrecision;
+                    dPricePrecision = (decimal)scripInfo.PricePrecision;
                     dPriceMultiplier = scripInfo.Multiplier;
                     dPrice = Math.Round(dPrice, scripInfo.PreciPoints);
                 }
@@ -242,7 +242,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 // If scaling fails, for example on overflow, dPriceRes still holds its default, so
                 // this returns 0.
                 return (long)dPriceRes;
@@ -265,7 +265,7 @@ namespace MilaBex
 
                 if (scripInfo != null)
                 {
-                    dPricePrecision = scripInfo.PricePrecision;
+                    dPricePrecision = (decimal)scripInfo.PricePrecision;
                     dPriceMultiplier = scripInfo.Multiplier;
                     // The parsed price is rounded to the instrument's places before scaling, so
                     // extra digits typed by the user do not reach the integer value.
@@ -281,7 +281,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 lPrice = (long)dTmp;
             }
 
@@ -375,7 +375,7 @@ namespace MilaBex
                 if (scripInfo != null)
                 {
                     dMultiplier = scripInfo.Multiplier;
-                    dPriceMultiplier = scripInfo.PriceMultiplier;
+                    dPriceMultiplier = (double)scripInfo.PriceMultiplier;
                     dPrice = Math.Round(dPrice, scripInfo.PreciPoints);
                 }
 
@@ -388,7 +388,7 @@ namespace MilaBex
 
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return (long)dPriceRes;
             }
         }
@@ -416,7 +416,7 @@ namespace MilaBex
             }
             catch (Exception ex)
             {
-                EvleriaUtils.ShowDebugMsg(ex);
+                NorenUtils.ShowDebugMsg(ex);
                 return 0;
             }
         }

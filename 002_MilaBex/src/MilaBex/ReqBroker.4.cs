@@ -3,7 +3,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using SyreVex;
 using OmsProtos;
-using CozyMQ = SyreVex.CozyMQ;
+using CozyMQ;
 namespace MilaBex;
 
 public partial class ReqBroker :IReqApi
@@ -840,7 +840,7 @@ public partial class ReqBroker :IReqApi
         try
         {
             AppState.Api.MilaBex_RegisterRequest(strLogon, new MilaBexResponse<OmsProtos.KeyFields>(OnTopNKeyForExch), AppState.Api._req_endpoint);
-            AppState.Api.ga(NorenConstants.v0 + Exch, AppState.Api._req_endpoint, strLogon, null, req, true);
+            AppState.Api.ga(NorenConstants.v0 + Exch, AppState.Api._req_endpoint, strLogon, req, null, true);
             return true;
         }
         catch

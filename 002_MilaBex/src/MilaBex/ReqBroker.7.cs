@@ -1,6 +1,6 @@
 using SyreVex;
 using OmsProtos;
-using static SyreVex.NorenConstants;
+using static MilaBex.NorenConstants;
 
 namespace MilaBex
 {

@@ -1,5 +1,4 @@
 using DevExpress.Mvvm;
-using EvleriaMsgClasses;
 using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;

@@ -22,7 +22,7 @@ namespace SyreVex
         /// Returns null both for a null record and for any serialization failure, so callers cannot
         /// tell the two apart.
         /// </summary>
-        public static byte[]? ProtoSerialize<T>(T record) where T : class
+        public static byte[]? ProtoSerialize<T>(this T record) where T : class
         {
             if (record is null)
             {
@@ -51,7 +51,7 @@ namespace SyreVex
         /// <summary>
         /// Returns default on failure: null for reference types, zero for value types.
         /// </summary>
-        public static T? ProtoDeSerializer<T>(byte[] record)
+        public static T? ProtoDeSerializer<T>(this byte[] record)
         {
             try
             {
@@ -69,7 +69,7 @@ namespace SyreVex
         /// Reads only the size bytes starting at offset, so a record can be taken from inside a
         /// larger buffer.
         /// </summary>
-        public static T? ProtoDeSerializer<T>(byte[] record, int offset, int size)
+        public static T? ProtoDeSerializer<T>(this byte[] record, int offset, int size)
         {
             try
             {

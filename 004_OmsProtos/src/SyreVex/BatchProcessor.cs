@@ -7,8 +7,7 @@ using System.Threading.Channels;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
-using NorenControlsStore;
-using static NorenMainPlugin.AllPlugins;
+using static SyreVex.EvleriaControlsStore;
 
 namespace SyreVex
 {

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
-using static Global.ApiConstants;
-using Global;
+using static SyreVex.ApiConstants;
+using SyreVex;
 
 namespace SyreVex
 {
@@ -9,7 +9,7 @@ namespace SyreVex
     /// Fill book row; the same TransactionType-to-TransTypeCode mapping appears in
     /// CNTOrderBookItem.
     /// </summary>
-    public class CNTFillBookItem : Global.ObservableObject
+    public class CNTFillBookItem : SyreVex.ObservableObject
     {
         public int SequenceNumber { get; set; }
         public string FillId { get; set; }

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
-using static Global.ApiConstants;
-using Global;
+using static SyreVex.ApiConstants;
+using SyreVex;
 
 namespace SyreVex
 {
@@ -9,7 +9,7 @@ namespace SyreVex
     /// Order book row; it can act as a parent holding up to four leg rows, linked through ID and
     /// ParentID.
     /// </summary>
-    public class CNTOrderBookItem : Global.ObservableObject
+    public class CNTOrderBookItem : SyreVex.ObservableObject
     {
         /// <summary>
         /// Public fields, unlike the properties below, so bindings that need properties do not see

@@ -205,6 +205,8 @@ namespace SyreVex
         #region constants used at view level 
 
         public const string MY_ALGO_SRC_EXT = "te";
+        public const string Pref_Key_GridLines = "PREF_GRIDLINES";
+        public const string Pref_Key_Win_Float = "PREF_DISABLE_WIN_FLOAT";
         
         #endregion
 
@@ -259,6 +261,13 @@ namespace SyreVex
         public const string STR_BOTH = "BOTH";
         public const string STR_BUY = "BUY";
         public const string STR_SELL = "SELL";
+        public const string BUY = STR_BUY;
+        public const string SELL = STR_SELL;
+        public const string BOTH = STR_BOTH;
+        // library form of the side; both sides have no short form
+        public const string BUY_LIB = STR_S_BUY;
+        public const string SELL_LIB = STR_S_SELL;
+        public const string BOTH_LIB = STR_BOTH;
 
         //internal string fns
         public const string STR_S_BUY = "B";
@@ -450,7 +459,9 @@ namespace SyreVex
             [Description("Dealer")]
             PRI_DEALER = 4, 
             [Description("Investor")]
-            PRI_INVESTOR = 5
+            PRI_INVESTOR = 5,
+            AlgoDbUpdate = 6,
+            AlgoDbSettingsUpdate = 7
         }
         #endregion
 
@@ -614,6 +625,9 @@ namespace SyreVex
             BUY_ORD,
             SELL_ORD,
             LEG_ORD,
+            METHOD,
+            REJECT,
+            DEBUG,
         }
 
         #endregion
@@ -682,6 +696,12 @@ namespace SyreVex
            View,
            Multi_LUCreate,
            Multi_LUEdit,
+           BASKET,
+           ViewAndPost,
+           OrdBookViewAndPost,
+           Resend,
+           OrderBook,
+           CopyTradeAutoExe,
         }
 
         public enum BluType
@@ -689,6 +709,7 @@ namespace SyreVex
             Basket,
             Line,
             UndLine,
+            OPTION,
         }
 
         public enum TransType
@@ -712,7 +733,8 @@ namespace SyreVex
             LONG, 
             INT, 
             DOUBLE, 
-            BOOL
+            BOOL,
+            RUPEES
         }
         #endregion
 

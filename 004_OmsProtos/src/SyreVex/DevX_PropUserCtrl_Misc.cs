@@ -1,15 +1,15 @@
 using DevExpress.Mvvm;
 using DevExpress.Xpf.Core.Serialization;
 using DevExpress.Xpf.PropertyGrid;
-using EvleriaControlsStore;
+using SyreVex;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Controls;
-using static ApiConstants;
-using static ApiUtils;
-using static EvleriaControlsStore.UFT_Actions;
+using static SyreVex.ApiConstants;
+using static SyreVex.ApiUtils;
+using static SyreVex.EvleriaControlsStore;
 
 namespace SyreVex
 {

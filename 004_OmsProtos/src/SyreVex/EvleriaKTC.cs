@@ -13,7 +13,7 @@ namespace SyreVex
             EventName = "KeyDown";
             // Send is the highest dispatcher priority, so the command runs before queued input and
             // render work.
-            DispatcherPriority = DispatcherPriority.Send;
+            DispatcherPriority = System.Windows.Threading.DispatcherPriority.Send;
         }
     }
 }

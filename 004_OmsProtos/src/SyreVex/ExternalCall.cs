@@ -28,14 +28,14 @@ namespace SyreVex
 		public ObservableCollection<string> GetAccountIds();
 		public ObservableCollection<string> GetDealerIds();
 		public ObservableCollection<string> GetFamilyIds();
-		public void ShowMessageBox(Window parent, string strTitle, string strData, ApiConstants.IconType Error);
+		public void ShowMessageBox(Window parent, string strTitle, string strData, ApiConstants.IconType Error = ApiConstants.IconType.Error);
 		/// <summary>
 		/// The default buttons and icon are compiled into callers. Changing them here does not
 		/// affect add-ins already built.
 		/// </summary>
 		public int ShowMessageBoxDlg(Window parent, string strTitle, string strData, ApiConstants.MsgBoxButtons buttons = ApiConstants.MsgBoxButtons.YES_NO, ApiConstants.IconType icon = ApiConstants.IconType.Question, bool IsFocusOK = true, string msgCode = "");
 		public int ShowMessageBoxDailog(Window parent, string strTitle, string strData, ApiConstants.MsgBoxButtons buttons = ApiConstants.MsgBoxButtons.YES_NO);
-		public void AddLog(string strData, string strBrokerName, ApiConstants.LogMsgType msgType = ApiConstants.LogMsgType.NORMAL);
+		public void AddLog(string strData, string strBrokerName = "", ApiConstants.LogMsgType msgType = ApiConstants.LogMsgType.NORMAL);
 		public void ShowToastMessage(string message, int iType, bool bLog = false);
 		public void NPlug_SaveSettings(string strKey, object objValue, object objDefValue);
 		/// <summary>
@@ -45,6 +45,7 @@ namespace SyreVex
 		public int NPlug_GetSettings(string strKey, int iDefValue);
 		public bool NPlug_GetSettings(string strKey, bool bDefValue);
 		public string NPlug_GetSettings(string strKey, string strDefValue);
+		public string NPlug_GetSettings(string strKey);
 		public void InvokeCustomColumnWindow(object grid);
 		public void InvokeCustomizeColorsWindow(object grid);
 		public void InvokePropertyColumnChooserWindow(object datacontext);
@@ -98,13 +99,13 @@ namespace SyreVex
 		/// HashNum is required on every add and remove. Token is non-nullable here but nullable on
 		/// both removes.
 		/// </summary>
-		public bool AddWatchFromPlugin(Action<Watch.MwItem> callback, string Exch, string Token, int HashNum, bool bLog = true, bool bSubUnd = false);
+		public bool AddWatchFromPlugin(Action<MwItem> callback, string Exch, string Token, int HashNum, bool bLog = true, bool bSubUnd = false);
 		/// <summary>
 		/// This remove takes no callback. The overload below takes the callback given to
 		/// AddWatchFromPlugin.
 		/// </summary>
 		public bool RemoveWatchFromPlugin(string Exch, string? Token, int HashNum, bool bLog = true, bool bSubUnd = false);
-		public bool RemoveWatchFromPlugin(Action<Watch.MwItem> callback, string Exch, string? Token, int HashNum, bool bLog = true, bool bSubUnd = false);
+		public bool RemoveWatchFromPlugin(Action<MwItem> callback, string Exch, string? Token, int HashNum, bool bLog = true, bool bSubUnd = false);
 		
 		/// <summary>
 		/// Unlike AddWatchFromPlugin, the feed variant takes no callback.
@@ -122,6 +123,7 @@ namespace SyreVex
 		public double getNav(string strExchToken);
 
 		public string ReadConfigSetting(string strKey);
+		public bool IsPluginCompatible(string strPluginName, int iMinSupport, string strPluginVersion);
 
 		#region Strategy APIs
 		public void algoPlugin_SubmitCallBack(OmsProtos.AlgoExecutor algoExecutor, object targetObj);

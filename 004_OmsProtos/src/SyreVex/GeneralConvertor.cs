@@ -475,8 +475,8 @@ namespace SyreVex
 
                 if (scripInfo != null)
                 {
-                    iPunitFactor = scripInfo.PricePrecision;
-                    iMultiplier = scripInfo.PriceMultiplier;
+                    iPunitFactor = (decimal)scripInfo.PricePrecision;
+                    iMultiplier = (decimal)scripInfo.PriceMultiplier;
                     iPreciPoints = scripInfo.PreciPoints;
                 }
 
@@ -581,7 +581,7 @@ namespace SyreVex
 
                 if (scripInfo != null)
                 {
-                    iTicks = scripInfo.PricePrecision;
+                    iTicks = (decimal)scripInfo.PricePrecision;
                     iMult = scripInfo.Multiplier;
 
                     // The price is rounded to the scrip's places before scaling, so the
@@ -620,7 +620,7 @@ namespace SyreVex
 
                 if (scripInfo != null)
                 {
-                    iTicks = scripInfo.PricePrecision;
+                    iTicks = (decimal)scripInfo.PricePrecision;
                     iMult = scripInfo.Multiplier;
 
                     dPrice = Math.Round(dPrice, scripInfo.PreciPoints);

@@ -34,7 +34,7 @@ namespace SyreVex
 		public string GetBrokerId();
 		public string GetUserId();
 		public string GetRegionId();
-		public void Evleria_AddToLog(string strMsg, string strBrokerName = "");
+		public void Noren_AddToLog(string strMsg, string strBrokerName = "");
 
 		public string GetRequestEndPoint();
 		public string GetFeedEndPoint();

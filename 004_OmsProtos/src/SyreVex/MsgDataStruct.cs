@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using Global;
-using static Global.ApiConstants;
+using SyreVex;
+using static SyreVex.ApiConstants;
 using OmsProtos;
 
 namespace SyreVex
@@ -171,6 +171,11 @@ namespace SyreVex
         public long SipMinAmt { get; set; }
 
         public long SipMaxAmt { get; set; }
+
+        // MilaBex's convertor reads the lot size as factor and the exchange as exchange_obj.Exch.
+        public int factor { get => LotSize; set => LotSize = value; }
+        public ExchRef exchange_obj => new ExchRef(Exchange);
+        public record struct ExchRef(string Exch);
     }
 
      /// <summary>

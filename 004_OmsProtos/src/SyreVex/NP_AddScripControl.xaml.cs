@@ -1479,6 +1479,8 @@ namespace SyreVex
         }
     }
 
+// An older copy of AddScripCtrlVM (AddScripCtrlVM.cs is the one built); it calls APIs that exist nowhere.
+#if OLD_ADDSCRIP_VM
     /// <summary>
     /// Binding source for the control. Selected* setters skip equal values, and the three option,
     /// strike and expiry setters also record the previous value as selection history.
@@ -2016,4 +2018,5 @@ namespace SyreVex
             }
         }
     }
+#endif
 }

@@ -9,7 +9,6 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Layout.Core;
 using System;
-using DevExpress.Xpf.Docking.Base;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Bars;
@@ -42,14 +41,14 @@ public partial class NP_ETypesViewer : UserControl
     {
         // Requests the account and dealer IDs before the view model is built, since its
         // constructor selects "Accounts" and queries the list straight away.
-        NorenControlsStore.UFT_Actions.GetAccountIds();
-        NorenControlsStore.UFT_Actions.GetDealerIds();
+        EvleriaControlsStore.UFT_Actions.GetAccountIds();
+        EvleriaControlsStore.UFT_Actions.GetDealerIds();
 
         InitializeComponent();
         vModel = new NP_ETypesViewerViewModel(this);
         DataContext = vModel;
         vModel.SetTargetCtrl(this);
-        vModel.SetTargetDbRef(NorenControlsStore.UFT_Db);
+        vModel.SetTargetDbRef(EvleriaControlsStore.UFT_Db);
 
         searchTimer = new System.Windows.Threading.DispatcherTimer();
         searchTimer.Interval = TimeSpan.FromMilliseconds(300);
@@ -331,17 +330,17 @@ public class NP_ETypesViewerViewModel : DevExpress.Mvvm.ViewModelBase
             if (value == "Accounts")
             {
                 CurentityType = ApiConstants.EntityType.Account;
-                NorenControlsStore.UFT_Actions.GetAccountIds();
+                EvleriaControlsStore.UFT_Actions.GetAccountIds();
             }
             else if (value == "Dealers")
             {
                 CurentityType = ApiConstants.EntityType.Dealer;
-                NorenControlsStore.UFT_Actions.GetDealerIds();
+                EvleriaControlsStore.UFT_Actions.GetDealerIds();
             }
             else if (value == "Family")
             {
                 CurentityType = ApiConstants.EntityType.Family;
-                NorenControlsStore.UFT_Actions.GetFamilyIds();
+                EvleriaControlsStore.UFT_Actions.GetFamilyIds();
             }
 
             if (!string.IsNullOrEmpty(value))
@@ -356,7 +355,7 @@ public class NP_ETypesViewerViewModel : DevExpress.Mvvm.ViewModelBase
             // SetTargetDbRef is called.
             if (refClientDb == null)
             {
-                refClientDb = NorenControlsStore.UFT_Db;
+                refClientDb = EvleriaControlsStore.UFT_Db;
             }
             EnityList = refClientDb.GetEntitySearchQuery(CurentityType, null);
             ChangeEntityCallBack?.Invoke();
@@ -431,17 +430,17 @@ public class NP_ETypesViewerViewModel : DevExpress.Mvvm.ViewModelBase
         if (selectedEntityType == "Accounts")
         {
             CurentityType = ApiConstants.EntityType.Account;
-            return NorenControlsStore.UFT_Actions.GetAccountIds();
+            return EvleriaControlsStore.UFT_Actions.GetAccountIds();
         }
         else if (selectedEntityType == "Dealers")
         {
             CurentityType = ApiConstants.EntityType.Dealer;
-            return NorenControlsStore.UFT_Actions.GetDealerIds();
+            return EvleriaControlsStore.UFT_Actions.GetDealerIds();
         }
         else if (selectedEntityType == "Family")
         {
             CurentityType = ApiConstants.EntityType.Family;
-            return NorenControlsStore.UFT_Actions.GetFamilyIds();
+            return EvleriaControlsStore.UFT_Actions.GetFamilyIds();
         }
         return new ObservableCollection<string>();
     }

@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using Point = System.Windows.Point;
 using DevExpress.Data.Filtering.Helpers;
 using DevExpress.Xpf.Grid;
-using DevExpress.Xpf.Grid.TreeList;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;

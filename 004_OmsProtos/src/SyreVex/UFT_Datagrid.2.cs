@@ -14,7 +14,7 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Grid.Themes;
 using ApplicationThemeHelper = DevExpress.Xpf.Core.ApplicationThemeHelper;
-using static ApiConstants;
+using static SyreVex.ApiConstants;
 
 namespace SyreVex
 {

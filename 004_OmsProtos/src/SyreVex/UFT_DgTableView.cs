@@ -1,4 +1,5 @@
 using DevExpress.Xpf.Grid;
+using BestFitMode = DevExpress.Xpf.Core.BestFitMode;
 using DevExpress.Xpf.Bars;
 using DevExpress.Mvvm.UI;
 using DevExpress.Mvvm.UI.Interactivity;
@@ -259,7 +260,7 @@ namespace SyreVex
             // time.
             string Message = string.Format("Do you want to delete this Column: {0} ?", SelectedColumn.FieldName);
             // Anything other than a result of 1 from the dialog leaves the column in place.
-            if ((EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", Message, NoriCommunicationBase.Constant.ApiConstants.MsgBoxButtons.YES_NO)) != 1)
+            if ((EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", Message, ApiConstants.MsgBoxButtons.YES_NO)) != 1)
             {
                 return;
             }

@@ -6,16 +6,12 @@ using System.Windows.Input;
 using System.Collections.Generic;
 using System.Windows.Controls;
 
-using DevExpress.Xpf.Ribbon;
 using DevExpress.Xpf.Layout.Core;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
-using DevExpress.Data.Access;
-using DevExpress.Utils;
 using System.Windows.Media.Animation;
 using DevExpress.Data;
 using DevExpress.Xpf.Docking;
-using DevExpress.Mvvm.Native;
 using System.Collections.Concurrent;
 
 public class UFT_DockWindow : LayoutPanel
@@ -81,7 +77,7 @@ public class UFT_DockWindow : LayoutPanel
             
             if (!DisableEscClose.HasValue)            
             {
-                string conf = NorenControlsStore.UFT_Actions.ReadConfigSetting("DSBL_ESC_CLOSE");
+                string conf = EvleriaControlsStore.UFT_Actions.ReadConfigSetting("DSBL_ESC_CLOSE");
                 DisableEscClose = !string.IsNullOrWhiteSpace(conf) && bool.Parse(conf);
             }
         }

@@ -1,11 +1,11 @@
-using EvleriaControlsStore;
+using static SyreVex.EvleriaControlsStore;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
 using System.Windows;
 using System.Windows.Controls;
 using System;
-using static ApiUtils;
+using static SyreVex.ApiUtils;
 
 namespace SyreVex
 {

@@ -10,7 +10,7 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Mvvm.UI.Interactivity;
 using DevExpress.Mvvm.UI;
 using DevExpress.Xpf.Bars;
-using ApiConstants = EvleriaControlsStore.ApiConstants;
+using ApiConstants = SyreVex.ApiConstants;
 
 namespace SyreVex
 {
@@ -305,7 +305,7 @@ namespace SyreVex
             string message = $"Do you want to delete this Column: {SelectedColumn.FieldName} ?";
             // Only a result of 1 from the dialog counts as confirmation. Any other result leaves
             // the columns untouched.
-            if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", message, EvleriaControlsStore.ApiConstants.MsgBoxButtons.YES_NO) != 1)
+            if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", message, ApiConstants.MsgBoxButtons.YES_NO) != 1)
                 return;
 
             ParentDataGrid.Columns.Remove(SelectedColumn);

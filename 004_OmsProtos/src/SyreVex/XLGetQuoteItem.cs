@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Global;
+using SyreVex;
 using ProtoBuf;
 
 namespace SyreVex

@@ -11,7 +11,6 @@ using OmsProtos;
 using System.Windows.Controls;
 using SyreVex;
 using System.Collections.ObjectModel;
-using FontAwesome.WPF;
 using DevExpress.Mvvm.UI;
 
 namespace AlgoPlugin.Store
@@ -660,14 +659,14 @@ namespace AlgoPlugin.Store
 					strId = basketOrder.BasketId.Remove(0, 8);
 				if (basketOrder.bluType == ApiConstants.BluType.Line)
 					strId = strId + "-" + basketOrder.LineId;
-				else if (basketOrder.bluType == ApiConstants.BluType.SubLine)
+				else if (basketOrder.bluType == ApiConstants.BluType.UndLine)
 					strId = strId + "-" + basketOrder.LineId + "-" + basketOrder.SubLineId;
 				itemData.BLU_Id = strId;
 			}
-			// When a single line is modified in ModifyLines mode, the parent's unallocated
+			// When a single line is modified in Modify mode, the parent's unallocated
 			// quantity is added to what may be placed, so the user can grow the line. This mutates
 			// basketOrder and is not idempotent: each call adds the amount again.
-			basketOrder.MaxQtyToPlace = (bMultiLines == false && basketOrder.algoWinMode == ApiConstants.AlgoEntryMode.ModifyLines/*Modify multiple lines*/) ?
+			basketOrder.MaxQtyToPlace = (bMultiLines == false && basketOrder.algoWinMode == ApiConstants.AlgoEntryMode.Modify/*Modify multiple lines*/) ?
 										basketOrder.MaxQtyToPlace + basketOrder.ParentUnAlocQty : basketOrder.MaxQtyToPlace;
 			itemData.curBluInfo = basketOrder;
 			itemData.OrdQty = GetOrdQty(basketOrder, basketOrder.scripInfo).ToString();
@@ -707,7 +706,7 @@ namespace AlgoPlugin.Store
 					}
 				}
 			}
-			else if (basketOrder.algoWinMode == ApiConstants.AlgoEntryMode.New)
+			else if (basketOrder.algoWinMode == ApiConstants.AlgoEntryMode.Create)
 			{
 				BasketOrderParams basketOrderData = basketOrder.args as BasketOrderParams;
 				if (basketOrderData != null)
@@ -1084,7 +1083,7 @@ namespace AlgoPlugin.Store
 			//For View And Post Disable the following Default Settings so that Line Values are retained while View And Post
 			if (winMode == ApiConstants.AlgoEntryMode.ViewAndPost)
 				return;
-			if (winMode == ApiConstants.AlgoEntryMode.ModifyLines || winMode == ApiConstants.AlgoEntryMode.Resend)
+			if (winMode == ApiConstants.AlgoEntryMode.Modify || winMode == ApiConstants.AlgoEntryMode.Resend)
 			{
 				if (itemData.curBluInfo.AlgoExeInfo != null &&
 						defVal.AlgoName == AlgoPluginStore.GetDisplayAlgoName(itemData.curBluInfo.AlgoExeInfo.AlgoName))
@@ -1534,14 +1533,14 @@ namespace AlgoPlugin.Store
 
 				itemData.FrmPrice1 = dLowCr.ToString();
 				bool bIsNeg = tmpVal1 < 0;
-				itemData.ToPrice1 = GeneralConvertor.RoundOffToTickSize(tmpVal1, scripData).ToString();
+				itemData.ToPrice1 = GeneralConvertor.RoundOffToTickSize(tmpVal1, scripData, true).ToString();
 				if (bIsNeg)
 					itemData.ToPrice1 = "-" + itemData.ToPrice1;
 
 				itemData.FrmPrice2 = (GeneralConvertor.GetDoubleValue(itemData.ToPrice1) + scripData.TickSize).ToString();
 
 				bIsNeg = tmpVal2 < 0;
-				itemData.ToPrice2 = GeneralConvertor.RoundOffToTickSize(tmpVal2, scripData).ToString();
+				itemData.ToPrice2 = GeneralConvertor.RoundOffToTickSize(tmpVal2, scripData, true).ToString();
 				if (bIsNeg)
 					itemData.ToPrice2 = "-" + itemData.ToPrice2;
 
@@ -1554,10 +1553,10 @@ namespace AlgoPlugin.Store
 				tmpVal2 = ((dLowCr * 0.1) + dLowCr);
 
 				itemData.FrmPrice1 = dLowCr.ToString();
-				itemData.ToPrice1 = GeneralConvertor.RoundOffToTickSize(tmpVal1, scripData).ToString();
+				itemData.ToPrice1 = GeneralConvertor.RoundOffToTickSize(tmpVal1, scripData, true).ToString();
 
 				itemData.FrmPrice2 = (GeneralConvertor.GetDoubleValue(itemData.ToPrice1) + scripData.TickSize).ToString();
-				itemData.ToPrice2 = GeneralConvertor.RoundOffToTickSize(tmpVal2, scripData).ToString();
+				itemData.ToPrice2 = GeneralConvertor.RoundOffToTickSize(tmpVal2, scripData, true).ToString();
 
 				itemData.FrmPrice3 = (GeneralConvertor.GetDoubleValue(itemData.ToPrice2) + scripData.TickSize).ToString();
 				itemData.ToPrice3 = dUpCr.ToString();
@@ -1575,8 +1574,8 @@ namespace AlgoPlugin.Store
 		{
 			if (winMode == ApiConstants.AlgoEntryMode.ViewAndPost)
 				return null;
-			//for ModifyLines Disable Default Settings so that Line Values are retained could be View & Post
-			if (winMode == ApiConstants.AlgoEntryMode.ModifyLines || winMode == ApiConstants.AlgoEntryMode.Resend)
+			//for Modify Disable Default Settings so that Line Values are retained could be View & Post
+			if (winMode == ApiConstants.AlgoEntryMode.Modify || winMode == ApiConstants.AlgoEntryMode.Resend)
 			{
 				if (itemData.curBluInfo.AlgoExeInfo == null || string.IsNullOrEmpty(strAlgo))
 					return null;//If there were no Algo the time will be empty only
@@ -2372,7 +2371,7 @@ namespace AlgoPlugin.Store
 				if (tmpPrdt != itemData.selectedProduct)
 					listErr.Add("'Product' change not allowed " + tmpPrdt + "-->" + itemData.selectedProduct);
 			}
-			if (bluInfo.algoWinMode == ApiConstants.AlgoEntryMode.New)
+			if (bluInfo.algoWinMode == ApiConstants.AlgoEntryMode.Create)
 			{
 				if (string.IsNullOrEmpty(itemData.selectedUser))
 					listErr.Add("Target User Required");
@@ -2671,7 +2670,7 @@ namespace AlgoPlugin.Store
 			{
 				AlgoPluginStore.algoOrdEntry.vModel.FocusErrField(strFocus);
 				AlgoPluginStore.uftactions.ShowMessageBox(AlgoPluginStore.algoOrdEntry,
-								"Error Report", strMsg, ApiConstants.IconType.ERROR);
+								"Error Report", strMsg, ApiConstants.IconType.Error);
 			}
 			else
 				itemData.ValidationErr = strMsg;
@@ -2698,7 +2697,7 @@ namespace AlgoPlugin.Store
 			{
 				if (GeneralConvertor.GetLongValue(itemData.PauseOrdQty) > lOrdQty)
 					listErr.Add("'Pause Qty' exceeds Qty: " + itemData.OrdQty);
-				else if (!bAdd && bluInfo.algoWinMode == ApiConstants.AlgoEntryMode.ModifyLines) //Modify
+				else if (!bAdd && bluInfo.algoWinMode == ApiConstants.AlgoEntryMode.Modify) //Modify
 				{
 					//Validate Pause qty with Pulled lines qty || UnPlaceQty != 0 (0 for pull case)
 					if (GeneralConvertor.GetLongValue(itemData.PauseOrdQty) < (bluInfo.TotQty - bluInfo.UnPlacedQty))
@@ -3059,18 +3058,18 @@ namespace AlgoPlugin.Store
 				return 0;
 			double dTemp = 0;
 			string scripKey = scripData.Exchange + "|" + scripData.Token;
-			var lTemp = AlgoPluginStore.uftactions.GetWatchProperty(scripKey, "LTP", ApiConstants.DataType.STRING);
+			var lTemp = AlgoPluginStore.uftactions.GetWatchProperty(scripKey, "LTP", ApiConstants.DataType.STR);
 			if (lTemp != null)
 				dTemp = GeneralConvertor.GetDoubleValue(lTemp.ToString().Replace(",", ""));
 			if (dTemp == 0)
 			{
-				lTemp = AlgoPluginStore.uftactions.GetWatchProperty(scripKey, "Previous_Close", ApiConstants.DataType.STRING);
+				lTemp = AlgoPluginStore.uftactions.GetWatchProperty(scripKey, "Previous_Close", ApiConstants.DataType.STR);
 				if (lTemp != null)
 					dTemp = GeneralConvertor.GetDoubleValue(lTemp.ToString().Replace(",", ""));
 			}
 			if (dTemp == 0)
 			{
-				lTemp = AlgoPluginStore.uftactions.GetWatchProperty(scripKey, "SetmntPrice", ApiConstants.DataType.STRING);
+				lTemp = AlgoPluginStore.uftactions.GetWatchProperty(scripKey, "SetmntPrice", ApiConstants.DataType.STR);
 				if (lTemp != null)
 					dTemp = GeneralConvertor.GetDoubleValue(lTemp.ToString().Replace(",", ""));
 			}
@@ -3738,7 +3737,7 @@ namespace AlgoPlugin.Store
 			if (!string.IsNullOrEmpty(strMsg) && !string.IsNullOrWhiteSpace(strMsg) && strMsg != "no data")
 			{
 				AlgoPluginStore.uftactions.AddLog(strMsg, string.Empty, ApiConstants.LogMsgType.DEBUG);
-				AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", strMsg, ApiConstants.IconType.ERROR);
+				AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", strMsg, ApiConstants.IconType.Error);
 			}
 			return false;
 		}

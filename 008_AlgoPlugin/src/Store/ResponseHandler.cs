@@ -1,4 +1,3 @@
-using AlgoPlugin.Store.ViewModels;
 using SyreVex;
 using ProtoBuf;
 using System;
@@ -8,7 +7,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Documents;
 using static SyreVex.ApiConstants;
-using static OmsProtos;
+using OmsProtos;
 
 namespace AlgoPlugin.Store
 {

@@ -1,4 +1,3 @@
-using NorenRestApiWpf;
 using System.Collections.ObjectModel;
 
 namespace AlgoPlugin.Store

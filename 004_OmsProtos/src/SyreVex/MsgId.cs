@@ -1,0 +1,10 @@
+namespace SyreVex
+{
+    /// <summary>
+    /// Message ids the host sends to the add-ins.
+    /// </summary>
+    public enum MsgId
+    {
+        PlugUnloading,
+    }
+}

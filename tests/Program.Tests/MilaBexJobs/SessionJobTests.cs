@@ -1,0 +1,34 @@
+using CozyMQFramework;
+using MilaBex;
+using OmsProtos;
+using Tests.Support;
+using Xunit;
+
+namespace Tests.MilaBexJobs
+{
+    [Collection(MilaBexRig.Collection)]
+    public class SessionJobTests
+    {
+        [Fact]
+        public void LoginSendsHashedPasswordAndServersReplyReachesOnLoginResponse()
+        {
+            var n = new Recorder();
+            using var rig = new MilaBexRig(n);
+            string route = StringCache.Get(-1111185262);
+            rig.Serve(MilaBexRig.Req, route, m => UFT_Convertor.ProtoSerialize(new LoginResponse
+            {
+                UserId = UFT_Convertor.ProtoDeSerializer<LoginAuth>(m.PayLoad).UserId,
+                ReqStatus = "Success"
+            }));
+
+            Assert.True(ReqBroker.SendLogin("U1", "secret"));
+
+            var auth = UFT_Convertor.ProtoDeSerializer<LoginAuth>(rig.WaitRequest(route).PayLoad);
+            Assert.Equal("U1", auth.UserId);
+            Assert.Equal(AesGcm256.SHA_ENCRYPT("secret", 3), auth.LoginPassword);
+            var got = n.Wait(nameof(n.OnLoginResponse), 2);
+            Assert.Equal("U1", ((LoginResponse)got[0].Value).UserId);
+            Assert.Equal([false, true], got.Select(g => (bool)g.Extra));
+        }
+    }
+}
