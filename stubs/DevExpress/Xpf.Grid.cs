@@ -117,8 +117,6 @@ namespace DevExpress.Xpf.Grid
 
         public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public object SelectedItem { get => GetValue(SelectedItemProperty); set => SetValue(SelectedItemProperty, value); }
-        public object CurrentItem { get; set; }
-        public IList SelectedItems { get; } = new List<object>();
         public MultiSelectMode SelectionMode { get; set; }
         public ColumnBase CurrentColumn { get; set; }
         public Brush DataAreaBackground { get; set; }

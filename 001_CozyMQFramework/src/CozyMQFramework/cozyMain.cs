@@ -252,6 +252,8 @@ namespace CozyMQFramework
                 }
 
                 _device.CreateConnection2(sDeviceIpPort);
+                // Close may have run while this device connected: it must not stay open.
+                if (cs.IsCancellationRequested) { _device.Dispose(); return; }
 
                 objDeviceCallback.OnCreateConnection();
 
@@ -289,6 +291,8 @@ namespace CozyMQFramework
                 }
 
                 _device.CreateConnection2(sDeviceIpPort);
+                // Close may have run while this device connected: it must not stay open.
+                if (cs.IsCancellationRequested) { _device.Dispose(); return; }
 
                 objDeviceCallback.OnCreateConnection();
             }));

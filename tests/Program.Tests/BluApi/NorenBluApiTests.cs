@@ -19,7 +19,7 @@ namespace Tests.BluApi
             return rig;
         }
 
-        internal static byte[] Bytes(IExtensible m)
+        static byte[] Bytes(IExtensible m)
         {
             using var ms = new MemoryStream();
             Serializer.NonGeneric.Serialize(ms, m);

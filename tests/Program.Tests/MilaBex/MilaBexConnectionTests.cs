@@ -2,10 +2,10 @@ using System.Collections.Concurrent;
 using MilaBex;
 using Xunit;
 using Tests.Support;
-using static Tests.MilaBex.MilaBexTestSupport;
+using static Tests.MilaBexConnection.MilaBexTestSupport;
 using static Tests.Support.CozyTestSupport;
 
-namespace Tests.MilaBex
+namespace Tests.MilaBexConnection
 {
     [Collection("MilaBex")]
     public class MilaBexConnectionTests : IDisposable

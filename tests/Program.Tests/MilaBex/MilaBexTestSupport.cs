@@ -1,7 +1,7 @@
 using MilaBex;
 using Xunit;
 
-namespace Tests.MilaBex
+namespace Tests.MilaBexConnection
 {
     /// <summary>MilaBex tests share AppState.Api and NorenUtils' host callbacks, so they run one at a time.</summary>
     [CollectionDefinition("MilaBex")]

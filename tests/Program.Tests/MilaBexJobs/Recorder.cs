@@ -23,6 +23,9 @@ namespace Tests.MilaBexJobs
         public override void OnPlaceOrderResponse(OrderAck r, bool end, byte[] e, byte[] p) => Add(nameof(OnPlaceOrderResponse), r, end);
         public override void OnGetPositionResponse(GetPositions r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetPositionResponse), r, System.Text.Encoding.ASCII.GetString(e));
         public override void OnGetClientsLimitsLvl(RedParam r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetClientsLimitsLvl), r, end);
+        public override void OnGetHoldingsResponse(HoldingInfoParam r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetHoldingsResponse), r, end);
+        public override void OnGetUserDetails(UserDetails r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetUserDetails), r, end);
+        public override void OnGetAccountDetails(ClientDetails r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetAccountDetails), r, end);
         public override void OnGetClientsResponse(EntityList r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetClientsResponse), r, end);
         public override void OnOrderUpdate(SafBroadcastParams r, string[] k) { Add(nameof(OnOrderUpdate), r, k[0]); base.OnOrderUpdate(r, k); }
         public override void OnFillUpdate(SafBroadcastParams r, string[] k) => Add("OnFillUpdate(Saf)", r, k[0]);

@@ -31,5 +31,24 @@ namespace Tests.MilaBexJobs
             Assert.Equal(("A1", "A1|X|"), (((GetPositions)pos.Value).AcctId, pos.Extra));
             Assert.Equal("U1", ((EntityList)n.Wait(nameof(n.OnGetClientsResponse))[0].Value).Entities[0].Id);
         }
+    
+
+        [Fact]
+        public void HostsOwnRequestsOnHoldingsUserAndAccountRoutesGetRepliesAtTheirCallbacks()
+        {
+            var n = new Recorder();
+            using var rig = new MilaBexRig(n);
+            rig.Serve(MilaBexRig.Req, NorenConstants.HOLDINGINFO, m => m.PayLoad);
+            rig.Serve(MilaBexRig.Req, NorenConstants.bLQ, m => m.PayLoad);
+            rig.Serve(MilaBexRig.Req, NorenConstants.bLR, m => m.PayLoad);
+
+            rig.Api.MilaBex_SendRequest("", GlobalCodes.STR_Conn_REQ, NorenConstants.HOLDINGINFO, ProtoSerialize(new HoldingInfoParam { Holdingdata = new Holdings { AcctId = "A1" } }));
+            rig.Api.MilaBex_SendRequest("", GlobalCodes.STR_Conn_REQ, NorenConstants.bLQ, ProtoSerialize(new UserDetails { UserId = "U2" }));
+            rig.Api.MilaBex_SendRequest("", GlobalCodes.STR_Conn_REQ, NorenConstants.bLR, ProtoSerialize(new ClientDetails { AcctId = "A2" }));
+
+            Assert.Equal("A1", ((HoldingInfoParam)n.Wait(nameof(n.OnGetHoldingsResponse))[0].Value).Holdingdata.AcctId);
+            Assert.Equal("U2", ((UserDetails)n.Wait(nameof(n.OnGetUserDetails))[0].Value).UserId);
+            Assert.Equal("A2", ((ClientDetails)n.Wait(nameof(n.OnGetAccountDetails))[0].Value).AcctId);
+        }
     }
 }

@@ -3,6 +3,7 @@ using MilaBex;
 using OmsProtos;
 using Tests.Support;
 using Xunit;
+using static Tests.Support.CozyTestSupport;
 
 namespace Tests.MilaBexJobs
 {
@@ -29,6 +30,24 @@ namespace Tests.MilaBexJobs
             var got = n.Wait(nameof(n.OnLoginResponse), 2);
             Assert.Equal("U1", ((LoginResponse)got[0].Value).UserId);
             Assert.Equal([false, true], got.Select(g => (bool)g.Extra));
+        }
+    
+
+        [Fact]
+        public void ServersHeartbeatPingIsAnsweredWithoutEndOfResponse()
+        {
+            using var rig = new MilaBexRig(new Recorder());
+            rig.Api.SetUserIdAndBrokerId("U1", "B1", "R1");
+            string group = Global.MQ_HEARTBEAT_PONG_RESP + "U1";
+
+            ReqBroker.RegisterHeartBeatPing();
+            var replies = rig.Ask(MilaBexRig.Req, group, null, System.Text.Encoding.ASCII.GetBytes("hb1"));
+
+            Assert.True(WaitUntil(() => replies.Count == 1));
+            Thread.Sleep(200);
+            var pong = Assert.Single(replies);
+            Assert.True(pong.IsResponse());
+            Assert.Equal("hb1", System.Text.Encoding.ASCII.GetString(pong.EchoBack));
         }
     }
 }

@@ -83,6 +83,27 @@ namespace Tests.Support
             Server.SendElseMessage(device, key, payload);
         }
 
+        /// <summary>The server sends a request on route to whoever registered it (waits for that); returns the replies as they come.</summary>
+        public ConcurrentQueue<CozyMessage> Ask(string device, string route, byte[] payload, byte[] echoBack = null)
+        {
+            var replies = new Replies();
+            serverDevices[device].AddRespSCBmap(route, replies);
+            Assert.True(WaitUntil(() => Brokers[device].HasRegistration(route)), "registration " + route);
+            Server.SendRequest(device, route, payload, echoBack);
+            return replies.Got;
+        }
+
+        sealed class Replies : CozyServiceCallback
+        {
+            public readonly ConcurrentQueue<CozyMessage> Got = new();
+            public override void OnMsgNotify()
+            {
+                var m = new CozyMessage();
+                m.CopyMsg(lMsg);
+                Got.Enqueue(m);
+            }
+        }
+
         /// <summary>Waits for the first request on route and returns it.</summary>
         public CozyMessage WaitRequest(string route)
         {

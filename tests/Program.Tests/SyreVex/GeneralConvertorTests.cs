@@ -10,15 +10,15 @@ namespace Tests.SyreVex
             new ScripData { Exchange = exch, LotSize = lot, Multiplier = mult, PricePrecision = 100, PreciPoints = 2, TickSize = 0.05 };
 
         [Theory]
-        [InlineData(ConvType.Price, "123.45", true, "12345")]
-        [InlineData(ConvType.Price, "12345", false, "123.45")]
-        [InlineData(ConvType.Price, "abc", true, "0")]
-        [InlineData(ConvType.Qty, "3", true, "150")]
-        [InlineData(ConvType.Qty, "150", false, "3")]
-        [InlineData(ConvType.Qty, "abc", true, "0")]
-        public void UiAndLibraryFormsConvertPriceAndLots(ConvType type, string data, bool toLib, string expected)
+        [InlineData("Price", "123.45", true, "12345")]
+        [InlineData("Price", "12345", false, "123.45")]
+        [InlineData("Price", "abc", true, "0")]
+        [InlineData("Qty", "3", true, "150")]
+        [InlineData("Qty", "150", false, "3")]
+        [InlineData("Qty", "abc", true, "0")]
+        public void UiAndLibraryFormsConvertPriceAndLots(string type, string data, bool toLib, string expected)
         {
-            Assert.Equal(expected, GeneralConvertor.DataUI_LIB_Conv(data, type, Scrip("MCX"), toLib));
+            Assert.Equal(expected, GeneralConvertor.DataUI_LIB_Conv(data, Enum.Parse<ConvType>(type), Scrip("MCX"), toLib));
         }
 
         [Fact]
