@@ -42,7 +42,7 @@ namespace NorenRTD
                 return string.Empty;
             string[] t = { Convert.ToString(strings.GetValue(0)), Convert.ToString(strings.GetValue(1)), Convert.ToString(strings.GetValue(2)) };
             topics[topicId] = t;
-            if (quotes.TryAdd(t[0] + "|" + t[1], new XLGetQuoteItem { Exchange = t[0], Token = t[1] }))
+            if (quotes.TryAdd(QuoteKey(t[0], t[1]), new XLGetQuoteItem { Exchange = t[0], Token = t[1] }))
                 TouchLineBroker.SubscribeFor_MW_Update(t[0], t[1], true);
             getNewValues = true;
             return ValueOf(t);
@@ -65,7 +65,7 @@ namespace NorenRTD
         {
             if (!topics.TryRemove(topicId, out string[] t) || topics.Values.Any(o => o[0] == t[0] && o[1] == t[1]))
                 return;
-            quotes.TryRemove(t[0] + "|" + t[1], out _);
+            quotes.TryRemove(QuoteKey(t[0], t[1]), out _);
             TouchLineBroker.UnSubscribeFor_MW_Update(t[0], t[1], true);
         }
 
@@ -73,10 +73,12 @@ namespace NorenRTD
 
         public void ServerTerminate() => excel = null;
 
+        static string QuoteKey(string exchange, string token) => exchange + "|" + token;
+
         static object ValueOf(string[] t)
         {
             var prop = typeof(XLGetQuoteItem).GetProperty(t[2]);
-            return prop != null && quotes.TryGetValue(t[0] + "|" + t[1], out XLGetQuoteItem q) ? prop.GetValue(q) : string.Empty;
+            return prop != null && quotes.TryGetValue(QuoteKey(t[0], t[1]), out XLGetQuoteItem q) ? prop.GetValue(q) : string.Empty;
         }
 
         /// <summary>
@@ -89,7 +91,7 @@ namespace NorenRTD
             {
                 Scripdetails d = UFT_Convertor.ProtoDeSerializer<Scripdetails>(Payload.Data, Payload.Offset, Payload.Size, true);
                 Marketfeed f = d?.Marketfeed;
-                if (f == null || !quotes.TryGetValue(d.ExchSeg + "|" + d.Token, out XLGetQuoteItem q))
+                if (f == null || !quotes.TryGetValue(QuoteKey(d.ExchSeg, d.Token), out XLGetQuoteItem q))
                     return;
                 if (f.ShouldSerializeLtp()) q.LTP = PriceConvertor.ConvertPaisaToRupees(f.Ltp);
                 if (f.ShouldSerializeBidPrice1()) q.BidPrice1 = PriceConvertor.ConvertPaisaToRupees(f.BidPrice1);

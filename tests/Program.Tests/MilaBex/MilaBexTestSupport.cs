@@ -18,7 +18,7 @@ namespace Tests.MilaBexConnection
     internal static class MilaBexTestSupport
     {
         /// <summary>A fresh main instance, as a host creates it first.</summary>
-        internal static MilaBexMain NewApi(TestNotify notify = null)
+        internal static MilaBexMain NewApi(MilaBexNotify notify = null)
         {
             AppState.Api = null;
             NorenUtils.bIsAppClosed = false;

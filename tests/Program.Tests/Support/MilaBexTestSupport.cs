@@ -32,14 +32,12 @@ namespace Tests.Support
         public readonly ConcurrentQueue<(string Route, CozyMessage Msg)> Requests = new();
         readonly Dictionary<string, CozyDeviceCallback> serverDevices = new();
 
-        /// <summary>Starts the brokers, a new MilaBexMain(appName, notify) on them, and the server.</summary>
-        public MilaBexRig(MilaBexNotify notify, string appName = "Tests")
+        /// <summary>Starts the brokers, a new MilaBexMain on them, and the server.</summary>
+        public MilaBexRig(MilaBexNotify notify)
         {
             foreach (string d in new[] { Req, Ord, Feed, Tl })
                 Brokers[d] = StartBroker();
-            AppState.Api = null;
-            NorenUtils.bIsAppClosed = false;
-            Api = new MilaBexMain(appName, notify);
+            Api = Tests.MilaBexConnection.MilaBexTestSupport.NewApi(notify);
             Api._req_endpoint = Brokers[Req].Endpoint;
             Api._order_endpoint = Brokers[Ord].Endpoint;
             Api._feed_endpoint = Brokers[Feed].Endpoint;
@@ -49,7 +47,7 @@ namespace Tests.Support
             Api.OrderBroker = new NorenSessionCallback(Api._order_endpoint, GlobalCodes.STR_Conn_ORD, notify);
             Api.RequestBroker = new NorenSessionCallback(Api._req_endpoint, GlobalCodes.STR_Conn_REQ, notify);
             Api.TouchlineBroker = new NorenSessionCallback(Api._touchline_endpoint, GlobalCodes.STR_Conn_TOUCH, notify);
-            Api.CozyConnection = new cozyMain(appName, string.Empty, notify, string.Empty, cozyMain.LogLevel.LOGERROR);
+            Api.CozyConnection = new cozyMain("Tests", string.Empty, notify, string.Empty, cozyMain.LogLevel.LOGERROR);
             foreach (var (label, ep, cb) in new[] { (GlobalCodes.STR_Conn_BR, Api._feed_endpoint, Api.FeedBroker), (GlobalCodes.STR_Conn_REQ, Api._req_endpoint, Api.RequestBroker),
                                                    (GlobalCodes.STR_Conn_ORD, Api._order_endpoint, Api.OrderBroker), (GlobalCodes.STR_Conn_TOUCH, Api._touchline_endpoint, Api.TouchlineBroker) })
                 Call(Api, "AddBrokerDevice", Api.CozyConnection, label, ep, cb);
