@@ -575,6 +575,7 @@ namespace CozyMQFramework
                 {
                     _stream.Write(byteYBuffer, 0, nYPos);
                     _stream.Flush();
+                    SocketMeters.Write++;
                     nYPos = 0;
                 }
             }
@@ -676,11 +677,13 @@ namespace CozyMQFramework
             // Uses a single Read, so the reply is whatever arrived in that call, up to 10240
             // bytes.
             _stream.Write(message, 0, count);
-                    
+            SocketMeters.Write++;
+
             Byte[] data = new Byte[10240];
 
             // Read the second stream receive bytes
             Int32 bytes = _stream.Read(data, 0, data.Length);
+            SocketMeters.Read++;
 
             var deviceResponse = System.Text.Encoding.UTF8.GetString(data, readSkip, bytes - readSkip);
             return deviceResponse;
@@ -701,6 +704,7 @@ namespace CozyMQFramework
                 }
 
                 var nBytes = await _stream.ReadAsync(byteBuffer, nStartPos,byteBuffer.Length - nStartPos);
+                SocketMeters.Read++;
 
 
                 if (nBytes <= 0)
@@ -753,6 +757,7 @@ namespace CozyMQFramework
         public Msg[] ReadMsgFromDevice()
         {
             var readcount = _stream.Read(byteBuffer, 0, byteBuffer.Length);
+            SocketMeters.Read++;
 
             if (readcount > 0)
             {

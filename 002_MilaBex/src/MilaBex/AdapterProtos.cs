@@ -30,6 +30,7 @@ namespace MilaBex
             MessageType.GetProfilesInfoReq => StringCache.du(-1111185344),
             MessageType.ChangePasswordReq => StringCache.du(-1111185105),
             MessageType.ResetPasswordReq => StringCache.du(-1111185143),
+            MessageType.RmsAllowAlgoBuySellListReq => StringCache.du(-1111185314),
             _ => type.ToString()
         };
     }

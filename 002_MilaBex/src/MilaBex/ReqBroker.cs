@@ -897,8 +897,7 @@ namespace MilaBex
             oL.SrcBrokerId = AppState.Api.srcBrokerId;
 
             byte[] bytes = UFT_Convertor.ProtoSerialize<OmsProtos.RedRuleList>(oL);
-            // No callback is registered, so the rule list reply is handled elsewhere, through
-            // OnResponse.
+            // The reply goes to the GetAllRulesCallback that NorenSessionCallback registers on connect.
             AppState.Api.SendMessageToServer(AdapterProtos.MessageType.RmsAllowAlgoBuySellListReq.ToStr(), AppState.Api._req_endpoint,
                 AdapterProtos.MessageType.RmsAllowAlgoBuySellListReq.ToStr(), bytes, null, true);
             return true;

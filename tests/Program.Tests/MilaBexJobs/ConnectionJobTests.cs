@@ -46,6 +46,8 @@ namespace Tests.MilaBexJobs
 
             var stats = rig.Api.GetBrokerStats(rig.Api._req_endpoint);
             Assert.Equal((1, 1, 1), (stats.ReqSentCount, stats.RespCount, stats.EndRespCount));
+            var meters = rig.Api.GetSockMeters(rig.Api._req_endpoint);
+            Assert.True(meters.WriteCount >= 1 && meters.ReadCount >= 1);
             rig.Api.ResetBrokerStats();
             Assert.Equal((0, 0, 0), (stats.ReqSentCount, stats.RespCount, stats.EndRespCount));
         }

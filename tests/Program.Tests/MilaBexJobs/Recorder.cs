@@ -23,6 +23,7 @@ namespace Tests.MilaBexJobs
         public override void OnPlaceOrderResponse(OrderAck r, bool end, byte[] e, byte[] p) => Add(nameof(OnPlaceOrderResponse), r, end);
         public override void OnGetPositionResponse(GetPositions r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetPositionResponse), r, System.Text.Encoding.ASCII.GetString(e));
         public override void OnGetClientsLimitsLvl(RedParam r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetClientsLimitsLvl), r, end);
+        public override void OnRedGetAllRules(RedRuleList r, bool end, byte[] e, byte[] p) => Add(nameof(OnRedGetAllRules), r, end);
         public override void OnGetHoldingsResponse(HoldingInfoParam r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetHoldingsResponse), r, end);
         public override void OnGetUserDetails(UserDetails r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetUserDetails), r, end);
         public override void OnGetAccountDetails(ClientDetails r, bool end, byte[] e, byte[] p) => Add(nameof(OnGetAccountDetails), r, end);

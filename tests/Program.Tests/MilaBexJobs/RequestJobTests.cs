@@ -21,15 +21,19 @@ namespace Tests.MilaBexJobs
                 m => ProtoSerialize(new GetPositions { AcctId = ProtoDeSerializer<KeyFields>(m.PayLoad).Keys[0] }));
             rig.Serve(MilaBexRig.Req, NorenConstants.CMD_GETCLIENT,
                 m => ProtoSerialize(new EntityList { Entities = { new EntityListItem { Id = ProtoDeSerializer<KeyFields>(m.PayLoad).Keys[0] } } }));
+            rig.Serve(MilaBexRig.Req, AdapterProtos.MessageType.RmsAllowAlgoBuySellListReq.ToStr(),
+                m => ProtoSerialize(new RedRuleList { PositionRuleNames = { ProtoDeSerializer<RedRuleList>(m.PayLoad).SrcBrokerId } }));
 
             Assert.True(ReqBroker.ReqGetEntityLimits(new RedGetParamInput { EntityId = "E1" }, true)); // risk and limits
             Assert.True(ReqBroker.SendGetPositionsInt("A1", false, "X"));                             // positions
             Assert.True(ReqBroker.SendReqToGetClients());                                              // master data
+            Assert.True(ReqBroker.GetAllRules());                                                      // algo buy/sell rules
 
             Assert.Equal("E1", ((RedParam)n.Wait(nameof(n.OnGetClientsLimitsLvl))[0].Value).Profile.ProfileName);
             var pos = n.Wait(nameof(n.OnGetPositionResponse))[0];
             Assert.Equal(("A1", "A1|X|"), (((GetPositions)pos.Value).AcctId, pos.Extra));
             Assert.Equal("U1", ((EntityList)n.Wait(nameof(n.OnGetClientsResponse))[0].Value).Entities[0].Id);
+            Assert.Equal("B1", ((RedRuleList)n.Wait(nameof(n.OnRedGetAllRules))[0].Value).PositionRuleNames.Single());
         }
     
 
