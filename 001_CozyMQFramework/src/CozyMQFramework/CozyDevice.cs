@@ -34,6 +34,7 @@ namespace CozyMQFramework
         int chareexppos = 1;
         ulong chareexp = 0;
         string sMachineId;
+        string connectEndpoint;
         int rDelayTime = 3000;
         readonly object lockReconnect = new object();
         public string cnn_type = "default";
@@ -161,8 +162,8 @@ namespace CozyMQFramework
         }
         /// <summary>
         /// Returns 0 on success and 1 after a socket or TLS failure. On failure it calls Reconnect
-        /// before returning, so the return value comes after the retry. Other exception types
-        /// propagate to the caller.
+        /// before returning, unless a reconnect is already running on this thread, so the return
+        /// value comes after the retry. Other exception types propagate to the caller.
         /// </summary>
         public int ConnectDevice(string endpointin)
         {
@@ -170,6 +171,7 @@ namespace CozyMQFramework
             try
             {
                 Logger.Debug($"{endpointin}" , "ConnectDevice");
+                connectEndpoint = endpointin;
                 string hostname = string.Empty;
                 int port = 0;
 
@@ -212,13 +214,15 @@ namespace CozyMQFramework
             catch (SocketException ex)
             {
                 Logger.Error($"[ConnectDevice] Failed connect to {endpointin} - {ex.Message}");
-                Reconnect();
+                if (!Monitor.IsEntered(lockReconnect))
+                    Reconnect();
                  return 1;
             }
             catch (AuthenticationException ex)
             {
                 Logger.Error($"[ConnectDevice] Failed connect to {endpointin} - {ex.Message}");
-                Reconnect();
+                if (!Monitor.IsEntered(lockReconnect))
+                    Reconnect();
                 return 1;
             }
            
@@ -256,6 +260,7 @@ namespace CozyMQFramework
             /// </summary>
             protected void ConnectSocket(string endpointin)
         {
+            connectEndpoint = endpointin;
             string hostname = string.Empty;
             int port = 0;
 
@@ -346,7 +351,7 @@ namespace CozyMQFramework
         /// <summary>
         /// TryEnter without a timeout means a second concurrent caller returns immediately instead
         /// of waiting. A failed attempt adds 3 s to the delay while it is below 120 s, then retries
-        /// recursively while still holding the lock, which Monitor allows re-entrantly.
+        /// in a loop while still holding the lock.
         /// </summary>
         public void Reconnect()
         {
@@ -358,6 +363,8 @@ namespace CozyMQFramework
                 if (lockTaken)
                 {
                     
+                    while (true)
+                    {
                     try
                     {
                         callback?.OnBeginReconnect(rDelayTime);
@@ -381,11 +388,15 @@ namespace CozyMQFramework
                         }
 
                         Thread.Sleep(rDelayTime);
-                        ConnectDevice(endpoint);
+                        if (ConnectDevice(connectEndpoint ?? endpoint) != 0)
+                        {
+                            throw new IOException($"connect to {connectEndpoint ?? endpoint} failed");
+                        }
 
                         nStartPos = 0;
                         nYPos = 0;
                         _nFrame = 0;
+                        break;
                     }
                     catch (Exception ex)
                     {
@@ -393,7 +404,7 @@ namespace CozyMQFramework
                         if (rDelayTime < 120000) {
                             rDelayTime += 3000;
                         }
-                        Reconnect();
+                    }
                     }
                 }
             }
@@ -541,6 +552,10 @@ namespace CozyMQFramework
                 {
                     bMessage[0] |= 2;
                     nSize++;
+                    if (byteYBuffer.Length - nYPos - messageBytes.Length < 50)
+                    {
+                        Array.Resize(ref byteYBuffer, messageBytes.Length + 50 + nYPos);
+                    }
                 }
                 else
                 {
