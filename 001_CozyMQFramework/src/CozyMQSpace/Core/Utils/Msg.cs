@@ -55,8 +55,9 @@ namespace CozyMQSpace.Core.Utils
         //Allocate on pool
         public void InitPool(int size)
         {
-            // Offset is not reset, so a reused Msg keeps the offset from an earlier Init.
+            // Offset is reset, so a reused Msg reads the new buffer from its start.
             _SetData(new byte[size]);
+            _SetOffset(0);
             _SetSize(size);
         }
 
