@@ -49,9 +49,10 @@ public static class Logger
             {
                 throw new ArgumentException("Pipe name must be specified.");
             }
-            // The server stream is created but no connection is awaited in this class before
-            // writes.
+            // The server stream is created here and waits for a client in the background; lines
+            // logged before a client connects are not written to the pipe.
             _pipeWriter = new NamedPipeServerStream(pipeName, PipeDirection.Out);
+            _ = _pipeWriter.WaitForConnectionAsync();
         }
     }
 
@@ -102,10 +103,11 @@ public static class Logger
                     _fileWriter.Flush();
                     break;
                 case LogDestination.Pipe:
-                    // The writer is disposed after each line, and by default disposing a
-                    // StreamWriter also disposes the stream it wraps, so the pipe stream is closed
-                    // after the first message written here.
-                    using (var writer = new StreamWriter(_pipeWriter))
+                    // The writer is disposed after each line but leaves the pipe stream open, so
+                    // later messages can still be written here.
+                    if (!_pipeWriter.IsConnected)
+                        break;
+                    using (var writer = new StreamWriter(_pipeWriter, new System.Text.UTF8Encoding(false), 1024, true))
                     {
                         writer.WriteLine($"{DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")} [{level}] {message}");
                     }
