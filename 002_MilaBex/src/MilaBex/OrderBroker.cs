@@ -737,9 +737,9 @@ namespace MilaBex
             List<string> unsubscKeyList = new List<string>();
             foreach (KeyValuePair<string, string[]> channelInfo in SessionState.gblGenOnUpdtSubscription.Items)
             {
-                // StartsWith("/OrderUpdate") already matches the tagged keys. Trade and OFS
-                // entries are kept, so the AddOrderSubscription call below adds their keys again.
-                if (channelInfo.Key.StartsWith("/OrderUpdate") || channelInfo.Key.StartsWith("/OrderUpdateWithTag"))
+                // StartsWith("/OrderUpdate") already matches the tagged keys. Trade entries are
+                // removed too, since the AddOrderSubscription call below adds their keys again.
+                if (channelInfo.Key.StartsWith("/OrderUpdate") || channelInfo.Key.StartsWith("/OrderUpdateWithTag") || channelInfo.Key.StartsWith("/TradeUpdate"))
                 {
                     unsubscKeyList.Add(channelInfo.Key);
                     //unsubscribe first
@@ -872,14 +872,22 @@ namespace MilaBex
             if (subscription != null)
             {
                 SessionState.RemoveSubscription("/CNTOrderUpdate" + clientid, SessionState._order_endpoint, subscription, true);
+                SessionState.gblGenOnUpdtSubscription.Items.Remove("/CNTOrderUpdate" + clientid);
             }
 
-            // Only the plain and tagged order keys are removed here. The "/CNTTradeUpdate" entry
-            // stays subscribed.
+            // The plain order, trade and tagged order keys are all removed here.
+            string[] cnttradesub = SessionState.gblGenOnUpdtSubscription.GetValueFromDictionary("/CNTTradeUpdate" + clientid);
+            if (cnttradesub != null)
+            {
+                SessionState.RemoveSubscription("/CNTTradeUpdate" + clientid, SessionState._order_endpoint, cnttradesub, true);
+                SessionState.gblGenOnUpdtSubscription.Items.Remove("/CNTTradeUpdate" + clientid);
+            }
+
             string[] tradesubscription = SessionState.gblGenOnUpdtSubscription.GetValueFromDictionary("/CNTOrderUpdateWithTag" + clientid);
             if (tradesubscription != null)
             {
                 SessionState.RemoveSubscription("/CNTOrderUpdateWithTag" + clientid, SessionState._order_endpoint, tradesubscription, true);
+                SessionState.gblGenOnUpdtSubscription.Items.Remove("/CNTOrderUpdateWithTag" + clientid);
             }
 
             return true;

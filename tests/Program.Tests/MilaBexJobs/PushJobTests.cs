@@ -31,6 +31,21 @@ namespace Tests.MilaBexJobs
             Assert.Equal(3UL, ((FillBroadcastParams)n.Wait(nameof(n.OnFillUpdate))[0].Value).EvleriaOrdNum);
         }
 
+        [Fact]
+        public void RemovingAClientsOrderSubscriptionAlsoUnsubscribesItsTrades()
+        {
+            using var rig = new MilaBexRig(new Recorder());
+            rig.Api.SetUserIdAndBrokerId("U1", "B1", "R1");
+            rig.Api.MILABEX_WEBAPI_ACCESS = "W";
+            string[] trades = ["W", "", "", "", "C1"];
+            Assert.True(OrderBroker.AddCNTOrderSubscription("C1"));
+            Assert.True(WaitUntil(() => rig.Brokers[MilaBexRig.Ord].HasSubscription(trades)));
+
+            Assert.True(OrderBroker.RemoveCNTOrderSubscription("C1"));
+
+            Assert.True(WaitUntil(() => !rig.Brokers[MilaBexRig.Ord].HasSubscription(trades)));
+        }
+
         [Theory]
         [InlineData("MW", nameof(Recorder.OnTLFeedUpdate))]
         [InlineData("DP", nameof(Recorder.OnTLDepthUpdate))]
