@@ -401,8 +401,8 @@ namespace MilaBex
                     return 0;
                 }
 
-                // Calculate the base-10 logarithm of result
-                double logResult = Math.Log10(result);
+                // Calculate the logarithm of result in baseNumber, rounded to the nearest whole number
+                double logResult = baseNumber == 1 ? 0 : Math.Round(Math.Log(result, baseNumber));
 
                 // Check if baseNumber raised to the power of logResult is equal to the result
                 if (Math.Pow(baseNumber, (int)logResult) == result)
