@@ -737,15 +737,14 @@ namespace MilaBex
                 int temp = 1;
                 if (iPreci >= 0)
                 {
-                    // A negative precision keeps the multiplier at 1. The format string "#0.<n>"
-                    // places the digit n as a literal after the point rather than setting a digit
-                    // count.
+                    // A negative precision keeps the multiplier at 1. The format string "F<n>"
+                    // shows n digits after the point.
                     temp = (int)(Math.Pow(10, iPreci));
                 }
                 // This truncates toward zero: 1.239 at 2 places gives 1.23. Float error can drop
                 // one more digit, for example 1.15*100 = 114.999.
                 double outValue = Math.Truncate(dValue * temp) / (temp);
-                return outValue.ToString(@"#0." + iPreci);
+                return outValue.ToString(@"F" + iPreci);
             }
             catch
             {
@@ -772,7 +771,7 @@ namespace MilaBex
                 // This value is passed through GetDblValWithPrec before truncating, which is meant
                 // to absorb float error like 114.999.
                 double outValue = Math.Truncate( PriceConvertor.GetDblValWithPrec(dValue * temp)) / (temp);
-                return outValue.ToString(@"#0." + iPreci);
+                return outValue.ToString(@"F" + iPreci);
             }
             catch
             {
@@ -805,8 +804,8 @@ namespace MilaBex
                     temp = (int)(Math.Pow(10, iPreci));
                 }                
                 // The truncated value is formatted and then parsed back, so the result depends on
-                // that "#0.<n>" format.
-                string dataToLib = (Math.Truncate(dValue * temp) / (temp)).ToString("#0." + iPreci);
+                // that "F<n>" format.
+                string dataToLib = (Math.Truncate(dValue * temp) / (temp)).ToString("F" + iPreci);
                 ret = GetDoubleValue(dataToLib);
             }
             catch
@@ -849,7 +848,7 @@ namespace MilaBex
                     dValue = Math.Floor(dValue * Math.Pow(10, iPreci)) / Math.Pow(10, iPreci);
                 }
            
-                RetvalStr = dValue.ToString(@"#0." + iPreci);
+                RetvalStr = dValue.ToString(@"F" + iPreci);
 
                 return GetDoubleValue(RetvalStr);
             }

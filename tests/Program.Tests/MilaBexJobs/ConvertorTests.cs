@@ -44,6 +44,15 @@ namespace Tests.MilaBexJobs
         }
 
         [Fact]
+        public void PricesAreCutOrRoundedToTheGivenDecimals()
+        {
+            Assert.Equal("1.23", UFT_Convertor.GetInPreci_Str(1.239));
+            Assert.Equal(1.24, UFT_Convertor.GetInPreci_Trunc(1.231, "Ceil"));
+            Assert.Equal(1.2, UFT_Convertor.GetInPreci_Trunc(1.239, 1));
+            Assert.Equal(3, PriceConvertor.FindExponent(2, 8));
+        }
+
+        [Fact]
         public void QuantitiesLotsValuesAndBadMessages()
         {
             Assert.Equal(2, UFT_Convertor.GetQtyinLots(120, Scrip(100, 1, 2, 50))); // partial lots are dropped
