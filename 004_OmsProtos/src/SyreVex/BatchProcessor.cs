@@ -140,7 +140,7 @@ namespace SyreVex
 
 
             // Counted so the end-of-response check knows rendered items are still pending;
-            // messages from BatchTheElseMsg are not counted.
+            // messages from BatchTheElseMsg are counted as well.
             Interlocked.Increment(ref _updateCounter);
 
         }
@@ -148,6 +148,7 @@ namespace SyreVex
         public void BatchTheElseMsg(T item)
         {
 
+            Interlocked.Increment(ref _updateCounter);
             _ = _channel.Writer.WriteAsync(item);
         }
 
@@ -246,6 +247,10 @@ namespace SyreVex
                 try
                 {
                     _onUpdate?.Invoke(batchToRender, batchCount);
+                }
+                catch (Exception e)
+                {
+                    UFT_Actions.NPlugShow_DebugMessage(e);
                 }
 
                 finally
