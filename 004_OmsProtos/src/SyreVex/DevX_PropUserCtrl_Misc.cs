@@ -29,9 +29,11 @@ namespace SyreVex
             {
                 return;
             }
-            // Instances stay in the static list for the life of the process, so ApplyFontSize
-            // reaches every grid created so far.
+            // Instances stay in the static list while loaded, so ApplyFontSize
+            // reaches every grid currently shown.
             gridInstances.Add(this);
+            Loaded += (s, e) => { if (!gridInstances.Contains(this)) gridInstances.Add(this); };
+            Unloaded += (s, e) => gridInstances.Remove(this);
             // The stored font size must parse as a double or the constructor throws.
             FontSize = Double.Parse(UFT_Actions.NPlug_GetSettings("PREF_FONT_SIZE", "14"));
             FontFamily = new System.Windows.Media.FontFamily(UFT_Actions.NPlug_GetSettings("PREF_FONT_FAMILY", "Segoe UI"));
