@@ -155,7 +155,7 @@ namespace SyreVex
 
 
     /// <summary>
-    /// This is the IList version for binding. IndexOf returns display positions, but GetAt, Insert
+    /// This is the IList version for binding. IndexOf, GetAt, Insert
     /// and RemoveAt use storage positions.
     /// </summary>
     public class EvleriaCollection2<T> : IEnumerable<T>, IList, INotifyCollectionChanged, INotifyPropertyChanged
@@ -294,7 +294,7 @@ namespace SyreVex
 
         public int IndexOf(object item)
         {
-            return GetDisplayIndex((T)item);
+            return IndexOfItem((T)item);
         }
 
         public void Insert(int index, object item)
@@ -326,9 +326,9 @@ namespace SyreVex
 
         public void Remove(object item)
         {
-            // Unlike Add and RemoveAt, this does not call Update, so bound views are not told
-            // until a later Update.
+            // Like Add and RemoveAt, this calls Update so bound views are told at once.
             RemoveSafely((T)item);
+            Update(true);
         }
 
         public bool IsReadOnly => false;
@@ -340,9 +340,9 @@ namespace SyreVex
         public bool IsSynchronized => false;
 
         /// <summary>
-        /// The setter inserts rather than replaces, so assigning grows the list.
+        /// The setter replaces the element at the storage index.
         /// </summary>
-        object IList.this[int index] { get => GetAt(index); set => Insert(index, value); }
+        object IList.this[int index] { get => GetAt(index); set { _list[index] = (T)value; Update(true); } }
         #endregion
 
         #region ICollection Impl
