@@ -121,9 +121,15 @@ namespace SyreVex
                 }
             }
 
-            // Instances are never removed from this static list, so every control built stays
-            // reachable for UpdateScripSearchMode.
+            // Instances stay in this static list while loaded, so UpdateScripSearchMode reaches
+            // every live control. Unloading removes the entry and loading adds it back.
             uscInstances.Add(this);
+            this.Loaded += (s, e) =>
+            {
+                if (!uscInstances.Contains(this))
+                    uscInstances.Add(this);
+            };
+            this.Unloaded += (s, e) => uscInstances.Remove(this);
         }
 
         /// <summary>
