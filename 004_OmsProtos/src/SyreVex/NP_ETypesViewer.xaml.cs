@@ -287,12 +287,23 @@ public partial class NP_ETypesViewer : UserControl
         try
         {
             strRes = string.Empty;
-            // Only A–Z, 0–9 and numpad digits are recorded. For a numpad or digit key,
-            // Key.ToString gives names such as "D5" or "NumPad5", not the digit alone.
+            // Only A–Z, 0–9 and numpad digits are recorded. Digit and numpad keys are
+            // recorded as the digit alone.
             if ((e.Key >= Key.A && e.Key <= Key.Z) || (e.Key >= Key.D0 && e.Key <= Key.D9)
                 || (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9))
             {
-                strRes = e.Key.ToString();
+                if (e.Key >= Key.D0 && e.Key <= Key.D9)
+                {
+                    strRes = (e.Key - Key.D0).ToString();
+                }
+                else if (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9)
+                {
+                    strRes = (e.Key - Key.NumPad0).ToString();
+                }
+                else
+                {
+                    strRes = e.Key.ToString();
+                }
             }
         }
         catch (Exception)
