@@ -77,6 +77,7 @@ namespace SyreVex
 
         private void tickSearchEvent(object? sender, EventArgs e)
         {
+            searchTimer.Stop();
             searchAct?.Invoke();
         }
 
