@@ -9,8 +9,8 @@ namespace SyreVex
     public static class PropertyAccessorService
     {
         /// <summary>
-        /// Cache of compiled getters per runtime type and member name. A plain Dictionary with no
-        /// lock, so concurrent first calls for a new type or name can race.
+        /// Cache of compiled getters per runtime type and member name. A plain Dictionary guarded
+        /// by a lock on itself, so concurrent first calls for a new type or name are serialized.
         /// </summary>
         private static readonly Dictionary<Type, Dictionary<string, Func<object, object>>> _accessors = new Dictionary<Type, Dictionary<string, Func<object, object>>>();
 
@@ -23,6 +23,9 @@ namespace SyreVex
             var type = instance.GetType();
             if (type == null) return null;
 
+            Func<object, object> accessor;
+            lock (_accessors)
+            {
             if (!_accessors.TryGetValue(type, out var typeMap))
             {
                 typeMap = new();
@@ -31,10 +34,11 @@ namespace SyreVex
 
             // A failed lookup is cached as a null accessor too, so a missing member is only probed
             // once and later calls return null without retrying.
-            if (!typeMap.TryGetValue(propName, out var accessor))
+            if (!typeMap.TryGetValue(propName, out accessor))
             {
                 accessor = CreateAccessor(type, propName, bIsField);
                 typeMap[propName] = accessor;
+            }
             }
 
             // The first bIsField value seen for a name wins; a later call with the other flag
