@@ -16,7 +16,6 @@ namespace DevExpress.Data.Filtering
     {
         private string text;
         public static CriteriaOperator Parse(string criteria) => criteria == null ? null : new CriteriaOperator { text = criteria };
-        public static explicit operator CriteriaOperator(string criteria) => Parse(criteria);
         public override string ToString() => text;
     }
 }

@@ -129,6 +129,7 @@ namespace DevExpress.Xpf.Grid
         public void BeginDataUpdate() { }
         public void EndDataUpdate() { }
         public int GetRowHandleByListIndex(int listIndex) => listIndex;
+        public int GetRowHandleByVisibleIndex(int visibleIndex) => visibleIndex;
         public void ClearSorting() { }
     }
 

@@ -35,9 +35,11 @@ namespace SyreVex
             if (!System.ComponentModel.DesignerProperties.GetIsInDesignMode(this))
             {
                 // Every grid outside the designer is added to a static list that the static
-                // styling, font and drag-mode methods walk. Nothing here ever removes a grid from
-                // it, so a closed grid stays referenced and keeps receiving updates.
+                // styling, font and drag-mode methods walk. A grid leaves the list when it is
+                // unloaded and rejoins it when it is loaded again.
                 gridInstances.Add(this);
+                this.Loaded += UFT_DataGrid_Loaded;
+                this.Unloaded += UFT_DataGrid_Unloaded;
                 DXSerializer.AddBeforeLoadLayoutHandler(this, BeforeLoadLayoutEvent);
             }
             // The filter handler is attached even in design mode, unlike the registration above.
@@ -46,6 +48,16 @@ namespace SyreVex
         #endregion //Constructor
 
         #region "Functions"
+        private void UFT_DataGrid_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (!gridInstances.Contains(this)) gridInstances.Add(this);
+        }
+
+        private void UFT_DataGrid_Unloaded(object sender, RoutedEventArgs e)
+        {
+            gridInstances.Remove(this);
+        }
+
         public void UpdateSelectedRow(object objRowData, int index, List<object> prevSelectedItems)
         {
             if (objRowData == null) { return; }
@@ -106,7 +118,7 @@ namespace SyreVex
 
                     // If nothing is in the Filter, but there is something in the FilterString - we are probably working with a Custom filter.
                     if (grid.FilterString.Contains("~"))
-                        e.Filter = UFTFilterPatcher.Patch((CriteriaOperator)grid.FilterString);
+                        e.Filter = UFTFilterPatcher.Patch(CriteriaOperator.Parse(grid.FilterString));
                     else
                         e.Filter = CriteriaOperator.Parse(grid.FilterString);
                 }
@@ -439,7 +451,7 @@ namespace SyreVex
                         {
                             this.Background = (SolidColorBrush)new BrushConverter().ConvertFromString(arrStyle[0]);
                             this.DataAreaBackground = (SolidColorBrush)new BrushConverter().ConvertFromString(arrStyle[1]);
-                            if (arrStyle.Length > 2)
+                            if (arrStyle.Length > 2 && !string.IsNullOrEmpty(arrStyle[2]))
                             {
                                 ForegroundColor = (SolidColorBrush)new BrushConverter().ConvertFromString(arrStyle[2]);
                                 if (ForegroundColor != null)
@@ -715,10 +727,10 @@ namespace SyreVex
                         {
                             stringbuilder.Append(column.HeaderCaption);
                             // No separator is added after the last column, so with 3 columns the
-                            // header gets exactly 2 commas.
+                            // header gets exactly 2 separators.
                             if (icols < iColCount - 1)
                             {
-                                stringbuilder.Append(",");
+                                stringbuilder.Append(CultureInfo.CurrentCulture.TextInfo.ListSeparator);
                                 icols++;
                             }
                         });
@@ -728,12 +740,14 @@ namespace SyreVex
                     {
                         this.Dispatcher.Invoke(() =>
                         {
+                            int rowHandle = gridcontrol.GetRowHandleByVisibleIndex(i);
+                            if (rowHandle < 0) return;
                             int icols = 0; //column counter
                             foreach (GridColumn column in visiblecolumn)
                             {
-                                // The row index i is passed as a row handle, so rows are read in
-                                // handle order starting at 0.
-                                var cellValue = gridcontrol.GetCellValue(i, column);
+                                // The visible index i is turned into a row handle, so rows are
+                                // read in display order and group rows are skipped.
+                                var cellValue = gridcontrol.GetCellValue(rowHandle, column);
                                 if (cellValue != null)
                                 {
                                     // Commas are removed from every value, not only amounts, so
@@ -748,17 +762,15 @@ namespace SyreVex
                                 if (icols < iColCount - 1)
                                 {
                                     // Data cells are separated by the current culture's list
-                                    // separator, while the header row always uses a comma, so on
-                                    // cultures whose separator is ";" the header and the data rows
-                                    // use different delimiters.
+                                    // separator, the same one used by the header row.
                                     stringbuilder.Append(CultureInfo.CurrentCulture.TextInfo.ListSeparator);
                                     icols++;
 
                                 }
                             }
+                            //each row in new line
+                            stringbuilder.Append("\n");
                         });
-                        //each row in new line
-                        stringbuilder.Append("\n");
                     }
 
                     // The whole file is built in memory and written once, so a large grid is held
@@ -807,7 +819,7 @@ namespace SyreVex
                 for (int a = 0; a < coloumnprofile.Count; a++)
                 {
                     String columnone = coloumnprofile[a];
-                    GridColumn? col = this.Columns.Where(c => c.Header.ToString() == columnone).FirstOrDefault();
+                    GridColumn? col = this.Columns.Where(c => c.Header?.ToString() == columnone).FirstOrDefault();
                     if (col != null)
                     {
                         col.VisibleIndex = a;
