@@ -362,7 +362,7 @@ namespace SyreVex
                 {
                     // The row handle is set before the column, so ShowEditor opens at that row in
                     // the first visible column.
-                    FocusedRowHandle = -2147483645;
+                    FocusedRowHandle = -2147483646;
                     FocusedColumn = VisibleColumns[0];
                     this.ShowEditor();
                 }
