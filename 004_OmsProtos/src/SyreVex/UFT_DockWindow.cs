@@ -36,13 +36,13 @@ public class UFT_DockWindow : LayoutPanel
     /// </summary>
     private static List<UFT_DockWindow> activeWin = new List<UFT_DockWindow>();
     /// <summary>
-    /// Every non-design-time instance is added here and never removed, so the list keeps closed
-    /// windows too.
+    /// Every non-design-time instance is added here and removed only when it is destroyed on
+    /// close, so the list keeps other closed windows too.
     /// </summary>
     private static List<UFT_DockWindow> winInstances = new List<UFT_DockWindow>();
     /// <summary>
     /// Read from config once by the first instance and shared by all. A non-empty value that is not
-    /// "true" or "false" makes bool.Parse throw in the constructor.
+    /// "true" or "false" is treated as false.
     /// </summary>
     public static Nullable<bool> DisableEscClose = null;
     public string InstanceName = string.Empty;
@@ -78,7 +78,7 @@ public class UFT_DockWindow : LayoutPanel
             if (!DisableEscClose.HasValue)            
             {
                 string conf = EvleriaControlsStore.UFT_Actions.ReadConfigSetting("DSBL_ESC_CLOSE");
-                DisableEscClose = !string.IsNullOrWhiteSpace(conf) && bool.Parse(conf);
+                DisableEscClose = !string.IsNullOrWhiteSpace(conf) && bool.TryParse(conf, out bool bDisable) && bDisable;
             }
         }
     }
@@ -107,6 +107,8 @@ public class UFT_DockWindow : LayoutPanel
         ApiUtils.ExecuteWithDelay(100, () => { UFTFocusAssist.bLockUpdate = false; });
         if (DestroyOnClose && OnDestroyDocWindow != null)
         {
+            winInstances.Remove(this);
+            activeWin.Remove(this);
             OnDestroyDocWindow(this);
         }
     }
