@@ -58,6 +58,7 @@ namespace SyreVex
             {
                 Application.Current.Exit += Current_Exit;
                 instanceMap = new Dictionary<string, UFT_StsBar>();
+                stsBarSettings = new Dictionary<string, string>();
                 try
                 {
                     var strPath = UFT_Actions.GetApplicationAppDataPath();
@@ -177,7 +178,7 @@ namespace SyreVex
                             dTotalWidth += g.ActualWidth;
                             // Each tagged column is stored as ",Tag|width" with two decimals, so
                             // the string starts with an empty field that LoadSettings skips.
-                            colStr += $",{g.Tag}|{g.ActualWidth.ToString("N2")}";
+                            colStr += $",{g.Tag}|{g.ActualWidth.ToString("F2", System.Globalization.CultureInfo.InvariantCulture)}";
                         }
                     }
 
@@ -255,7 +256,9 @@ namespace SyreVex
                     {
                         // A tag repeated in the string makes Add throw, and the empty catch then
                         // leaves every column of this bar as it was.
-                        dictVal.Add(xArr[0], GeneralConvertor.GetDoubleValue(xArr[1]));
+                        // Widths are saved in the invariant culture, so they are read back the same way.
+                        double.TryParse(xArr[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double dWidth);
+                        dictVal.Add(xArr[0], dWidth);
                     }
                 }
 
@@ -284,20 +287,20 @@ namespace SyreVex
                 if (dInitWidth == 0)
                 {
                     var visibleWith = GetVisibleWidth(this);
-                    int iTagCount = -1;
+                    int iTagCount = 0;
                     int iSpillCount = 0;
                     foreach (var item in ColumnDefinitions)
                     {
                         if (item.Tag == null) iSpillCount++;
                         else iTagCount++;
                     }
-                    // A single tagged column leaves iTagCount at 0, so nothing is resized; a zero
+                    // No tagged column leaves iTagCount at 0, so nothing is resized; a zero
                     // or negative visible width also stops here.
                     if (visibleWith <= 0 || iTagCount == 0)
                         return;
-                    // Width per tagged column is the visible width divided by one less than the
-                    // tagged count, since iTagCount starts at -1. Example: 900 wide, 4 tagged and
-                    // 2 untagged columns gives 900/3 = 300, then 300 - 4 - 10 = 286.
+                    // Width per tagged column is the visible width divided by the tagged
+                    // count. Example: 900 wide, 4 tagged and
+                    // 2 untagged columns gives 900/4 = 225, then 225 - 4 - 10 = 211.
                     dInitWidth = (visibleWith / iTagCount);
                     dInitWidth -= (iSpillCount * 2);
                     dInitWidth -= 10; //shades
