@@ -99,11 +99,11 @@ namespace SyreVex
             // replaced.
             if (e.Filter == null )           // new Column or TreeList ...
             {
-                // Filter strings containing "~" go through UFTFilterPatcher instead of
-                // CriteriaOperator.Parse.
+                // Filter strings containing "~" are parsed and then go through
+                // UFTFilterPatcher.
                 if (gridView.ParentDataGrid.FilterString.Contains("~"))
             {
-                    e.Filter = UFTFilterPatcher.Patch((CriteriaOperator)gridView.ParentDataGrid.FilterString);
+                    e.Filter = UFTFilterPatcher.Patch(CriteriaOperator.Parse(gridView.ParentDataGrid.FilterString));
                     }
                 else
                 {
@@ -347,7 +347,7 @@ namespace SyreVex
 
                 if (this.ShowAutoFilterRow && VisibleColumns != null && VisibleColumns.Count > 0)
                 {
-                    FocusedRowHandle = -2147483645;
+                    FocusedRowHandle = -2147483646;
                     // The first visible column gets focus, and the editor opens there so typing
                     // starts filtering immediately.
                     base.FocusedColumn = VisibleColumns[0];
