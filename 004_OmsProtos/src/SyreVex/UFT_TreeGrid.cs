@@ -19,6 +19,8 @@ namespace SyreVex
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
                 gridInstances.Add(this);
+                Loaded += (s, args) => { if (!gridInstances.Contains(this)) gridInstances.Add(this); };
+                Unloaded += (s, args) => gridInstances.Remove(this);
                 // This handler runs on every layout pass, so it must stay cheap.
                 LayoutUpdated += new EventHandler(UFT_TgListView_LayoutUpdated);
                 DevExpress.Xpf.Core.Serialization.DXSerializer.AddBeforeLoadLayoutHandler(this, BeforeLoadLayoutEvent);
@@ -222,7 +224,7 @@ namespace SyreVex
                             {
                                 this.Background = (SolidColorBrush)new BrushConverter().ConvertFromString(Brushes[0]);
                                 this.DataAreaBackground = (SolidColorBrush)new BrushConverter().ConvertFromString(Brushes[1]);
-                                if (Brushes.Length > 2)
+                                if (Brushes.Length > 2 && !string.IsNullOrEmpty(Brushes[2]))
                                 {
                                     ForegroundColor = (SolidColorBrush)new BrushConverter().ConvertFromString(Brushes[2]);
                                     if (ForegroundColor != null)
