@@ -43,7 +43,8 @@ namespace SyreVex
                 typeof(dbSearchContentCtrl), new PropertyMetadata(false));
             
             ShowCapsWarningProperty = DependencyProperty.Register("ShowToolTip", typeof(Boolean),
-                typeof(dbSearchContentCtrl), new PropertyMetadata(false));
+                typeof(dbSearchContentCtrl), new PropertyMetadata(false,
+                    (d, e) => ((dbSearchContentCtrl)d).RecomputeShowMessage()));
 
             DefaultStyleKeyProperty.OverrideMetadata(typeof(dbSearchContentCtrl),
                 new FrameworkPropertyMetadata(typeof(dbSearchContentCtrl)));
