@@ -133,6 +133,9 @@ namespace UFTrader.CustomControls
 
         void ExpandAction()
         {
+            if (refClientDb == null)
+                return;
+
             if (selectedInfo != null && !string.IsNullOrWhiteSpace(editSearch.Text))
             {
                 var strText = ((AccountInfo)selectedInfo).AcId;
