@@ -665,9 +665,8 @@ namespace AlgoPlugin
 
             foreach (AlgoItemData algo in multiLineItems)
             {
-                // Rows without scrip info are skipped and never affect the result; this reads
-                // curBluInfo without checking it for null.
-                if (algo == null || algo.curBluInfo.scripInfo == null)
+                // Rows without order info or scrip info are skipped and never affect the result.
+                if (algo == null || algo.curBluInfo?.scripInfo == null)
                 {
                     continue;
                 }
@@ -734,7 +733,7 @@ namespace AlgoPlugin
 
             foreach (AlgoItemData algo in multiLineItems)
             {
-                if (algo == null || algo.curBluInfo.scripInfo == null)
+                if (algo == null || algo.curBluInfo?.scripInfo == null)
                 {
                     continue;
                 }
