@@ -1052,6 +1052,8 @@ namespace AlgoPlugin
                 {
                     if (multiLineItem.curBluInfo.bluType == ApiConstants.BluType.OPTION && !isEditMode)
                         continue;
+                    if (GeneralConvertor.GetLongValue(multiLineItem.curBluInfo.BasketId) <= 0)
+                        continue;
                     long residualQty = GeneralConvertor.GetLongValue(multiLineItem.ResidualQty);
                     long maxOrdQty = bPercOnTotQty ? multiLineItem.curBluInfo.TotQty : residualQty;
                     // The cap is the total quantity only in Modify with total-based percentages. In
@@ -1114,6 +1116,8 @@ namespace AlgoPlugin
             {
                 if (multiLineItem.curBluInfo.bluType == ApiConstants.BluType.OPTION && !isEditMode)
                     continue;
+                if (GeneralConvertor.GetLongValue(multiLineItem.curBluInfo.BasketId) <= 0)
+                    continue;
                 multiLineItem.tempVal = 0;
                 double ordQty = 0;
                 if (bPercOnTotQty)
@@ -1155,6 +1159,8 @@ namespace AlgoPlugin
             foreach (AlgoItemData multiLineItem in multiLineItems)
             {
                 if (multiLineItem.curBluInfo.bluType == ApiConstants.BluType.OPTION && !isEditMode)
+                    continue;
+                if (GeneralConvertor.GetLongValue(multiLineItem.curBluInfo.BasketId) <= 0)
                     continue;
                 long residualQty = GeneralConvertor.GetLongValue(multiLineItem.ResidualQty);
                 long maxOrdQty = bPercOnTotQty ? multiLineItem.curBluInfo.TotQty : residualQty;
