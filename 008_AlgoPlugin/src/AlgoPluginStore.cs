@@ -262,7 +262,10 @@ namespace AlgoPlugin
         {
             // AlgoName.Variant
             if (bClearPrev)
-            { ClearTanAlgoMap(); }
+            {
+                ClearTanAlgoMap();
+                algoOrdEntry.vModel.srcAlgoName.Clear();
+            }
 
             if (algoNames == null)
             { return; }
