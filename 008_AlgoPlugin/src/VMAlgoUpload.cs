@@ -426,9 +426,9 @@ namespace AlgoPlugin
                         AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.ERROR);
                         continue;
                     }
-                    // Fewer than 15 header columns cannot hold the fixed fields read by index in
-                    // GetAlgoBasketInfo.
-                    if (headerArray.Length < 15)
+                    // Fewer than 15 header columns (18 without a "Segment" column) cannot hold the
+                    // fixed fields read by index in GetAlgoBasketInfo.
+                    if (headerArray.Length < (headerArray.Contains("Segment") ? 15 : 18))
                     {
                         AlgoPluginStore.uftactions.AddLog("AlgoImpErr:Algo File '" + fileName + "' is invalid", string.Empty, ApiConstants.LogMsgType.ERROR);
                         continue;
