@@ -76,7 +76,7 @@ internal sealed partial class NorenSessionCallback
     }
 
     /// <summary>
-    /// Request endpoint: the event subscriptions of ReqBroker.5.
+    /// Request endpoint: the event subscriptions of ReqBroker.SubscriptionsAlerts.
     /// </summary>
     static bool EventUpdates(string[] k, Msg m, MilaBexNotify n)
     {

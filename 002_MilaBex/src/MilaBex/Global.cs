@@ -3,7 +3,7 @@ using SyreVex;
 namespace MilaBex
 {
     /// <summary>
-    /// Request routes and key parts of the request endpoint services (ReqBroker.6).
+    /// Request routes and key parts of the request endpoint services (ReqBroker.AllocationsAdmin).
     /// </summary>
     public static class Global
     {

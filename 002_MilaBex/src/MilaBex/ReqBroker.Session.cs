@@ -3,7 +3,7 @@ using CozyMQFramework;
 namespace MilaBex
 {
     /// <summary>
-    /// ReqBroker.5 is written with the main instance's members by their bare names; these are
+    /// ReqBroker.SubscriptionsAlerts is written with the main instance's members by their bare names; these are
     /// those members of AppState.Api.
     /// </summary>
     public partial class ReqBroker
@@ -54,7 +54,7 @@ namespace MilaBex
 namespace CozyMQ
 {
     /// <summary>
-    /// The socket subscription ReqBroker.5 names; it is the main instance's AddSubscriptionTo.
+    /// The socket subscription ReqBroker.SubscriptionsAlerts names; it is the main instance's AddSubscriptionTo.
     /// </summary>
     internal static class SyreVexSocket
     {

@@ -35,7 +35,7 @@ namespace MilaBex
             public const string RC = "RC";
         }
 
-        // ReqBroker.2: company data, reports, limits, positions.
+        // ReqBroker.HoldingsPositions: company data, reports, limits, positions.
         public const string SCRIP_INFO = ApiConstants.NOREN_REQ_GET_SCRIPINF;
         public const string COMP_INFO = "dnGtCmpInf";
         public const string CONSOL_PRO_LOSS = "dnGtCnsPnl";
@@ -68,7 +68,7 @@ namespace MilaBex
         public const string REQ_SCRIP_GRP_MAR = "crGtScpGrpMgn";
         public const string GET_POS_DLR = "slpmGtPosDlr";
 
-        // ReqBroker.3: the first argument is the log text, the CMD_ value the route.
+        // ReqBroker.BasketsProfilesReports: the first argument is the log text, the CMD_ value the route.
         public const string CMD_DS_POSITION_GET = "Get positions";
         public const string CMD_DS_ALGOPOSITION_GET = "Get algo positions";
         public static readonly string CMD_DS_DEALER_POSITION = StringCache.du(-1111185294);
@@ -148,7 +148,7 @@ namespace MilaBex
         public const string CMD_SAVE_MARKETWATCH = ApiConstants.NOREN_REQ_SAVE_GRP;
         public const string PLACE_ORD = "aqPlcOrd";
 
-        // ReqBroker.4: t*/u*/v* are log texts, b* and gA routes and keys.
+        // ReqBroker.UsersAccounts: t*/u*/v* are log texts, b* and gA routes and keys.
         public const string tJ = ApiConstants.NOREN_REQ_ADDMOD_ROLES;
         public const string tK = "Get role names";
         public static readonly string bLz = StringCache.du(-1111182328);
@@ -231,7 +231,7 @@ namespace MilaBex
         public const string v6 = "Get online users";
         public const string bMS = "crGtOnlUsrs";
 
-        // ReqBroker.5: *_RESP/_RES are the routes, the others the log texts; event keys.
+        // ReqBroker.SubscriptionsAlerts: *_RESP/_RES are the routes, the others the log texts; event keys.
         public const string GET_ONLINE_USERS = "oaGtOnlUsrs";
         public const string GET_ONLINE_USERS_RESP = "Get online API users";
         public const string SET_NOE_PUSH_TARGET_SUB_ID = "noeStTrgSub";
