@@ -31,11 +31,11 @@ namespace CozyMQFramework
         public  CozyDeviceCallback callback;
         Stream _stream;
         char[] digits = null;
-        int chareexppos = 1;
-        ulong chareexp = 0;
+        int idPrefixEnd = 1;
+        ulong msgIdCounter = 0;
         string sMachineId;
         string connectEndpoint;
-        int rDelayTime = 3000;
+        int rDelayTime = CozyConstants.DEVICE_CONNECT_RETRY_TIME;
         readonly object lockReconnect = new object();
         public string cnn_type = "default";
         object lockWrite = new object();
@@ -50,8 +50,8 @@ namespace CozyMQFramework
         /// Outgoing staging buffer; frames of one multi-part message accumulate here until the last
         /// frame is written.
         /// </summary>
-        byte[] byteYBuffer = new byte[10240];
-        int nYPos = 0;
+        byte[] byteSendBuffer = new byte[10240];
+        int nSendPos = 0;
         /// <summary>
         /// Frame slots reused for every decoded message; a message with more than 10 frames throws
         /// InvalidDataException.
@@ -117,20 +117,20 @@ namespace CozyMQFramework
         /// anything else is resolved through DeviceSession first. "TLS" also starts with "T" but
         /// not "TS", so the two checks do not overlap.
         /// </summary>
-        private void GetEndPointPortXVC(string inhostname, out string hostname, out int port,out bool bTLS)
+        private void GetEndPointPort(string inhostname, out string hostname, out int port,out bool bTLS)
         {
             bTLS = false;
-            bool bEPPXVC = inhostname.StartsWith("TS");
+            bool bTSEndpoint = inhostname.StartsWith("TS");
 
-            if (bEPPXVC)
+            if (bTSEndpoint)
             { 
                 AddressHelper.ParseHostAndPort(inhostname,out hostname, out port);
             }
             else
             {
-            bool bNormalEPP = inhostname.StartsWith("TLS");
+            bool bTLSEndpoint = inhostname.StartsWith("TLS");
             
-                if (bNormalEPP)
+                if (bTLSEndpoint)
                 {
                     AddressHelper.ParseHostAndPort(inhostname,out hostname, out port);
                     bTLS = true;    
@@ -139,8 +139,8 @@ namespace CozyMQFramework
                 {
                     using (var client1 = new DeviceSession())
                     {
-                        string resolveEPPXVC_cb = client1.aa(inhostname);
-                        AddressHelper.ParseHostAndPort(resolveEPPXVC_cb, out hostname, out port);
+                        string resolvedEndpoint = client1.aa(inhostname);
+                        AddressHelper.ParseHostAndPort(resolvedEndpoint, out hostname, out port);
                          Logger.Debug($"XVC RESOLVED [{inhostname}] to : {hostname}:{port}");
                     }
                 }
@@ -177,7 +177,7 @@ namespace CozyMQFramework
 
                 SslStream sslstream;
                 bool bTLS = false;
-                GetEndPointPortXVC(endpointin, out hostname, out port,out bTLS);
+                GetEndPointPort(endpointin, out hostname, out port,out bTLS);
                 client = new TcpClient();
                 // Socket options are set before Connect so they apply to the new socket.
                 SetTcpKeepAlive(true);
@@ -266,7 +266,7 @@ namespace CozyMQFramework
 
             SslStream sslstream;
             bool bTLS = false;
-            GetEndPointPortXVC(endpointin, out hostname, out port,out bTLS);
+            GetEndPointPort(endpointin, out hostname, out port,out bTLS);
             client = new TcpClient();
             client.Connect(hostname, port);
             if (bTLS)
@@ -371,7 +371,7 @@ namespace CozyMQFramework
                         // Framing state is cleared so partial bytes from the old stream are not
                         // parsed as part of the new one.
                         nStartPos = 0;
-                        nYPos = 0;
+                        nSendPos = 0;
                         _nFrame = 0;
 
                         Logger.Info($"{name} [Reconnect]({endpoint},{rDelayTime}) ...");
@@ -394,7 +394,7 @@ namespace CozyMQFramework
                         }
 
                         nStartPos = 0;
-                        nYPos = 0;
+                        nSendPos = 0;
                         _nFrame = 0;
                         break;
                     }
@@ -432,10 +432,10 @@ namespace CozyMQFramework
 
         /// <summary>
         /// Decodes consecutive frames from one message. It returns the total bytes consumed once a
-        /// final frame (flag bit 0 set) is reached, or 0 if the data ends before that. On 0 the
+        /// final frame (flag bit 0 clear) is reached, or 0 if the data ends before that. On 0 the
         /// caller keeps the bytes and waits for more.
         /// </summary>
-        private int mstreaming(byte[] bMsg, int nStart, int nLen)
+        private int DecodeMessage(byte[] bMsg, int nStart, int nLen)
         {
             int nBytes = 0;
             _nFrame = 0;
@@ -443,7 +443,7 @@ namespace CozyMQFramework
             while (nLen > 0)
             {
 
-                nBytes = AmqMsg(_nFrame, bMsg, nStart, nLen, out var bMore);
+                nBytes = DecodeFrame(_nFrame, bMsg, nStart, nLen, out var bLast);
                 if (nBytes == 0)
                 {
                     break;
@@ -453,7 +453,7 @@ namespace CozyMQFramework
                 nStart += nBytes;
                 nLen -= nBytes;
                 _nFrame++;
-                if (bMore)
+                if (bLast)
                 {
                     return result;
                 }
@@ -463,12 +463,12 @@ namespace CozyMQFramework
         }
 
         /// <summary>
-        /// Frame header byte: bit 0 set means last frame, bit 1 means a 1-byte length follows, and
+        /// Frame header byte: bit 0 set means more frames follow, bit 1 means a 1-byte length follows, and
         /// bit 2 means a 4-byte length follows. Otherwise a 2-byte length follows. A 300-byte body
         /// with neither size bit set uses a 3-byte header, for 303 bytes in total. It returns 0
         /// when the header or body is incomplete.
         /// </summary>
-        private int AmqMsg(int i, byte[] bMsg, int nMsg_Start, int nMsg_Len, out bool bMore)
+        private int DecodeFrame(int i, byte[] bMsg, int nMsg_Start, int nMsg_Len, out bool bLast)
         {
             int result = 0;
             int num;
@@ -478,8 +478,8 @@ namespace CozyMQFramework
             }
 
             byte bHeaderByte = bMsg[nMsg_Start];
-            byte nLastFlag = (byte)(bHeaderByte & 1);
-            bMore = false;
+            byte nMoreFlag = (byte)(bHeaderByte & 1);
+            bLast = false;
             if ((bHeaderByte & 2) == 2)
             {
                 result = 2;
@@ -526,16 +526,16 @@ namespace CozyMQFramework
 
             _arMsg[i].Init(bMsg, nMsg_Start + result, num);
 
-            if (nLastFlag == 0)
-                bMore = true;
+            if (nMoreFlag == 0)
+                bLast = true;
 
             return num + result;
         }
 
         /// <summary>
-        /// Writes the mirror image of AmqMsg's framing. Bit 0 marks "last" here while "more" is
+        /// Writes the mirror image of DecodeFrame's framing. Bit 0 is set while "more" is
         /// true, and only the last frame flushes the staged buffer to the stream. With more true
-        /// the bytes stay in byteYBuffer. Failures trigger Reconnect.
+        /// the bytes stay in byteSendBuffer. Failures trigger Reconnect.
         /// </summary>
         protected void WriteToDevice(byte[] messageBytes, bool more)
         {
@@ -552,9 +552,9 @@ namespace CozyMQFramework
                 {
                     bMessage[0] |= 2;
                     nSize++;
-                    if (byteYBuffer.Length - nYPos - messageBytes.Length < 50)
+                    if (byteSendBuffer.Length - nSendPos - messageBytes.Length < 50)
                     {
-                        Array.Resize(ref byteYBuffer, messageBytes.Length + 50 + nYPos);
+                        Array.Resize(ref byteSendBuffer, messageBytes.Length + 50 + nSendPos);
                     }
                 }
                 else
@@ -562,18 +562,18 @@ namespace CozyMQFramework
                     if (messageBytes.Length < 65535)
                     {
                         nSize += 2;
-                        if (byteYBuffer.Length - nYPos - messageBytes.Length < 50)
+                        if (byteSendBuffer.Length - nSendPos - messageBytes.Length < 50)
                         {
-                            Array.Resize(ref byteYBuffer, messageBytes.Length + 50 + nYPos);
+                            Array.Resize(ref byteSendBuffer, messageBytes.Length + 50 + nSendPos);
                         }
                     }
                     else
                     {
                         bMessage[0] |= 4;
                         nSize += 4;
-                        if (byteYBuffer.Length - nYPos - messageBytes.Length < 50)
+                        if (byteSendBuffer.Length - nSendPos - messageBytes.Length < 50)
                         {
-                            Array.Resize(ref byteYBuffer, messageBytes.Length + 50 + nYPos);
+                            Array.Resize(ref byteSendBuffer, messageBytes.Length + 50 + nSendPos);
                         }
                     }
                 }
@@ -581,17 +581,17 @@ namespace CozyMQFramework
                 // Copies the low nSize-1 bytes of the length in machine byte order. For example,
                 // 300 with a 2-byte size writes 0x2C, 0x01.
                 Buffer.BlockCopy(BitConverter.GetBytes(messageBytes.Length), 0, bMessage, 1, nSize - 1);
-                Buffer.BlockCopy(bMessage, 0, byteYBuffer, nYPos, nSize);
-                nYPos += nSize;
+                Buffer.BlockCopy(bMessage, 0, byteSendBuffer, nSendPos, nSize);
+                nSendPos += nSize;
 
-                Buffer.BlockCopy(messageBytes, 0, byteYBuffer, nYPos, messageBytes.Length);
-                nYPos += messageBytes.Length;
+                Buffer.BlockCopy(messageBytes, 0, byteSendBuffer, nSendPos, messageBytes.Length);
+                nSendPos += messageBytes.Length;
                 if (!more)
                 {
-                    _stream.Write(byteYBuffer, 0, nYPos);
+                    _stream.Write(byteSendBuffer, 0, nSendPos);
                     _stream.Flush();
                     SocketMeters.Write++;
-                    nYPos = 0;
+                    nSendPos = 0;
                 }
             }
 
@@ -607,26 +607,26 @@ namespace CozyMQFramework
         /// least significant first. It returns the new end position, and a value of 0 writes
         /// nothing.
         /// </summary>
-        int CSharpSpirit7_Int64ToString_IndexDigit(int chareexppos, ulong val)
+        int AppendBase64Digits(int pos, ulong val)
         {
             while (val != 0)
             {
-                digits[chareexppos++] = CozyConstants.chardigit[(val & 0x3f)];
+                digits[pos++] = CozyConstants.chardigit[(val & 0x3f)];
                 val = val >> 6;
             }
-            return chareexppos;
+            return pos;
         }
         /// <summary>
         /// Each call increments the counter and returns the handshake prefix plus the encoded
         /// counter as ASCII. This makes a new id per message, as "^", the reply, "~" and then the
         /// digits.
         /// </summary>
-        byte[] handle_fuckedup_string()
+        byte[] NextMessageId()
         {
-            chareexp++;
-            int endexppos = CSharpSpirit7_Int64ToString_IndexDigit(chareexppos, chareexp);
-            var resp = new byte[endexppos];
-            Encoding.ASCII.GetBytes(digits, 0, endexppos, resp, 0);
+            msgIdCounter++;
+            int endPos = AppendBase64Digits(idPrefixEnd, msgIdCounter);
+            var resp = new byte[endPos];
+            Encoding.ASCII.GetBytes(digits, 0, endPos, resp, 0);
             return resp;
         }
 
@@ -640,14 +640,14 @@ namespace CozyMQFramework
             sMachineId = SendReceive(nMessage, nMessage.Count(), 2);
             digits[0] = '^';
 
-            chareexppos = 1;
+            idPrefixEnd = 1;
             var builder = new System.Text.StringBuilder(sMachineId);
             for (var i = 0; i < builder.Length; i++)
             {
-                digits[chareexppos++] = builder[i];
+                digits[idPrefixEnd++] = builder[i];
             }
 
-            digits[chareexppos++] = '~';
+            digits[idPrefixEnd++] = '~';
         }
 
         private void SendMachineId()
@@ -700,8 +700,7 @@ namespace CozyMQFramework
             Int32 bytes = _stream.Read(data, 0, data.Length);
             SocketMeters.Read++;
 
-            var deviceResponse = System.Text.Encoding.UTF8.GetString(data, readSkip, bytes - readSkip);
-            return deviceResponse;
+            return System.Text.Encoding.UTF8.GetString(data, readSkip, bytes - readSkip);
         }
 
         /// <summary>
@@ -737,7 +736,7 @@ namespace CozyMQFramework
                 var nByte = nBytes + nStartPos;
                 while (nByte > 0)
                 {
-                    nConsumed = mstreaming(byteBuffer, nPos, nByte);
+                    nConsumed = DecodeMessage(byteBuffer, nPos, nByte);
                     if (nConsumed == 0)
                     {
                         // The buffer only grows when no message fitted and the partial one fills
@@ -776,7 +775,7 @@ namespace CozyMQFramework
 
             if (readcount > 0)
             {
-               mstreaming(byteBuffer, nStartPos, readcount);
+               DecodeMessage(byteBuffer, nStartPos, readcount);
             }
             
             return _arMsg;
@@ -806,7 +805,7 @@ namespace CozyMQFramework
                         WriteToDevice(bEchoBack, true);
                     }
                     
-                    WriteToDevice(handle_fuckedup_string(), true);
+                    WriteToDevice(NextMessageId(), true);
                     WriteToDevice(controlbytes , true);
 
                     if (bPayload == null)

@@ -51,8 +51,7 @@ namespace CozyMQFramework
         {
             get
             {
-                int Messages = lMsg.Count;
-                return Messages;
+                return lMsg.Count;
             }
         }
         public byte[] PayLoad

@@ -194,9 +194,8 @@ namespace CozyMQFramework
         /// Joins the strings as ASCII with byte 227 between them and none after the last; ["a","b"]
         /// gives 61 E3 62. Indexes past the array add no bytes but still get a separator.
         /// </summary>
-        private byte[] BuildSubscriptionBytes(string[] subStrings, int length, int totalLength)
+        private byte[] BuildSubscriptionBytes(string[] subStrings, int count)
         {
-            int count = length;
             List<byte> bytes = new List<byte>();
 
             for (int i = 0; i < count; i++)
@@ -212,7 +211,7 @@ namespace CozyMQFramework
 
                 if (i != count - 1)
                 {
-                    bytes.Add((byte)227);
+                    bytes.Add(227);
                 }
             }
 
@@ -314,7 +313,6 @@ namespace CozyMQFramework
         {
             CozyDevice device;
             int sLength;
-            int totLength;
             byte[] bBytes;
             string sCommand;
 
@@ -324,9 +322,7 @@ namespace CozyMQFramework
 
             sLength = sSubString.Length;
 
-            totLength = sLength;
-
-            bBytes = BuildSubscriptionBytes(sSubString, sLength, totLength);
+            bBytes = BuildSubscriptionBytes(sSubString, sLength);
 
             sCommand = "s";
 
@@ -353,9 +349,7 @@ namespace CozyMQFramework
 
             int sLength = sSubString.Length;
 
-            int totLength = sLength;
-
-            byte[] bBytes = BuildSubscriptionBytes(sSubString, sLength, totLength);
+            byte[] bBytes = BuildSubscriptionBytes(sSubString, sLength);
 
             if (getDevice(sDeviceName) != null)
             {
@@ -503,9 +497,8 @@ namespace CozyMQFramework
             if (getDevice(sDeviceName) != null)
             {
                 int sLength = sSubKey.Length;
-                int totLength = sLength;
 
-                byte[] bBytes = BuildSubscriptionBytes(sSubKey, sLength, totLength);
+                byte[] bBytes = BuildSubscriptionBytes(sSubKey, sLength);
 
                 // Two leading bytes hold "E" and the delimiter, assuming COMMAND_DELIMITERSTR is
                 // one character; the keys follow from offset 2.
