@@ -230,7 +230,6 @@ namespace SyreVex
             // and the new list is stored when bSavenLoad is set.
             if (Properties == null)
             {
-                Properties = new ObservableCollection<PropertyItem>();
                 Properties = new ObservableCollection<PropertyItem>(
                         descriptorCollection.Cast<System.ComponentModel.PropertyDescriptor>().
                             Where(x => x.IsBrowsable == true).
@@ -240,8 +239,7 @@ namespace SyreVex
             }
             if (bTemplate)
             {
-                List<string> tProjectViewColumnsList = new List<string>();
-                tProjectViewColumnsList = UFT_Actions.Load_Prop_Template_File(strFilePath);
+                List<string> tProjectViewColumnsList = UFT_Actions.Load_Prop_Template_File(strFilePath);
                 if (tProjectViewColumnsList != null)
                 {
                     for (int i = 0; i < Properties.Count; i++)
@@ -270,7 +268,6 @@ namespace SyreVex
         {
             if (Properties == null)
             {
-                Properties = new ObservableCollection<PropertyItem>();
                 Properties = new ObservableCollection<PropertyItem>(
                     descriptorCollection.Cast<System.ComponentModel.PropertyDescriptor>().
                         Where(x => x.IsBrowsable == true).

@@ -26,7 +26,7 @@ namespace SyreVex
         #endregion
 
         #region Members
-        bool bLocked = false;
+        bool bDirty = false;
         private List<T> _list = new List<T>();
         #endregion
 
@@ -118,19 +118,19 @@ namespace SyreVex
 
         public void AddNext(T ele)
         {
-            bLocked = true;
+            bDirty = true;
             _list.Add(ele);
         }
 
         public void RemoveSafely(T ele)
         {
-            bLocked = true;
+            bDirty = true;
             _list.Remove(ele);
         }
 
         public void RemoveAtSafely(int index)
         {
-            bLocked = true;
+            bDirty = true;
             _list.RemoveAt(index);
         }
 
@@ -140,10 +140,10 @@ namespace SyreVex
         /// </summary>
         public bool Update(bool bForce = false)
         {
-            if (!bLocked && !bForce)
+            if (!bDirty && !bForce)
                 return false;
 
-            bLocked = false;
+            bDirty = false;
 
             OnPropertyChanged("Count");
             OnPropertyChanged("Item[]");
@@ -171,7 +171,7 @@ namespace SyreVex
         #endregion
 
         #region Members
-        bool bLocked = false;
+        bool bDirty = false;
         private List<T> _list = new List<T>();
         #endregion
 
@@ -256,28 +256,28 @@ namespace SyreVex
 
         public void AddNext(T ele)
         {
-            bLocked = true;
+            bDirty = true;
             _list.Add(ele);
         }
 
         public void RemoveSafely(T ele)
         {
-            bLocked = true;
+            bDirty = true;
             _list.Remove(ele);
         }
 
         public void RemoveAtSafely(int index)
         {
-            bLocked = true;
+            bDirty = true;
             _list.RemoveAt(index);
         }
 
         public bool Update(bool bForce = false)
         {
-            if (!bLocked && !bForce)
+            if (!bDirty && !bForce)
                 return false;
 
-            bLocked = false;
+            bDirty = false;
 
             OnPropertyChanged("Count");
             OnPropertyChanged("Item[]");
@@ -299,7 +299,7 @@ namespace SyreVex
 
         public void Insert(int index, object item)
         {
-            bLocked = true;
+            bDirty = true;
             _list.Insert(index, (T)item);
             Update(true);
         }

@@ -59,7 +59,7 @@ namespace SyreVex
             PriceMultiplier = scripData.PriceMultiplier <= 0 ? 1 : scripData.PriceMultiplier;
             // Precision is held as a scale factor, for example 2 becomes 100 and 4 becomes 10000;
             // zero or a negative value falls back to 100, matching PreciPoints 2.
-            PricePrecision = PricePrecision = scripData.PricePrecision > 0 ? Math.Pow(10, scripData.PricePrecision) : 100;
+            PricePrecision = scripData.PricePrecision > 0 ? Math.Pow(10, scripData.PricePrecision) : 100;
             PreciPoints = scripData.PricePrecision <= 0 ? 2 : scripData.PricePrecision;
             QtyPrecision = scripData.QtyPrecision;
             RedExpiryDate = scripData.RedExpiryDate;

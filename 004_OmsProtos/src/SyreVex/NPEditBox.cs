@@ -48,11 +48,11 @@ namespace SyreVex
         public NPEditBox()
         {
             AllowDrop = false;
-            PreviewDrop += UTF_EditBox_PreviewDrop;
-            PreviewDragOver += UTF_EditBox_PreviewDrop;            
+            PreviewDrop += NPEditBox_PreviewDrop;
+            PreviewDragOver += NPEditBox_PreviewDrop;            
         }
 
-        private void UTF_EditBox_PreviewDrop(object sender, System.Windows.DragEventArgs e)
+        private void NPEditBox_PreviewDrop(object sender, System.Windows.DragEventArgs e)
         {
             e.Handled = true;
             e.Effects = System.Windows.DragDropEffects.None;
@@ -255,19 +255,19 @@ namespace SyreVex
             long llQty = GeneralConvertor.GetLongValue(Text);
             if (bIsUP == true)
             {
-                if (llQty < (long)bLotQty)
+                if (llQty < bLotQty)
                     llQty = bLotQty;
                 else if (llQty % bLotQty != 0)
                 {
                     llQty = llQty - (llQty % bLotQty);
-                    llQty += (long)bLotQty;
+                    llQty += bLotQty;
                 }
                 else
                     llQty = llQty + bLotQty;
             }
             else
             {
-                if (llQty < (long)bLotQty)
+                if (llQty < bLotQty)
                     llQty = 0;
                 else if (llQty % bLotQty != 0)
                 {

@@ -1096,11 +1096,11 @@ namespace SyreVex
 
                         if (prop != null)
                         {
-                            var historyElement = prop.GetValue(sender, null) as ComboBoxItem;
-                            string historyItem = historyElement?.Content?.ToString();
+                            var highlightedElement = prop.GetValue(sender, null) as ComboBoxItem;
+                            string highlightedItem = highlightedElement?.Content?.ToString();
 
-                            if (!string.IsNullOrEmpty(historyItem))
-                                comboBox.SelectedItem = historyItem;
+                            if (!string.IsNullOrEmpty(highlightedItem))
+                                comboBox.SelectedItem = highlightedItem;
 
                         }
 

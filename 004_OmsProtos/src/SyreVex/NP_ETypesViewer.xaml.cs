@@ -63,21 +63,21 @@ public partial class NP_ETypesViewer : UserControl
     /// The last letter or digit key pressed in the grid, written by tblEntity_PreviewKeyDown; empty
     /// for any other key.
     /// </summary>
-    string strRes = string.Empty;
+    string strLastKey = string.Empty;
     /// <summary>
     /// Does nothing when the failed key was not a letter or digit. Otherwise it puts that key into
     /// the search box, focuses it and moves the caret to the end so the next keystroke appends.
     /// </summary>
     private void IncreSearchFail()
     {
-        if (string.IsNullOrEmpty(strRes))
+        if (string.IsNullOrEmpty(strLastKey))
         {
             return;
         }
-        entitySearch.Text = strRes;
+        entitySearch.Text = strLastKey;
         FocusManager.SetFocusedElement(this, entitySearch);
         Keyboard.Focus(entitySearch);
-        entitySearch.CaretIndex = strRes.Length;
+        entitySearch.CaretIndex = strLastKey.Length;
     }
 
     internal void SetContextMenu(ContextMenu cMenu, object datacontext)
@@ -286,7 +286,7 @@ public partial class NP_ETypesViewer : UserControl
     {
         try
         {
-            strRes = string.Empty;
+            strLastKey = string.Empty;
             // Only A–Z, 0–9 and numpad digits are recorded. Digit and numpad keys are
             // recorded as the digit alone.
             if ((e.Key >= Key.A && e.Key <= Key.Z) || (e.Key >= Key.D0 && e.Key <= Key.D9)
@@ -294,21 +294,21 @@ public partial class NP_ETypesViewer : UserControl
             {
                 if (e.Key >= Key.D0 && e.Key <= Key.D9)
                 {
-                    strRes = (e.Key - Key.D0).ToString();
+                    strLastKey = (e.Key - Key.D0).ToString();
                 }
                 else if (e.Key >= Key.NumPad0 && e.Key <= Key.NumPad9)
                 {
-                    strRes = (e.Key - Key.NumPad0).ToString();
+                    strLastKey = (e.Key - Key.NumPad0).ToString();
                 }
                 else
                 {
-                    strRes = e.Key.ToString();
+                    strLastKey = e.Key.ToString();
                 }
             }
         }
         catch (Exception)
         {
-            strRes = string.Empty;
+            strLastKey = string.Empty;
         }
     }
 }
@@ -376,7 +376,7 @@ public class NP_ETypesViewerViewModel : DevExpress.Mvvm.ViewModelBase
     public Action ChangeEntityCallBack;
 
     //Constructor.
-    public NP_ETypesViewerViewModel(NP_ETypesViewer NAP_typeViewer)
+    public NP_ETypesViewerViewModel(NP_ETypesViewer typeViewer)
     {
         EntityTypes = new List<string>();
 
@@ -390,7 +390,7 @@ public class NP_ETypesViewerViewModel : DevExpress.Mvvm.ViewModelBase
         // Must follow LoadEntityTypes and the command setup. This assignment triggers the initial
         // load.
         selectedEntityType = "Accounts";
-        targetCtrl = NAP_typeViewer;
+        targetCtrl = typeViewer;
     }
 
     public void SetTargetDbRef(IUFTDb target)

@@ -59,8 +59,8 @@ namespace SyreVex
             searchTimer.Tick += tickSearchEvent;
             editSearch.PreviewKeyDown += Search_PreviewKeyDown;
             editSearch.AllowDrop = false;
-            editSearch.PreviewDrop += UTF_EditBox_PreviewDrop;
-            editSearch.PreviewDragOver += UTF_EditBox_PreviewDrop;
+            editSearch.PreviewDrop += EditSearch_PreviewDrop;
+            editSearch.PreviewDragOver += EditSearch_PreviewDrop;
             if (optimSearchMode is null)
                 optimSearchMode = !string.IsNullOrEmpty(EvleriaControlsStore.UFT_Actions.ReadConfigSetting("AUTO_SELECT_OFFSET"));
         }
@@ -286,7 +286,7 @@ namespace SyreVex
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void UTF_EditBox_PreviewDrop(object sender, System.Windows.DragEventArgs e)
+        private void EditSearch_PreviewDrop(object sender, System.Windows.DragEventArgs e)
         {
             e.Handled = true;
             e.Effects = System.Windows.DragDropEffects.None;

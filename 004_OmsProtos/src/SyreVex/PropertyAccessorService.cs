@@ -59,15 +59,13 @@ namespace SyreVex
                     var fld = Expression.Field(cast, propName);
 
                     var castResult = Expression.Convert(fld, typeof(object));
-                    var lfd = Expression.Lambda<Func<object, object>>(castResult, param).Compile();
-                    return lfd;
+                    return Expression.Lambda<Func<object, object>>(castResult, param).Compile();
                 }
 
 
                     var prop = Expression.Property(cast, propName);                     
                     var castResultProp = Expression.Convert(prop, typeof(object));
-                    var lprof = Expression.Lambda<Func<object, object>>(castResultProp, param).Compile();
-                    return lprof;
+                    return Expression.Lambda<Func<object, object>>(castResultProp, param).Compile();
             }
             catch
             {

@@ -137,21 +137,21 @@ namespace SyreVex
 
         void BeforeLoadLayoutEvent(object? sender, BeforeLoadLayoutEventArgs e)
         {
-            string strapplication = DXSerializer.GetLayoutVersion(this);
-            double restoreapione = GeneralConvertor.GetDoubleValue(e.RestoredVersion);
-            double existinglayoutone = GeneralConvertor.GetDoubleValue(strapplication);
+            string layoutVersion = DXSerializer.GetLayoutVersion(this);
+            double restoredVersion = GeneralConvertor.GetDoubleValue(e.RestoredVersion);
+            double currVersion = GeneralConvertor.GetDoubleValue(layoutVersion);
 
             // When either version does not parse to a positive number, the layout is allowed, so
             // layouts saved without a version still load.
-            if (restoreapione <= 0 || existinglayoutone <= 0) return;
+            if (restoredVersion <= 0 || currVersion <= 0) return;
 
             // A saved layout whose version is lower than the grid's current layout version is
             // refused. For example, a restored version of 1.0 against a current version of 2.0 is
             // rejected and logged, while 2.0 against 2.0 loads.
-            if (existinglayoutone > restoreapione)
+            if (currVersion > restoredVersion)
             {
                 e.Allow = false;
-                EvleriaControlsStore.UFT_Actions.AddLog($"{DXSerializer.GetSerializationID(this)} layout is obsolete for Version {existinglayoutone}", String.Empty, LogMsgType.WARNING);
+                EvleriaControlsStore.UFT_Actions.AddLog($"{DXSerializer.GetSerializationID(this)} layout is obsolete for Version {currVersion}", String.Empty, LogMsgType.WARNING);
             }
         }
 
@@ -213,8 +213,7 @@ namespace SyreVex
                 ResourceKey = CardViewThemeKeys.DataAreaBackgroundContent
             }) as Brush;
 
-            Application app1 = Application.Current;
-            this.Background = app1.TryFindResource(new TableViewThemeKeyExtension
+            this.Background = app.TryFindResource(new TableViewThemeKeyExtension
             {
                 ThemeName = ApplicationThemeHelper.ApplicationThemeName,
                 ResourceKey = TableViewThemeKeys.HoveredRowElementActiveBackground
@@ -224,8 +223,7 @@ namespace SyreVex
             // applied to it.
             if (this.Tag?.ToString() != "PositionBook")
             {
-                Application app2 = Application.Current;
-                ForegroundColor = app2.TryFindResource(new TableViewThemeKeyExtension
+                ForegroundColor = app.TryFindResource(new TableViewThemeKeyExtension
                 {
                     ThemeName = ApplicationThemeHelper.ApplicationThemeName,
                     ResourceKey = TableViewThemeKeys.Foreground
@@ -238,8 +236,7 @@ namespace SyreVex
                 }
             }
 
-            Application app3 = Application.Current;
-            FocusedBackground = app3.TryFindResource(new GroupRowThemeKeyExtension
+            FocusedBackground = app.TryFindResource(new GroupRowThemeKeyExtension
             {
                 ThemeName = ApplicationThemeHelper.ApplicationThemeName,
                 ResourceKey = GroupRowThemeKeys.Active1BackgroundEven
@@ -653,8 +650,8 @@ namespace SyreVex
                 }
 
                 int? iResult = EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Open Exported File?", MsgBoxButtons.YES_NO);
-                // A result of 1 is treated as the Yes answer from the confirmation dialog.
-                if (iResult == 1)
+                // A result of OK is treated as the Yes answer from the confirmation dialog.
+                if (iResult == ApiConstants.OK)
                 {
                     ApiUtils.Safe_StartProcess(dlg.FileName);
                 }
@@ -684,7 +681,6 @@ namespace SyreVex
                     // Visible columns are copied into a new list here, on the UI thread, so the
                     // export thread never enumerates the view's live column collection.
                     List<GridColumn> tempVisiblecolumns = new List<GridColumn>();
-                    GridControl gridcontrol = new GridControl();
                     iColCount = baseTableView.VisibleColumns.Count;
                     // The row count is captured before the export starts; rows added or removed
                     // afterwards are not reflected, and the export reads rows 0 to rowcount - 1 by
@@ -696,12 +692,11 @@ namespace SyreVex
                         tempVisiblecolumns.Add(item);
                     }
 
-                    gridcontrol = this;
                     // The CSV export runs on a separate STA thread so the dialog returns at once;
                     // every grid read inside goes back through the Dispatcher, because the grid
                     // belongs to the UI thread.
                     System.Threading.Thread exportTask = new System.Threading.Thread(() =>
-                        ExportToCSV(dlg.FileName, tempVisiblecolumns, rowcount, iColCount, gridcontrol));
+                        ExportToCSV(dlg.FileName, tempVisiblecolumns, rowcount, iColCount, this));
                     exportTask.SetApartmentState(System.Threading.ApartmentState.STA);
                     exportTask.Start();
                 }
@@ -781,7 +776,7 @@ namespace SyreVex
 
                 // This confirmation is shown from the export thread, not the UI thread.
                 int? iResult = EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Open Exported File?", MsgBoxButtons.YES_NO);
-                if (iResult == 1)
+                if (iResult == ApiConstants.OK)
                 {
                     ApiUtils.Safe_StartProcess(filepath);
                 }

@@ -259,8 +259,8 @@ namespace SyreVex
             // Relies on SelectedColumn captured when the menu opened. It is not re-read at click
             // time.
             string Message = string.Format("Do you want to delete this Column: {0} ?", SelectedColumn.FieldName);
-            // Anything other than a result of 1 from the dialog leaves the column in place.
-            if ((EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", Message, ApiConstants.MsgBoxButtons.YES_NO)) != 1)
+            // Anything other than OK from the dialog leaves the column in place.
+            if ((EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", Message, ApiConstants.MsgBoxButtons.YES_NO)) != ApiConstants.OK)
             {
                 return;
             }

@@ -34,7 +34,7 @@ public class UFT_DockWindow : LayoutPanel
     /// <summary>
     /// Floating windows hidden by ShowHideWindows(true), so that only they are shown again.
     /// </summary>
-    private static List<UFT_DockWindow> activeWin = new List<UFT_DockWindow>();
+    private static List<UFT_DockWindow> hiddenWin = new List<UFT_DockWindow>();
     /// <summary>
     /// Every non-design-time instance is added here and removed only when it is destroyed on
     /// close, so the list keeps other closed windows too.
@@ -108,7 +108,7 @@ public class UFT_DockWindow : LayoutPanel
         if (DestroyOnClose && OnDestroyDocWindow != null)
         {
             winInstances.Remove(this);
-            activeWin.Remove(this);
+            hiddenWin.Remove(this);
             OnDestroyDocWindow(this);
         }
     }
@@ -148,10 +148,9 @@ public class UFT_DockWindow : LayoutPanel
                     {                        
                         foreach(UFT_TreeGrid trGrd in lstTrees)
                         {
-                            if (trGrd.View is UFT_TgListView)
+                            if (trGrd.View is UFT_TgListView ttV)
                             {
-                                UFT_TgListView ttV = (UFT_TgListView)trGrd.View;
-                                if (ttV != null && ttV.IsIncrementalSearchActive &&
+                                if (ttV.IsIncrementalSearchActive &&
                                     ttV.IsKeyboardFocusWithin)
                                 {
                                     bValidTableFocus = true;
@@ -217,30 +216,30 @@ public class UFT_DockWindow : LayoutPanel
     {
         if (bVal == true)
         {
-            activeWin.Clear();
+            hiddenWin.Clear();
             foreach (var w in winInstances)
             {
                 if (w != null && w.DockItemState == DockItemState.Floating)
                 {
-                    activeWin.Add(w);
+                    hiddenWin.Add(w);
                     w.Visibility = System.Windows.Visibility.Hidden;
                 }
             }
         }
         else
         {
-            if (activeWin.Count == 0)
+            if (hiddenWin.Count == 0)
             {
                 return;
             }
-            foreach (var w in activeWin)
+            foreach (var w in hiddenWin)
             {
                 if (w != null)
                 {
                     w.Visibility = System.Windows.Visibility.Visible;
                 }
             }
-            activeWin.Clear();
+            hiddenWin.Clear();
         }
     }
     public static void AllowFloatWindows(bool bVal)

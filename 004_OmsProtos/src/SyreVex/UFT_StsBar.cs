@@ -350,13 +350,13 @@ namespace SyreVex
             {
                 // The layout clip is used when the bar is clipped by its parent, so the fit
                 // matches what is on screen; without a clip the full ActualWidth is used.
-                var clipRect1 = System.Windows.Controls.Primitives.LayoutInformation.GetLayoutClip(element);
-                var width = clipRect1?.Bounds;
-                if (width == null)
+                var clipGeometry = System.Windows.Controls.Primitives.LayoutInformation.GetLayoutClip(element);
+                var clipBounds = clipGeometry?.Bounds;
+                if (clipBounds == null)
                 {
                     return element.ActualWidth;
                 }
-                return width.Value.Width;
+                return clipBounds.Value.Width;
             }
             catch
             {

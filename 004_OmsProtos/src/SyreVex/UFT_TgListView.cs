@@ -65,7 +65,7 @@ namespace SyreVex
             // commands stay null.
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
-                LayoutUpdated += UFT_DgTableView_LayoutUpdated;
+                LayoutUpdated += UFT_TgListView_LayoutUpdated;
                 cmdOpenMenu = new RelayCommand(() =>
                 {
                     ShowColumnHeaderMenu();
@@ -137,7 +137,7 @@ namespace SyreVex
             IsIncrementalSearchActive = !string.IsNullOrEmpty(TextSearchEngineRoot.SeachText);
         }
 
-        void UFT_DgTableView_LayoutUpdated(object sender, EventArgs e)
+        void UFT_TgListView_LayoutUpdated(object sender, EventArgs e)
         {
             if (base.VisibleColumns?.Count == 0)
             {
@@ -198,7 +198,7 @@ namespace SyreVex
 
             // The handler is attached on every initialisation. All header-menu entries below come
             // from it.
-            base.ShowGridMenu += UFT_DgTableView_ShowGridMenu;
+            base.ShowGridMenu += UFT_TgListView_ShowGridMenu;
             try
             {
                 // Failures while attaching shortcuts are reported as a debug message, so
@@ -232,7 +232,7 @@ namespace SyreVex
             base.OnInitialized(e);
         }
 
-        void UFT_DgTableView_ShowGridMenu(object sender, GridMenuEventArgs e)
+        void UFT_TgListView_ShowGridMenu(object sender, GridMenuEventArgs e)
         {
             // Extra entries are only added to the column-header menu. Other menu types keep their
             // defaults.
@@ -273,8 +273,7 @@ namespace SyreVex
                     // The clicked column is remembered so the delete handler knows which column to
                     // remove. It is refreshed each time the header menu opens with custom columns
                     // allowed.
-                    UFT_TgColumn col = e.MenuInfo.Column as UFT_TgColumn;
-                    SelectedColumn = col;
+                    SelectedColumn = e.MenuInfo.Column as UFT_TgColumn;
                     // Deletion is only offered for columns that allow the unbound expression
                     // editor.
                     if (SelectedColumn != null && SelectedColumn.AllowUnboundExpressionEditor)
@@ -303,9 +302,9 @@ namespace SyreVex
         void DelCustomColumnBtnClick(object sender, ItemClickEventArgs e)
         {
             string message = $"Do you want to delete this Column: {SelectedColumn.FieldName} ?";
-            // Only a result of 1 from the dialog counts as confirmation. Any other result leaves
+            // Only OK from the dialog counts as confirmation. Any other result leaves
             // the columns untouched.
-            if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", message, ApiConstants.MsgBoxButtons.YES_NO) != 1)
+            if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", message, ApiConstants.MsgBoxButtons.YES_NO) != ApiConstants.OK)
                 return;
 
             ParentDataGrid.Columns.Remove(SelectedColumn);

@@ -22,7 +22,7 @@ namespace SyreVex
                 Loaded += (s, args) => { if (!gridInstances.Contains(this)) gridInstances.Add(this); };
                 Unloaded += (s, args) => gridInstances.Remove(this);
                 // This handler runs on every layout pass, so it must stay cheap.
-                LayoutUpdated += new EventHandler(UFT_TgListView_LayoutUpdated);
+                LayoutUpdated += new EventHandler(UFT_TreeGrid_LayoutUpdated);
                 DevExpress.Xpf.Core.Serialization.DXSerializer.AddBeforeLoadLayoutHandler(this, BeforeLoadLayoutEvent);
             }
         }
@@ -46,7 +46,7 @@ namespace SyreVex
                 EvleriaControlsStore.UFT_Actions.AddLog($"{DevExpress.Xpf.Core.Serialization.DXSerializer.GetSerializationID(this)} layout is obsolete for Version {dCurAppVersion}", string.Empty, ApiConstants.LogMsgType.WARNING);
             }
         }
-        private void UFT_TgListView_LayoutUpdated(object sender, EventArgs e)
+        private void UFT_TreeGrid_LayoutUpdated(object sender, EventArgs e)
         {
             if (this.View != null)
             {
@@ -119,20 +119,18 @@ namespace SyreVex
             headerkey.ThemeName = DevExpress.Xpf.Core.ApplicationThemeHelper.ApplicationThemeName;
             this.DataAreaBackground = app.TryFindResource(headerkey) as Brush;
 
-            Application app1 = Application.Current;
             DevExpress.Xpf.Grid.Themes.TableViewThemeKeyExtension datakey = new DevExpress.Xpf.Grid.Themes.TableViewThemeKeyExtension();
             datakey.ResourceKey = DevExpress.Xpf.Grid.Themes.TableViewThemeKeys.RowBackgroundStyle;
             datakey.ThemeName = DevExpress.Xpf.Core.ApplicationThemeHelper.ApplicationThemeName;
-            this.Background = app1.TryFindResource(datakey) as Brush;
+            this.Background = app.TryFindResource(datakey) as Brush;
             // PositionBook grids keep their own foreground, so only the backgrounds and the
             // focused colour are themed.
             if (this.Tag?.ToString() != "PositionBook")
             {
-                Application app2 = Application.Current;
                 DevExpress.Xpf.Grid.Themes.TableViewThemeKeyExtension styleKey1 = new DevExpress.Xpf.Grid.Themes.TableViewThemeKeyExtension();
                 styleKey1.ResourceKey = DevExpress.Xpf.Grid.Themes.TableViewThemeKeys.RowStyle;
                 styleKey1.ThemeName = DevExpress.Xpf.Core.ApplicationThemeHelper.ApplicationThemeName;
-                ForegroundColor = app2.TryFindResource(styleKey1) as Brush;
+                ForegroundColor = app.TryFindResource(styleKey1) as Brush;
                 if (ForegroundColor != null)
                 {
                     // The theme resource is cast to SolidColorBrush, so a different brush type
@@ -140,11 +138,10 @@ namespace SyreVex
                     SetforegroundStyle(((SolidColorBrush)ForegroundColor).Color);
                 }
             }
-            Application app3 = Application.Current;
             DevExpress.Xpf.Grid.Themes.GroupRowThemeKeyExtension focusRowkey = new DevExpress.Xpf.Grid.Themes.GroupRowThemeKeyExtension();
             focusRowkey.ResourceKey = DevExpress.Xpf.Grid.Themes.GroupRowThemeKeys.RowFocusedStyle;
             focusRowkey.ThemeName = DevExpress.Xpf.Core.ApplicationThemeHelper.ApplicationThemeName;
-            FocusedBackground = app3.TryFindResource(focusRowkey) as Brush;
+            FocusedBackground = app.TryFindResource(focusRowkey) as Brush;
             if (FocusedBackground != null)
             {
                 SetFocusedStyle(((SolidColorBrush)FocusedBackground).Color);
@@ -303,7 +300,7 @@ namespace SyreVex
         {
             if (string.IsNullOrEmpty(strFamily))
                 strFamily = "Segoe UI";
-            FontFamily fae = new FontFamily(strFamily);
+            FontFamily fam = new FontFamily(strFamily);
             // The loop runs over every live grid in reverse, the same way as SetColumnDragMode.
             for (int i = gridInstances.Count - 1; i >= 0; i--)
             {
@@ -313,7 +310,7 @@ namespace SyreVex
                 if (!UftGrid.IsAnyCustomizeDone())
                 {
                     UftGrid.FontSize = iFontSize;
-                    UftGrid.FontFamily = fae;
+                    UftGrid.FontFamily = fam;
                     UftGrid.ReplaceCustomFontSettings();
                 }
                 if (UftGrid.baseTableView != null)
@@ -388,8 +385,8 @@ namespace SyreVex
                 }
                 else
                     return;
-                // The exported file is opened only when the dialog returns 1.
-                if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Open Exported File?", ApiConstants.MsgBoxButtons.YES_NO) == 1)
+                // The exported file is opened only when the dialog returns OK.
+                if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Open Exported File?", ApiConstants.MsgBoxButtons.YES_NO) == ApiConstants.OK)
                     ApiUtils.Safe_StartProcess(dlg.FileName);
             }
             catch { }
@@ -411,9 +408,9 @@ namespace SyreVex
                 }
                 else
                     return;
-                // The exported file is opened only when the dialog returns 1. Export or open
+                // The exported file is opened only when the dialog returns OK. Export or open
                 // failures are swallowed.
-                if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Open Exported File?", ApiConstants.MsgBoxButtons.YES_NO) == 1)
+                if (EvleriaControlsStore.UFT_Actions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Open Exported File?", ApiConstants.MsgBoxButtons.YES_NO) == ApiConstants.OK)
                     ApiUtils.Safe_StartProcess(dlg.FileName);
             }
             catch { }

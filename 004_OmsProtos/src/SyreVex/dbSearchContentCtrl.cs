@@ -26,15 +26,15 @@ namespace SyreVex
         }
 
         /// <summary>
-        /// Backs the ShowToolTip property despite its field name; the registered name is
-        /// "ShowToolTip", which is what bindings must use.
+        /// Backs the ShowToolTip property; the registered name is "ShowToolTip", which is what
+        /// bindings must use.
         /// </summary>
-        public static readonly DependencyProperty ShowCapsWarningProperty;
+        public static readonly DependencyProperty ShowToolTipProperty;
 
         public bool ShowToolTip
         {
-            get { return (bool)GetValue(ShowCapsWarningProperty); }
-            set { SetValue(ShowCapsWarningProperty, value); }
+            get { return (bool)GetValue(ShowToolTipProperty); }
+            set { SetValue(ShowToolTipProperty, value); }
         }
 
         static dbSearchContentCtrl()
@@ -42,7 +42,7 @@ namespace SyreVex
             ShowMessageProperty = DependencyProperty.Register("ShowMessage", typeof(Boolean),
                 typeof(dbSearchContentCtrl), new PropertyMetadata(false));
             
-            ShowCapsWarningProperty = DependencyProperty.Register("ShowToolTip", typeof(Boolean),
+            ShowToolTipProperty = DependencyProperty.Register("ShowToolTip", typeof(Boolean),
                 typeof(dbSearchContentCtrl), new PropertyMetadata(false,
                     (d, e) => ((dbSearchContentCtrl)d).RecomputeShowMessage()));
 

@@ -31,7 +31,7 @@ namespace UFTrader.CustomControls
             editSearch.PreviewKeyDown += EditSearch_PreviewKeyDown;
             editSearch.MouseRightButtonUp += EditSearch_MouseRightButtonUp;
 
-            PreviewTextInput += CustomTextBox_PreviewTextInput;
+            PreviewTextInput += NpClientSearchBox_PreviewTextInput;
         }
 
         void InitializeItems()
@@ -115,19 +115,19 @@ namespace UFTrader.CustomControls
 
         void SelectionAction()
         {
-            var ret = (AccountInfo)viewModel.SelectedItem;
+            var acInfo = (AccountInfo)viewModel.SelectedItem;
             
-            if (ret == null) return;
+            if (acInfo == null) return;
 
-            SetAccountId(ret);
+            SetAccountId(acInfo);
 
             editSearch.FontWeight = FontWeights.Bold;
             editSearch.CaretIndex = editSearch.Text.Length;
 
-            SetToolTip(ret);
+            SetToolTip(acInfo);
 
             ActClientSelectionCallBack?.Invoke();
-            EvleriaControlsStore.UFT_Actions.UpdateLastSelectedCliId(ret.AcId);
+            EvleriaControlsStore.UFT_Actions.UpdateLastSelectedCliId(acInfo.AcId);
             editSearch.SelectAll();
         }
 
@@ -188,7 +188,7 @@ namespace UFTrader.CustomControls
                 }
             }
         }
-        void CustomTextBox_PreviewTextInput(object sender, TextCompositionEventArgs e)
+        void NpClientSearchBox_PreviewTextInput(object sender, TextCompositionEventArgs e)
         {
             try
             {

@@ -491,7 +491,7 @@ namespace UFTrader.CustomControls
         //Function For Setting ToolTip Info
         public void SetToolTipInfo(ScripData scripData)
         {
-            string strEmpty = DEF_ToolTip;
+            string strInfo = DEF_ToolTip;
             // Every dedicated search mode turns the tooltip off entirely, whatever scripData is
             // passed. A null scripData in the free-form mode shows the default format hint.
             if (SetAsSymbolSearch || SetAsUniqueKeySearch || SetAsCompanyNameSearch || SetAsIsinSearch)
@@ -502,32 +502,32 @@ namespace UFTrader.CustomControls
 
             if (scripData != null)
             {
-                strEmpty = "Token: " + scripData.Token;
-                strEmpty += "\nSymbol: " + scripData.SymbolName;
+                strInfo = "Token: " + scripData.Token;
+                strInfo += "\nSymbol: " + scripData.SymbolName;
                 if (!string.IsNullOrEmpty(scripData.UniqueKey))
-                    strEmpty += "\nUniqueKey: " + scripData.UniqueKey;
+                    strInfo += "\nUniqueKey: " + scripData.UniqueKey;
                 if (!string.IsNullOrEmpty(scripData.InstrumentName))
-                    strEmpty += "\nInstr: " + scripData.InstrumentName;
+                    strInfo += "\nInstr: " + scripData.InstrumentName;
                 if (!string.IsNullOrEmpty(scripData.OptionType))
-                    strEmpty += "\nOpType: " + scripData.OptionType;
+                    strInfo += "\nOpType: " + scripData.OptionType;
                 // Zero strike, tick size and lot size are treated as "not applicable" and omitted.
                 // This applies to non-option instruments.
                 if (scripData.StrikePrice != 0)
-                    strEmpty += "\nStrike: " + scripData.StrikePrice;
+                    strInfo += "\nStrike: " + scripData.StrikePrice;
                 if (!string.IsNullOrEmpty(scripData.ExpiryDate))
-                    strEmpty += "\nExpDate: " + scripData.ExpiryDate;
+                    strInfo += "\nExpDate: " + scripData.ExpiryDate;
                 if (scripData.TickSize > 0)
-                    strEmpty += "\nTickSize: " + scripData.TickSize;
+                    strInfo += "\nTickSize: " + scripData.TickSize;
                 if (scripData.LotSize > 0)
-                    strEmpty += "\nLotSize: " + scripData.LotSize;
+                    strInfo += "\nLotSize: " + scripData.LotSize;
 
                 //Set Information For SpreadInstrument
                 if (!string.IsNullOrEmpty(scripData.SpreadTradingSymbolLeg1))
-                    strEmpty += "\nLeg1: " + scripData.SpreadTradingSymbolLeg1;
+                    strInfo += "\nLeg1: " + scripData.SpreadTradingSymbolLeg1;
                 if (!string.IsNullOrEmpty(scripData.SpreadTradingSymbolLeg2))
-                    strEmpty += "\nLeg2: " + scripData.SpreadTradingSymbolLeg2;
+                    strInfo += "\nLeg2: " + scripData.SpreadTradingSymbolLeg2;
             }
-            viewModel.toolTip = strEmpty;
+            viewModel.toolTip = strInfo;
         }
 
         private string FormatEditTextToShow(ScripData oScripData)
