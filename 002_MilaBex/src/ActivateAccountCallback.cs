@@ -12,7 +12,7 @@ internal sealed class ActivateAccountCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnActivateAccount(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnActivateAccount(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class ActivateAccountCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<ActivateEntResp>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnActivateAccount(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnActivateAccount(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class AddInvestorCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnAddInvestor(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnAddInvestor(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class AddInvestorCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<InvestorDetails>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnAddInvestor(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnAddInvestor(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class AddUserCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnAddUser(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnAddUser(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class AddUserCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.UserDetails>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnAddUser(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnAddUser(retValue, false, EchoBack, PayLoad);
             }
         }
 

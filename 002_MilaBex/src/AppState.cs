@@ -9,10 +9,8 @@ internal static class AppState
     public static MilaBex.MilaBexMain Api;
 
     /// <summary>
-    /// The host's notifier of the main instance; ev and GetCallbacks are the same thing.
+    /// The host's notifier of the main instance.
     /// </summary>
-    public static MilaBex.MilaBexNotify ev() => Api.Notifier;
-
     public static MilaBex.MilaBexNotify GetCallbacks() => Api.Notifier;
 
     /// <summary>

@@ -12,7 +12,7 @@ internal sealed class AssignMarginBasketCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnAssignMarginBasket(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnAssignMarginBasket(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class AssignMarginBasketCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnAssignMarginBasket(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnAssignMarginBasket(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -13,7 +13,7 @@ internal sealed class AutoSquareOffCallback : OrdBrokerCallback
         {
             // Only end of response is reported, with a null record; other replies go straight to
             // base.
-            AppState.ev().OnAutoSquareOff(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnAutoSquareOff(null, true, EchoBack, PayLoad);
         }
 
         base.OnMsgNotify();

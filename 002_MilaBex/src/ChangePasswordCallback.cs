@@ -12,7 +12,7 @@ internal sealed class ChangePasswordCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnChangePassword(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnChangePassword(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class ChangePasswordCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.UserAuthKeyResponse>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnChangePassword(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnChangePassword(retValue, false, EchoBack, PayLoad);
             }
         }
 

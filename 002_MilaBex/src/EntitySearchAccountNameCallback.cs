@@ -12,7 +12,7 @@ internal sealed class EntitySearchAccountNameCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnEntitySearchAccountName(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnEntitySearchAccountName(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class EntitySearchAccountNameCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<EntityList>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnEntitySearchAccountName(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnEntitySearchAccountName(retValue, false, EchoBack, PayLoad);
             }
         }
 

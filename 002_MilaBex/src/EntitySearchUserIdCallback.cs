@@ -12,7 +12,7 @@ internal sealed class EntitySearchUserIdCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnEntitySearchUserId(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnEntitySearchUserId(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class EntitySearchUserIdCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<EntityList>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnEntitySearchUserId(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnEntitySearchUserId(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class GetAllRolesCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetAllRoles(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetAllRoles(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetAllRolesCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetAllRoles(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetAllRoles(retValue, false, EchoBack, PayLoad);
             }
         }
 

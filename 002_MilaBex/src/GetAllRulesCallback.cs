@@ -12,7 +12,7 @@ internal sealed class GetAllRulesCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnRedGetAllRules(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnRedGetAllRules(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetAllRulesCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<RedRuleList>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnRedGetAllRules(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnRedGetAllRules(retValue, false, EchoBack, PayLoad);
             }
         }
 

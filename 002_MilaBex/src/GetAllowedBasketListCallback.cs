@@ -12,7 +12,7 @@ internal sealed class GetAllowedBasketListCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetAllowedBasketList(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetAllowedBasketList(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetAllowedBasketListCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetAllowedBasketList(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetAllowedBasketList(retValue, false, EchoBack, PayLoad);
             }
         }
 

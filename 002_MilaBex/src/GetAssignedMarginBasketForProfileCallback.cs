@@ -12,7 +12,7 @@ internal sealed class GetAssignedMarginBasketForProfileCallback : ReqBrokerCallb
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetAssignedMarginBasketForProfile(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetAssignedMarginBasketForProfile(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetAssignedMarginBasketForProfileCallback : ReqBrokerCallb
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetAssignedMarginBasketForProfile(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetAssignedMarginBasketForProfile(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class GetAssignedRestrictedBasketForProfileCallback : ReqBrokerC
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetAssignedRestrictedBasketForProfile(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetAssignedRestrictedBasketForProfile(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetAssignedRestrictedBasketForProfileCallback : ReqBrokerC
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetAssignedRestrictedBasketForProfile(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetAssignedRestrictedBasketForProfile(retValue, false, EchoBack, PayLoad);
             }
         }
 

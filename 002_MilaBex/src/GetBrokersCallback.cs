@@ -12,7 +12,7 @@ internal sealed class GetBrokersCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetBrokers(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetBrokers(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetBrokersCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetBrokers(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetBrokers(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class GetClientsLimitsLevelCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetClientsLimitsLvl(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetClientsLimitsLvl(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetClientsLimitsLevelCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.RedParam>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetClientsLimitsLvl(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetClientsLimitsLvl(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class GetClientsResponseCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetClientsResponse(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetClientsResponse(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetClientsResponseCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<EntityList>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetClientsResponse(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetClientsResponse(retValue, false, EchoBack, PayLoad);
             }
         }
 

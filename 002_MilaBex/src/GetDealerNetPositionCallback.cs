@@ -12,7 +12,7 @@ internal sealed class GetDealerNetPositionCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetDlrNetPositionResponse(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetDlrNetPositionResponse(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetDealerNetPositionCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.GetPositions>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetDlrNetPositionResponse(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetDlrNetPositionResponse(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class GetExchangeStatusCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetExchStatusResponse(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetExchStatusResponse(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetExchangeStatusCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<MarketStatusMsg>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetExchStatusResponse(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetExchStatusResponse(retValue, false, EchoBack, PayLoad);
             }
         }
 

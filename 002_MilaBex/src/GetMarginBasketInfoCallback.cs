@@ -12,7 +12,7 @@ internal sealed class GetMarginBasketInfoCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetMarginBasketInfo(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetMarginBasketInfo(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetMarginBasketInfoCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<ScripBasket>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetMarginBasketInfo(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetMarginBasketInfo(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class GetOrderMarginCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetOrderMargin(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetOrderMargin(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetOrderMarginCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OrderMarginAck>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetOrderMargin(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetOrderMargin(retValue, false, EchoBack, PayLoad);
             }
         }
 

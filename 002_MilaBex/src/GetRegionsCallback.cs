@@ -12,7 +12,7 @@ internal sealed class GetRegionsCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetRegions(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetRegions(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetRegionsCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetRegions(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetRegions(retValue, false, EchoBack, PayLoad);
             }
         }
 

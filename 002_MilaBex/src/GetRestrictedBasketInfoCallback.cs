@@ -12,7 +12,7 @@ internal sealed class GetRestrictedBasketInfoCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetRestrictedBasketInfo(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetRestrictedBasketInfo(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetRestrictedBasketInfoCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<ScripBasket>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetRestrictedBasketInfo(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetRestrictedBasketInfo(retValue, false, EchoBack, PayLoad);
             }
         }
 

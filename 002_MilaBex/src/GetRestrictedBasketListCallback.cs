@@ -13,7 +13,7 @@ internal sealed class GetRestrictedBasketListCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetRestrictedBasketList(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetRestrictedBasketList(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -22,7 +22,7 @@ internal sealed class GetRestrictedBasketListCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.KeyFields>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetRestrictedBasketList(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetRestrictedBasketList(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class GetRiskBlockListCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetRiskBlockList(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetRiskBlockList(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetRiskBlockListCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.BlockCriteria>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetRiskBlockList(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetRiskBlockList(retValue, false, EchoBack, PayLoad);
             }
         }
 

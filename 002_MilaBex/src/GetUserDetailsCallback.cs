@@ -12,7 +12,7 @@ internal sealed class GetUserDetailsCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnGetUserDetails(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnGetUserDetails(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class GetUserDetailsCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<UserDetails>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnGetUserDetails(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnGetUserDetails(retValue, false, EchoBack, PayLoad);
             }
         }
 

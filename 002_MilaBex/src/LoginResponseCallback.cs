@@ -12,7 +12,7 @@ internal sealed class LoginResponseCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnLoginResponse(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnLoginResponse(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class LoginResponseCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<LoginResponse>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnLoginResponse(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnLoginResponse(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -12,7 +12,7 @@ internal sealed class ModifyInvestorCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnModifyInvestor(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnModifyInvestor(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class ModifyInvestorCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<InvestorDetails>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnModifyInvestor(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnModifyInvestor(retValue, false, EchoBack, PayLoad);
             }
         }
 

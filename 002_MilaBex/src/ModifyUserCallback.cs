@@ -16,7 +16,7 @@ internal sealed class ModifyUserCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnModifyUser(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnModifyUser(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -25,7 +25,7 @@ internal sealed class ModifyUserCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<UserDetails>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnModifyUser(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnModifyUser(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -5,16 +5,16 @@ using OmsProtos;
 
 /// <summary>
 /// The push dispatch: a message published on a subscribed key is decoded by the key's first part
-/// and handed to its MilaBexNotify method. cx() picks the filter of the session's endpoint.
+/// and handed to its MilaBexNotify method. ActivatePushFilter() picks the filter of the session's endpoint.
 /// </summary>
 internal sealed partial class NorenSessionCallback
 {
     static NorenSessionCallback()
     {
-        FilterHandlers.PrimaryFilter = OrderUpdates;
-        FilterHandlers.SecondaryFilter = TouchlineUpdates;
-        FilterHandlers.TertiaryFilter = FeedUpdates;
-        FilterHandlers.QuaternaryFilter = EventUpdates;
+        FilterHandlers.OrderFilter = OrderUpdates;
+        FilterHandlers.TouchlineFilter = TouchlineUpdates;
+        FilterHandlers.FeedFilter = FeedUpdates;
+        FilterHandlers.EventFilter = EventUpdates;
     }
 
     /// <summary>

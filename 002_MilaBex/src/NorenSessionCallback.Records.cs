@@ -13,22 +13,22 @@ internal sealed partial class NorenSessionCallback
     /// Activates the session after its connection has started: pushed messages go to the filter
     /// of its endpoint.
     /// </summary>
-    public void cx()
+    public void ActivatePushFilter()
     {
         if (endpoint == m_mainApi._order_endpoint)
-            theBlockFunc = FilterHandlers.PrimaryFilter;
+            pushFilter = FilterHandlers.OrderFilter;
         else if (endpoint == m_mainApi._touchline_endpoint)
-            theBlockFunc = FilterHandlers.SecondaryFilter;
+            pushFilter = FilterHandlers.TouchlineFilter;
         else if (endpoint == m_mainApi._feed_endpoint)
-            theBlockFunc = FilterHandlers.TertiaryFilter;
+            pushFilter = FilterHandlers.FeedFilter;
         else if (endpoint == m_mainApi._req_endpoint)
-            theBlockFunc = FilterHandlers.QuaternaryFilter;
+            pushFilter = FilterHandlers.EventFilter;
     }
 
     /// <summary>
     /// Sets the hook OnReconnected runs before the routes are sent again.
     /// </summary>
-    public void cx(Action onReconnected)
+    public void SetReconnectedHook(Action onReconnected)
     {
         m_OnReconnected = onReconnected;
     }
@@ -37,7 +37,7 @@ internal sealed partial class NorenSessionCallback
     /// After a failover, hands this session's routes, children, registrations and hook to the
     /// session of the new connection, which sends them again.
     /// </summary>
-    public void cx(NorenSessionCallback next)
+    public void HandOverTo(NorenSessionCallback next)
     {
         foreach (KeyValuePair<string, string[]> route in routeArguments)
             next.routeArguments[route.Key] = route.Value;
@@ -53,7 +53,7 @@ internal sealed partial class NorenSessionCallback
     /// <summary>
     /// Records a subscription under its name.
     /// </summary>
-    public void cx(string strAbout, string[] sSubString)
+    public void RecordSubscription(string strAbout, string[] sSubString)
     {
         routeArguments[strAbout] = sSubString;
     }
@@ -61,7 +61,7 @@ internal sealed partial class NorenSessionCallback
     /// <summary>
     /// Pushed messages whose first key part is strKey also go to this child callback.
     /// </summary>
-    public void cx(string strKey, CozyDeviceCallback child)
+    public void AddChildCallback(string strKey, CozyDeviceCallback child)
     {
         if (child != null)
             childCallbacks[strKey] = child;
@@ -70,7 +70,7 @@ internal sealed partial class NorenSessionCallback
     /// <summary>
     /// Records a registration under its name.
     /// </summary>
-    public void cx(string strAbout, string sRegString)
+    public void RecordRegistration(string strAbout, string sRegString)
     {
         attributes[strAbout] = sRegString;
     }
@@ -78,7 +78,7 @@ internal sealed partial class NorenSessionCallback
     /// <summary>
     /// Forgets a subscription.
     /// </summary>
-    public void hq(string strAbout)
+    public void ForgetSubscription(string strAbout)
     {
         routeArguments.Remove(strAbout);
     }

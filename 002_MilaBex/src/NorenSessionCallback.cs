@@ -21,7 +21,7 @@ internal sealed partial class NorenSessionCallback : CozyDeviceCallback
 
     public Dictionary<string, string[]> routeArguments;
     public Dictionary<string, CozyDeviceCallback> childCallbacks;
-    Func<string[], Msg, MilaBexNotify, bool> theBlockFunc;
+    Func<string[], Msg, MilaBexNotify, bool> pushFilter;
     public Dictionary<string, string> attributes;
 
     /// <summary>
@@ -63,7 +63,7 @@ internal sealed partial class NorenSessionCallback : CozyDeviceCallback
         NorenUtils.WriteLog($"{m_mainApi.ServiceName}{StringCache.du(-1111185278)}", logContext, NorenConstants.LogMsgType.SUCCESS);
 
         // Sessions built with their own api log the connection but register no handlers, so their
-        // replies reach only the child callbacks and the block function.
+        // replies reach only the child callbacks and the push filter.
         if (!m_bIsDefaultAPI)
             return;
 
@@ -220,18 +220,18 @@ internal sealed partial class NorenSessionCallback : CozyDeviceCallback
             this.childCallbacks[strAddress[0]].OnElseMsgNotify(strAddress, readMsg);
         }
 
-        // The block function runs for every message, whether or not a child matched, and its bool
+        // The push filter runs for every message, whether or not a child matched, and its bool
         // result is ignored.
-        theBlockFunc?.Invoke(strAddress, readMsg, m_notify);
+        pushFilter?.Invoke(strAddress, readMsg, m_notify);
 
-        // The base handler always runs last, after the child callback and the block function.
+        // The base handler always runs last, after the child callback and the push filter.
         base.OnElseMsgNotify(strAddress, readMsg);
     }
     private static class FilterHandlers
     {
-        public static Func<string[], Msg, MilaBexNotify, bool> PrimaryFilter;
-        public static Func<string[], Msg, MilaBexNotify, bool> SecondaryFilter;
-        public static Func<string[], Msg, MilaBexNotify, bool> TertiaryFilter;
-        public static Func<string[], Msg, MilaBexNotify, bool> QuaternaryFilter;
+        public static Func<string[], Msg, MilaBexNotify, bool> OrderFilter;
+        public static Func<string[], Msg, MilaBexNotify, bool> TouchlineFilter;
+        public static Func<string[], Msg, MilaBexNotify, bool> FeedFilter;
+        public static Func<string[], Msg, MilaBexNotify, bool> EventFilter;
     }
 }

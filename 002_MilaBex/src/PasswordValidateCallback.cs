@@ -12,7 +12,7 @@ internal sealed class PasswordValidateCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnPasswordValidate(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnPasswordValidate(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class PasswordValidateCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.UserAuthKeyResponse>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnPasswordValidate(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnPasswordValidate(retValue, false, EchoBack, PayLoad);
             }
         }
 

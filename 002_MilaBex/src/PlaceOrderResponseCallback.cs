@@ -13,7 +13,7 @@ internal sealed class PlaceOrderResponseCallback : OrdBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnPlaceOrderResponse(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnPlaceOrderResponse(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -22,7 +22,7 @@ internal sealed class PlaceOrderResponseCallback : OrdBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<OmsProtos.OrderAck>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnPlaceOrderResponse(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnPlaceOrderResponse(retValue, false, EchoBack, PayLoad);
             }
         }
 

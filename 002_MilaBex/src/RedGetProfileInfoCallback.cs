@@ -12,7 +12,7 @@ internal sealed class RedGetProfileInfoCallback : ReqBrokerCallback
     {
         if (this.IsEndofResponse())
         {
-            AppState.ev().OnRedGetProfileInfo(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnRedGetProfileInfo(null, true, EchoBack, PayLoad);
         }
         else if (this.IsResponse())
         {
@@ -21,7 +21,7 @@ internal sealed class RedGetProfileInfoCallback : ReqBrokerCallback
             var retValue = UFT_Convertor.ProtoDeSerializer<Profile>(PayLoad, true);
             if (retValue != null)
             {
-                AppState.ev().OnRedGetProfileInfo(retValue, false, EchoBack, PayLoad);
+                AppState.GetCallbacks().OnRedGetProfileInfo(retValue, false, EchoBack, PayLoad);
             }
         }
 

@@ -13,7 +13,7 @@ internal sealed class UnblockAutoSquareOffCallback : ReqBrokerCallback
         {
             // Only end of response is reported, always with a null record; other replies are
             // passed straight to base.
-            AppState.ev().OnUnblockAutoSquareOff(null, true, EchoBack, PayLoad);
+            AppState.GetCallbacks().OnUnblockAutoSquareOff(null, true, EchoBack, PayLoad);
         }
 
         base.OnMsgNotify();

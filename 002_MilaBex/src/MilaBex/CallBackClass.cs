@@ -156,9 +156,8 @@ namespace MilaBex
             // An empty or null exchange or token is ignored silently and nothing is sent.
             if (strExch != null && strExch.Length > 0 && strToken != null && strToken.Length > 0)
             {
-                string[] strSubs = new string[3];
                 // Topic, exchange and token, in that order.
-                strSubs = new string[3] { StringCache.Get(-1111186235), strExch, strToken };
+                string[] strSubs = new string[3] { StringCache.Get(-1111186235), strExch, strToken };
                 // Key is prefix + token + separator + exchange. The unsubscribe path must build
                 // exactly the same string or the lookup misses.
                 string subKey = StringCache.Get(-1111186227) + strToken + StringCache.Get(-1111186212) + strExch;
@@ -195,8 +194,7 @@ namespace MilaBex
         {
             if (strExch != null && strExch.Length > 0 && strToken != null && strToken.Length > 0)
             {
-                string[] strSubs = new string[3];
-                strSubs = new string[3] { StringCache.Get(-1111186396), strExch, strToken };
+                string[] strSubs = new string[3] { StringCache.Get(-1111186396), strExch, strToken };
                 string subKey = StringCache.Get(-1111186389) + strToken + StringCache.Get(-1111186212) + strExch;
 
                 // Skips the call when the key is already registered, so repeated calls send only
@@ -232,8 +230,7 @@ namespace MilaBex
         public static void AddExchStatusSubscription(
             bool bAddSub)
         {
-            string[] strSubs = null;
-            strSubs = new string[1] { StringCache.Get(-1111186374) };
+            string[] strSubs = new string[1] { StringCache.Get(-1111186374) };
             // Uses a fixed key, so every call subscribes under the same entry.
             AppState.Api.AddSubscription(StringCache.Get(-1111186417), AppState.Api._feed_endpoint, strSubs, true);
             AppState.Api.ScripRegistry.RegisterScripForSubscription(StringCache.Get(-1111186417), strSubs);
@@ -265,8 +262,7 @@ namespace MilaBex
         #region Auction
         public static void AddAuctionFeedSubscription()
         {
-            string[] strSubs = null;
-            strSubs = new string[1] { StringCache.Get(-1111186365) };
+            string[] strSubs = new string[1] { StringCache.Get(-1111186365) };
             // Fixed key, like the exchange-status feed.
             AppState.Api.AddSubscription(StringCache.Get(-1111186346), AppState.Api._feed_endpoint, strSubs, true);
             AppState.Api.ScripRegistry.RegisterScripForSubscription(StringCache.Get(-1111186346), strSubs);
@@ -296,7 +292,7 @@ namespace MilaBex
                 strSubs = new string[1] { StringCache.Get(-1111186013) };
             }
             // Goes through MilaBex_AddSubscription so the callback is bound to this key.
-            AppState.Api.MilaBex_AddSubscription(strKey, AppState.Api._feed_endpoint, strSubs, (object)callBack);
+            AppState.Api.MilaBex_AddSubscription(strKey, AppState.Api._feed_endpoint, strSubs, callBack);
             AppState.Api.ScripRegistry.RegisterScripForSubscription(strKey, strSubs);
         }
         public static void UnSubscribeFor_LaggedFeed(string strExch, string strToken)

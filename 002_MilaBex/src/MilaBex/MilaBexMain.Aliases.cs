@@ -45,25 +45,19 @@ namespace MilaBex
 
         internal bool CloseBrokerConnections() => ShutdownConnections();
 
-        internal bool SendMessageToServer(string as1, string what, string fromDevice, byte[] sendString, byte[] bEchoback, bool LogSilent)
-            => SendRequestTo(as1, what, fromDevice, sendString, bEchoback, LogSilent);
+        internal bool SendMessageToServer(string strAbout, string strEndPoint, string sRequestName, byte[] byteData, byte[] bEchoback, bool bLog)
+            => SendRequestTo(strAbout, strEndPoint, sRequestName, byteData, bEchoback, bLog);
 
-        internal bool SendCMSGAsync(string as1, string what, string fromDevice, byte[] sendString, byte[] bEchoback, bool LogSilent)
-            => SendRequestTo(as1, what, fromDevice, sendString, bEchoback, LogSilent);
+        internal bool SendCMSGAsync(string strAbout, string strEndPoint, string sRequestName, byte[] byteData, byte[] bEchoback, bool bLog)
+            => SendRequestTo(strAbout, strEndPoint, sRequestName, byteData, bEchoback, bLog);
 
-        internal bool RequestFeedwithTopic(string as1, string what, string fromDevice, byte[] sendString, byte[] bEchoback, bool LogSilent)
-            => SendRequestTo(as1, what, fromDevice, sendString, bEchoback, LogSilent);
+        internal bool RequestFeedwithTopic(string strAbout, string strEndPoint, string sRequestName, byte[] byteData, byte[] bEchoback, bool bLog)
+            => SendRequestTo(strAbout, strEndPoint, sRequestName, byteData, bEchoback, bLog);
 
-        internal bool ga(string as1, string what, string fromDevice, byte[] sendString, byte[] bEchoback, bool LogSilent)
-            => SendRequestTo(as1, what, fromDevice, sendString, bEchoback, LogSilent);
+        internal bool AddSubscription(string strAbout, string strEndPoint, string[] sSubString, bool bLog)
+            => AddSubscriptionTo(strAbout, strEndPoint, sSubString, bLog);
 
-        internal bool ga(string as1, string what, string[] subKey, byte[] sendString, bool LogSilent)
-            => SendElseMessageTo(as1, what, subKey, sendString, LogSilent);
-
-        internal bool AddSubscription(string as1, string what, string[] subscription, bool LogSilent)
-            => AddSubscriptionTo(as1, what, subscription, LogSilent);
-
-        internal bool RemoveSubscription(string as1, string what, string[] subscription, bool LogSilent)
-            => RemoveSubscriptionFrom(as1, what, subscription, LogSilent);
+        internal bool RemoveSubscription(string strAbout, string strEndPoint, string[] sSubString, bool bLog)
+            => RemoveSubscriptionFrom(strAbout, strEndPoint, sSubString, bLog);
     }
 }

@@ -579,7 +579,7 @@ namespace MilaBex
         {
             NorenSessionCallback refCozyDevice = GetBrokerCallback(strBrokerendPoint);
             if (refCozyDevice != null)
-                refCozyDevice.cx(callBackAction);
+                refCozyDevice.SetReconnectedHook(callBackAction);
         }
         /// <summary>
         /// Get The License EndPoint From Local Storage
@@ -700,13 +700,13 @@ namespace MilaBex
             }
 
             if (ibr != null && FeedBroker != null)
-                ibr.cx(FeedBroker);
+                ibr.HandOverTo(FeedBroker);
             if (ireq != null && RequestBroker != null)
-                ireq.cx(RequestBroker);
+                ireq.HandOverTo(RequestBroker);
             if (itrd != null && OrderBroker != null)
-                itrd.cx(OrderBroker);
+                itrd.HandOverTo(OrderBroker);
             if (itl != null && TouchlineBroker != null)
-                itl.cx(TouchlineBroker);
+                itl.HandOverTo(TouchlineBroker);
             // The old connection is closed only after the new one is started and the callbacks are
             // handed over.
             cmq.cozy_closure();
@@ -1034,13 +1034,13 @@ namespace MilaBex
             // given instance's callbacks. That matches because secondary instances copy these
             // endpoints.
             if (!string.IsNullOrEmpty(_feed_endpoint))
-                api.FeedBroker?.cx();
+                api.FeedBroker?.ActivatePushFilter();
             if (!string.IsNullOrEmpty(_order_endpoint))
-                api.OrderBroker?.cx();
+                api.OrderBroker?.ActivatePushFilter();
             if (!string.IsNullOrEmpty(_req_endpoint))
-                api.RequestBroker?.cx();
+                api.RequestBroker?.ActivatePushFilter();
             if (!string.IsNullOrEmpty(_touchline_endpoint))
-                api.TouchlineBroker?.cx();
+                api.TouchlineBroker?.ActivatePushFilter();
         }
 
         /// <summary>
@@ -1148,14 +1148,14 @@ namespace MilaBex
         /// <summary>
         /// Send Request Helper Function
         /// </summary>
-        /// <param name="as1"></param>
-        /// <param name="what"></param>
-        /// <param name="fromDevice"></param>
-        /// <param name="sendString"></param>
+        /// <param name="strAbout"></param>
+        /// <param name="strEndPoint"></param>
+        /// <param name="sRequestName"></param>
+        /// <param name="byteData"></param>
         /// <param name="bEchoback"></param>
-        /// <param name="LogSilent"></param>
+        /// <param name="bLog"></param>
         /// <returns></returns>
-        internal bool SendRequestTo(string as1, string what, string fromDevice, byte[] sendString, byte[] bEchoback, bool LogSilent)
+        internal bool SendRequestTo(string strAbout, string strEndPoint, string sRequestName, byte[] byteData, byte[] bEchoback, bool bLog)
         {
             try
             {
@@ -1167,23 +1167,23 @@ namespace MilaBex
 
                 // getDevice returning null throws here. The catch turns that into the same broker
                 // error as a disconnected device.
-                if (!CozyConnection.getDevice(what).isConnected())
+                if (!CozyConnection.getDevice(strEndPoint).isConnected())
                 {
-                    this.ReportBrokerError(what, GlobalCodes.STR_SendError + as1);
+                    this.ReportBrokerError(strEndPoint, GlobalCodes.STR_SendError + strAbout);
                     return false;
                 }
                 // The non-short-circuit & evaluates both sides. The start is logged only when
-                // LogSilent is true and a description is given.
-                if (!string.IsNullOrEmpty(as1) & LogSilent)
+                // bLog is true and a description is given.
+                if (!string.IsNullOrEmpty(strAbout) & bLog)
                 {
-                    NorenUtils.WriteLog(GlobalCodes.STR_OperationStarted + as1, ResolveEndPointName(what), LogMsgType.NORMAL);
+                    NorenUtils.WriteLog(GlobalCodes.STR_OperationStarted + strAbout, ResolveEndPointName(strEndPoint), LogMsgType.NORMAL);
                 }
-                CozyConnection.SendRequest(what, fromDevice, sendString, bEchoback);
+                CozyConnection.SendRequest(strEndPoint, sRequestName, byteData, bEchoback);
                 return true;
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_SendError + as1);
+                this.ReportBrokerError(strEndPoint, GlobalCodes.STR_SendError + strAbout);
                 return false;
             }
         }
@@ -1191,160 +1191,160 @@ namespace MilaBex
         /// <summary>
         /// Send Response Helper Function
         /// </summary>
-        /// <param name="as1"></param>
-        /// <param name="what"></param>
-        /// <param name="fromDevice"></param>
-        /// <param name="sendString"></param>
+        /// <param name="strAbout"></param>
+        /// <param name="strEndPoint"></param>
+        /// <param name="sRequestName"></param>
+        /// <param name="byteData"></param>
         /// <param name="lMsg"></param>
-        /// <param name="LogSilent"></param>
+        /// <param name="bEndResponse"></param>
         /// <returns></returns>
-        internal bool SendResponseTo(string as1, string what, string fromDevice, byte[] sendString, List<Msg> lMsg, bool LogSilent)
+        internal bool SendResponseTo(string strAbout, string strEndPoint, string sRequestName, byte[] byteData, List<Msg> lMsg, bool bEndResponse)
         {
             try
             {
-                CozyDevice cd = CozyConnection.getDevice(what);
+                CozyDevice cd = CozyConnection.getDevice(strEndPoint);
                 if (cd == null)
                     return false;
                 if (!cd.isConnected())
                 {
-                    this.ReportBrokerError(what, GlobalCodes.STR_ErrSnResp + as1);
+                    this.ReportBrokerError(strEndPoint, GlobalCodes.STR_ErrSnResp + strAbout);
                     return false;
                 }
-                CozyConnection.SendResponse(what, fromDevice, sendString, lMsg);
+                CozyConnection.SendResponse(strEndPoint, sRequestName, byteData, lMsg);
 
                 string finStr = GlobalCodes.STR_ResponseCompl;
-                // sendString is reused to carry the completion text for the end-of-response
+                // byteData is reused to carry the completion text for the end-of-response
                 // message.
-                sendString = ASCIIEncoding.ASCII.GetBytes(finStr);
-                // LogSilent decides whether the end-of-response marker follows.
+                byteData = ASCIIEncoding.ASCII.GetBytes(finStr);
+                // bEndResponse decides whether the end-of-response marker follows.
                 // MilaBex_SendResponseNoEResp passes false so more rows can still be sent.
-                if (LogSilent)
-                    CozyConnection.SendEndResponse(what, fromDevice, sendString, lMsg);
-                if (!string.IsNullOrEmpty(as1))
+                if (bEndResponse)
+                    CozyConnection.SendEndResponse(strEndPoint, sRequestName, byteData, lMsg);
+                if (!string.IsNullOrEmpty(strAbout))
                 {
-                    NorenUtils.WriteLog(GlobalCodes.STR_SendingResponse + as1, ResolveEndPointName(what), LogMsgType.NORMAL);
+                    NorenUtils.WriteLog(GlobalCodes.STR_SendingResponse + strAbout, ResolveEndPointName(strEndPoint), LogMsgType.NORMAL);
                 }
                 return true;
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_ErrSnResp + as1);
+                this.ReportBrokerError(strEndPoint, GlobalCodes.STR_ErrSnResp + strAbout);
                 return false;
             }
         }
 
-        internal bool AddSubscriptionTo(string as1, string what, string[] fromDevice, bool LogSilent)
+        internal bool AddSubscriptionTo(string strAbout, string strEndPoint, string[] sSubString, bool bLog)
         {
             try
             {
-                if (!CozyConnection.getDevice(what).isConnected())
+                if (!CozyConnection.getDevice(strEndPoint).isConnected())
                 {
-                    this.ReportBrokerError(what, GlobalCodes.STR_AddSub_Err + as1);
+                    this.ReportBrokerError(strEndPoint, GlobalCodes.STR_AddSub_Err + strAbout);
                     return false;
                 }
-                CozyConnection.AddSubscription(what, fromDevice);
-                if (LogSilent)
+                CozyConnection.AddSubscription(strEndPoint, sSubString);
+                if (bLog)
                 {
-                    NorenUtils.WriteLog(GlobalCodes.STR_AddSub + as1, ResolveEndPointName(what), LogMsgType.NORMAL);
+                    NorenUtils.WriteLog(GlobalCodes.STR_AddSub + strAbout, ResolveEndPointName(strEndPoint), LogMsgType.NORMAL);
                 }
                 return true;
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_AddSub_Err + as1);
+                this.ReportBrokerError(strEndPoint, GlobalCodes.STR_AddSub_Err + strAbout);
                 return false;
             }
         }
 
-        internal bool RemoveSubscriptionFrom(string as1, string what, string[] fromDevice, bool LogSilent)
+        internal bool RemoveSubscriptionFrom(string strAbout, string strEndPoint, string[] sSubString, bool bLog)
         {
             try
             {
-                if (!CozyConnection.getDevice(what).isConnected())
+                if (!CozyConnection.getDevice(strEndPoint).isConnected())
                 {
-                    this.ReportBrokerError(what, GlobalCodes.STR_RemSub_Err + as1);
+                    this.ReportBrokerError(strEndPoint, GlobalCodes.STR_RemSub_Err + strAbout);
                     return false;
                 }
-                CozyConnection.RemoveSubscription(what, fromDevice);
-                if (LogSilent)
+                CozyConnection.RemoveSubscription(strEndPoint, sSubString);
+                if (bLog)
                 {
-                    NorenUtils.WriteLog(GlobalCodes.STR_RemSub + as1, ResolveEndPointName(what), LogMsgType.NORMAL);
+                    NorenUtils.WriteLog(GlobalCodes.STR_RemSub + strAbout, ResolveEndPointName(strEndPoint), LogMsgType.NORMAL);
                 }
                 return true;
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_RemSub_Err + as1);
+                this.ReportBrokerError(strEndPoint, GlobalCodes.STR_RemSub_Err + strAbout);
                 return false;
             }
         }
 
-        internal bool AddRegistrationTo(string as1, string what, string fromDevice, bool LogSilent)
+        internal bool AddRegistrationTo(string strAbout, string strEndPoint, string sRegString, bool bNoLog)
         {
             try
             {
-                if (!CozyConnection.getDevice(what).isConnected())
+                if (!CozyConnection.getDevice(strEndPoint).isConnected())
                 {
-                    this.ReportBrokerError(what, GlobalCodes.STR_AddReg_Err + as1);
+                    this.ReportBrokerError(strEndPoint, GlobalCodes.STR_AddReg_Err + strAbout);
                     return false;
                 }
-                CozyConnection.AddRegistration(what, fromDevice, (short)CozyRegistrationType.REGWITHSAMESESSID);
+                CozyConnection.AddRegistration(strEndPoint, sRegString, (short)CozyRegistrationType.REGWITHSAMESESSID);
                 // Registration logs when the flag is false. Subscription logs when it is true.
-                if (!LogSilent)
+                if (!bNoLog)
                 {
-                    NorenUtils.WriteLog(GlobalCodes.STR_AddReg + as1, ResolveEndPointName(what), LogMsgType.NORMAL);
+                    NorenUtils.WriteLog(GlobalCodes.STR_AddReg + strAbout, ResolveEndPointName(strEndPoint), LogMsgType.NORMAL);
                 }
                 return true;
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_AddReg_Err + as1);
+                this.ReportBrokerError(strEndPoint, GlobalCodes.STR_AddReg_Err + strAbout);
                 return false;
             }
         }
 
-        internal bool RemoveRegistrationFrom(string as1, string what, string fromDevice, bool LogSilent)
+        internal bool RemoveRegistrationFrom(string strAbout, string strEndPoint, string sRegString, bool bNoLog)
         {
             try
             {
-                if (!CozyConnection.getDevice(what).isConnected())
+                if (!CozyConnection.getDevice(strEndPoint).isConnected())
                 {
-                    this.ReportBrokerError(what, GlobalCodes.STR_RemReg_Err + as1);
+                    this.ReportBrokerError(strEndPoint, GlobalCodes.STR_RemReg_Err + strAbout);
                     return false;
                 }
-                CozyConnection.RemoveRegistration(what, fromDevice);
-                if (!LogSilent)
+                CozyConnection.RemoveRegistration(strEndPoint, sRegString);
+                if (!bNoLog)
                 {
-                    NorenUtils.WriteLog(GlobalCodes.STR_RemReg + as1, ResolveEndPointName(what), LogMsgType.NORMAL);
+                    NorenUtils.WriteLog(GlobalCodes.STR_RemReg + strAbout, ResolveEndPointName(strEndPoint), LogMsgType.NORMAL);
                 }
                 return true;
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_RemReg_Err + as1);
+                this.ReportBrokerError(strEndPoint, GlobalCodes.STR_RemReg_Err + strAbout);
                 return false;
             }
         }
 
-        internal bool SendElseMessageTo(string as1, string what, string[] fromDevice, byte[] sendString, bool LogSilent)
+        internal bool SendElseMessageTo(string strAbout, string strEndPoint, string[] sSubKey, byte[] byteData, bool bNoLog)
         {
             try
             {
-                if (!CozyConnection.getDevice(what).isConnected())
+                if (!CozyConnection.getDevice(strEndPoint).isConnected())
                 {
-                    this.ReportBrokerError(what, GlobalCodes.STR_SendError + as1);
+                    this.ReportBrokerError(strEndPoint, GlobalCodes.STR_SendError + strAbout);
                     return false;
                 }
-                CozyConnection.SendElseMessage(what, fromDevice, sendString);
-                if (!LogSilent)
+                CozyConnection.SendElseMessage(strEndPoint, sSubKey, byteData);
+                if (!bNoLog)
                 {
-                    NorenUtils.WriteLog(GlobalCodes.STR_SendDot + as1, ResolveEndPointName(what), LogMsgType.NORMAL);
+                    NorenUtils.WriteLog(GlobalCodes.STR_SendDot + strAbout, ResolveEndPointName(strEndPoint), LogMsgType.NORMAL);
                 }
                 return true;
             }
             catch
             {
-                this.ReportBrokerError(what, GlobalCodes.STR_SendError + as1);
+                this.ReportBrokerError(strEndPoint, GlobalCodes.STR_SendError + strAbout);
                 return false;
             }
         }
@@ -1474,8 +1474,8 @@ namespace MilaBex
             string fDevice = GetEndPointByName(strBrokerName);
             // sSubString must have at least one element, since its first entry is used as the
             // callback key. GetBrokerCallback returns null for an endpoint without a broker.
-            this.GetBrokerCallback(fDevice).cx(strAbout, sSubString);
-            this.GetBrokerCallback(fDevice).cx(sSubString[0], oDeviceCallBack);
+            this.GetBrokerCallback(fDevice).RecordSubscription(strAbout, sSubString);
+            this.GetBrokerCallback(fDevice).AddChildCallback(sSubString[0], oDeviceCallBack);
             return this.AddSubscriptionTo(strAbout, fDevice, sSubString, bLog);
 
         }
@@ -1491,8 +1491,8 @@ namespace MilaBex
         public bool MilaBex_AddSubscription(string strAbout, string strBrokerName, string[] sSubString, object oDeviceCallBack)
         {
             string fDevice = GetEndPointByName(strBrokerName);
-            this.GetBrokerCallback(fDevice).cx(strAbout, sSubString);
-            this.GetBrokerCallback(fDevice).cx(sSubString[0], (CozyDeviceCallback)oDeviceCallBack);
+            this.GetBrokerCallback(fDevice).RecordSubscription(strAbout, sSubString);
+            this.GetBrokerCallback(fDevice).AddChildCallback(sSubString[0], (CozyDeviceCallback)oDeviceCallBack);
             return this.AddSubscriptionTo(strAbout, fDevice, sSubString, true);
         }
         /// <summary>
@@ -1507,7 +1507,7 @@ namespace MilaBex
         public bool MilaBex_AddRegistratin(string strAbout, string strBrokerName, string sRegString, bool bNoLog = false)
         {
             string fDevice = GetEndPointByName(strBrokerName);
-            this.GetBrokerCallback(fDevice).cx(strAbout, sRegString);
+            this.GetBrokerCallback(fDevice).RecordRegistration(strAbout, sRegString);
             return this.AddRegistrationTo(strAbout, fDevice, sRegString, bNoLog);
         }
         /// <summary>
@@ -1544,7 +1544,7 @@ namespace MilaBex
         {
             string curDevice = GetEndPointByName(sDeviceName);
             // The lookup and the removal both use the resolved endpoint.
-            this.GetBrokerCallback(curDevice).hq(strAbout);
+            this.GetBrokerCallback(curDevice).ForgetSubscription(strAbout);
             return RemoveSubscriptionFrom(strAbout, curDevice, sSubString, bLog);
         }
         /// <summary>

@@ -313,12 +313,12 @@ namespace MilaBex
             /// <summary>
             /// The [Description] text of the value, or its name when it has none.
             /// </summary>
-            internal string gx(Enum value) => gy(value) ?? value.ToString();
+            internal string DescriptionOrName(Enum value) => DescriptionOrNull(value) ?? value.ToString();
 
             /// <summary>
             /// The [Description] text of the value, or null when it has none.
             /// </summary>
-            internal string gy(Enum value) =>
+            internal string DescriptionOrNull(Enum value) =>
                 value.GetType().GetField(value.ToString())?.GetCustomAttribute<DescriptionAttribute>(false)?.Description;
         }
     }

@@ -490,7 +490,7 @@ namespace MilaBex
         {
             // The delegate is created on first use and stored in a static field, so later calls
             // reuse it. Two threads racing here may each build one, and the last assignment wins.
-            return descriptionCache.GetOrAdd(GenericEnum, DescriptionDelegateCache.DefaultDescriptionFunc ?? (DescriptionDelegateCache.DefaultDescriptionFunc = new Func<Enum, string>(DescriptionDelegateCache.Instance.gx)));
+            return descriptionCache.GetOrAdd(GenericEnum, DescriptionDelegateCache.DefaultDescriptionFunc ?? (DescriptionDelegateCache.DefaultDescriptionFunc = new Func<Enum, string>(DescriptionDelegateCache.Instance.DescriptionOrName)));
         }
 
         /// <summary>
@@ -503,7 +503,7 @@ namespace MilaBex
             // GetOrAdd may run the factory more than once under contention, but only one result is
             // kept per key. The trailing ?? only covers a null result, so an empty string is
             // returned as it is.
-            return descriptionCache.GetOrAdd(GenericEnum, DescriptionDelegateCache.FallbackDescriptionFunc ?? (DescriptionDelegateCache.FallbackDescriptionFunc = new Func<Enum, string>(DescriptionDelegateCache.Instance.gy))) ?? strDef;
+            return descriptionCache.GetOrAdd(GenericEnum, DescriptionDelegateCache.FallbackDescriptionFunc ?? (DescriptionDelegateCache.FallbackDescriptionFunc = new Func<Enum, string>(DescriptionDelegateCache.Instance.DescriptionOrNull))) ?? strDef;
         }
 
         [Serializable]

@@ -197,8 +197,7 @@ namespace MilaBex
         /// <returns></returns>
         public static bool IsSuccesCode(byte[] Payload)
         {
-            // 48 is char 0
-            return 48 == Payload[0];
+            return NorenConstants.SUCCESS == Payload[0];
         }
 
         /// <summary>

@@ -141,7 +141,7 @@ namespace MilaBex
                 if (scripInfo != null)
                 {
                     dPriceDivisor = scripInfo.Multiplier;
-                    dPriceMultiplier = (double)scripInfo.PriceMultiplier;
+                    dPriceMultiplier = scripInfo.PriceMultiplier;
                     // The price is rounded to the instrument's places before dividing, so the
                     // quotient itself is returned unrounded.
                     dPrice = Math.Round(dPrice, scripInfo.PreciPoints);
@@ -186,7 +186,7 @@ namespace MilaBex
 
                 if (scripInfo != null)
                 {
-                    dPricePrecision = (double)scripInfo.PricePrecision;
+                    dPricePrecision = scripInfo.PricePrecision;
                     dPriceMultiplier = scripInfo.Multiplier;
                     dPrecipoints = scripInfo.PreciPoints;
                 }
@@ -375,7 +375,7 @@ namespace MilaBex
                 if (scripInfo != null)
                 {
                     dMultiplier = scripInfo.Multiplier;
-                    dPriceMultiplier = (double)scripInfo.PriceMultiplier;
+                    dPriceMultiplier = scripInfo.PriceMultiplier;
                     dPrice = Math.Round(dPrice, scripInfo.PreciPoints);
                 }
 

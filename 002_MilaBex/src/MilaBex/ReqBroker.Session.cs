@@ -37,15 +37,15 @@ namespace MilaBex
         /// <summary>
         /// True when the subscription is already in the request broker's resend list.
         /// </summary>
-        static bool SendAndAddRespSubscription(string strAbout)
+        static bool IsRespSubscriptionRecorded(string strAbout)
             => AppState.Api.RequestBroker.routeArguments.ContainsKey(strAbout);
 
         /// <summary>
         /// Records the subscription in the request broker's resend list, sent again on reconnect.
         /// </summary>
-        static bool SendAndAddRespSubscription(string strAbout, string[] sSubString)
+        static bool RecordRespSubscription(string strAbout, string[] sSubString)
         {
-            AppState.Api.RequestBroker.cx(strAbout, sSubString);
+            AppState.Api.RequestBroker.RecordSubscription(strAbout, sSubString);
             return true;
         }
     }

@@ -272,13 +272,13 @@ namespace MilaBex
             SyreVexSocket.AddSocketSubscription(gs_resp_FullSess, _req_endpoint, subjectToAdd, true);
 
 
-            SendAndAddRespSubscription(gs_resp_FullSess, subjectToAdd);
+            RecordRespSubscription(gs_resp_FullSess, subjectToAdd);
 
             return true;
         }
 
         /// <summary>
-        /// The one-argument SendAndAddRespSubscription call serves as an existence check. Only when
+        /// The IsRespSubscriptionRecorded call serves as an existence check. Only when
         /// it returns false is the all-users subscription added, so repeated calls return false and
         /// do not subscribe twice.
         /// </summary>
@@ -286,12 +286,12 @@ namespace MilaBex
         {
             string msgType = NorenConstants.RESP_LOGIN_OUT + "_All";
 
-            if (!SendAndAddRespSubscription(msgType))
+            if (!IsRespSubscriptionRecorded(msgType))
             {
                 SyreVexSocket.AddSocketSubscription(msgType, _req_endpoint, new string[] { RESP_LOGIN_OUT }, true);
 
                 //Add to subscription list
-                SendAndAddRespSubscription(msgType, new string[] { RESP_LOGIN_OUT });
+                RecordRespSubscription(msgType, new string[] { RESP_LOGIN_OUT });
                 return true;
             }
             else
@@ -314,7 +314,7 @@ namespace MilaBex
 
             SyreVexSocket.AddSocketSubscription(gs_resp_FullSessOut, _req_endpoint, subjectToAdd, true);
 
-            SendAndAddRespSubscription(gs_resp_FullSessOut, subjectToAdd);
+            RecordRespSubscription(gs_resp_FullSessOut, subjectToAdd);
 
             return true;
         }
@@ -327,11 +327,11 @@ namespace MilaBex
         {
             string msgType = NorenConstants.RESP_LOGIN_OUT + "_All_Out";
 
-            if (!SendAndAddRespSubscription(msgType))
+            if (!IsRespSubscriptionRecorded(msgType))
             {
                 SyreVexSocket.AddSocketSubscription(msgType, _req_endpoint, new string[] { RESP_LOGIN_IN }, true);
 
-                SendAndAddRespSubscription(msgType, new string[] { RESP_LOGIN_IN });
+                RecordRespSubscription(msgType, new string[] { RESP_LOGIN_IN });
                 return true;
             }
             else
@@ -346,7 +346,7 @@ namespace MilaBex
 
             SyreVexSocket.AddSocketSubscription(sMsgType, _req_endpoint, new string[] { POSLTION_ALERTS }, true);
             // add to send list
-            SendAndAddRespSubscription(sMsgType, new string[] { POSLTION_ALERTS });
+            RecordRespSubscription(sMsgType, new string[] { POSLTION_ALERTS });
 
             return true;
         }
@@ -358,7 +358,7 @@ namespace MilaBex
             SyreVexSocket.AddSocketSubscription(sMsgType, _req_endpoint, new string[] { POSLTION_ALERTS_POP }, true);
 
             // add to send list
-            SendAndAddRespSubscription(sMsgType, new string[] { POSLTION_ALERTS_POP });
+            RecordRespSubscription(sMsgType, new string[] { POSLTION_ALERTS_POP });
 
             return true;
         }
@@ -386,7 +386,7 @@ namespace MilaBex
 
             SyreVexSocket.AddSocketSubscription(gs_resp_BrkExchDump, _req_endpoint, subjectToAdd, true);
 
-            SendAndAddRespSubscription(gs_resp_BrkExchDump, subjectToAdd);
+            RecordRespSubscription(gs_resp_BrkExchDump, subjectToAdd);
 
             return true;
         }
@@ -402,7 +402,7 @@ namespace MilaBex
 
             SyreVexSocket.AddSocketSubscription(gs_resp_DyNrmsg, _req_endpoint, subjectToAdd, true);
 
-            SendAndAddRespSubscription(gs_resp_DyNrmsg, subjectToAdd);
+            RecordRespSubscription(gs_resp_DyNrmsg, subjectToAdd);
 
             return true;
         
@@ -417,7 +417,7 @@ namespace MilaBex
 
             SyreVexSocket.AddSocketSubscription(gs_resp_newRequetsLmt, _req_endpoint, subjectToAdd, true);
 
-            SendAndAddRespSubscription(gs_resp_newRequetsLmt, subjectToAdd);
+            RecordRespSubscription(gs_resp_newRequetsLmt, subjectToAdd);
 
             return true;
 
@@ -432,7 +432,7 @@ namespace MilaBex
 
             SyreVexSocket.AddSocketSubscription(gs_resp_UserAcSqrOf, _req_endpoint, subjectToAdd, true);
 
-            SendAndAddRespSubscription(gs_resp_UserAcSqrOf, subjectToAdd);
+            RecordRespSubscription(gs_resp_UserAcSqrOf, subjectToAdd);
         }
 
         /// <summary>
@@ -487,7 +487,7 @@ namespace MilaBex
                 SyreVexSocket.AddSocketSubscription(gs_resp_UserAcSqrOfSqafOfSts, _req_endpoint, subjectToAdd, true);
 
 
-                SendAndAddRespSubscription(gs_resp_UserAcSqrOfSqafOfSts, subjectToAdd);
+                RecordRespSubscription(gs_resp_UserAcSqrOfSqafOfSts, subjectToAdd);
             }
 
             return true;
@@ -530,7 +530,7 @@ namespace MilaBex
                 SyreVexSocket.AddSocketSubscription(gs_resp_SearchAndActivate, _req_endpoint, subjectToAdd, true);
 
 
-                SendAndAddRespSubscription(gs_resp_SearchAndActivate, subjectToAdd);
+                RecordRespSubscription(gs_resp_SearchAndActivate, subjectToAdd);
             }
 
             return true;
@@ -652,7 +652,7 @@ namespace MilaBex
 
             SyreVexSocket.AddSocketSubscription(gs_resp_uiMsgUpd, _req_endpoint, subjectToAdd, true);
 
-            SendAndAddRespSubscription(gs_resp_uiMsgUpd, subjectToAdd);
+            RecordRespSubscription(gs_resp_uiMsgUpd, subjectToAdd);
 
 
 
@@ -663,7 +663,7 @@ namespace MilaBex
 
 
             SyreVexSocket.AddSocketSubscription(gs_resp_uiMsgUpdPrev, _req_endpoint, subjectToAdd_1, true);
-            SendAndAddRespSubscription(gs_resp_uiMsgUpdPrev, subjectToAdd_1);
+            RecordRespSubscription(gs_resp_uiMsgUpdPrev, subjectToAdd_1);
 
             string[] subjectToAdd_2 = new string[3];
 
@@ -672,7 +672,7 @@ namespace MilaBex
             subjectToAdd_2[2] = srcUserId.ToString();
 
             SyreVexSocket.AddSocketSubscription(gs_resp_uiMsgUpdUser, _req_endpoint, subjectToAdd_2, true);
-            SendAndAddRespSubscription(gs_resp_uiMsgUpdUser, subjectToAdd_2);
+            RecordRespSubscription(gs_resp_uiMsgUpdUser, subjectToAdd_2);
 
             if (userPrev == 2)
             {
@@ -682,7 +682,7 @@ namespace MilaBex
                 subjectToAdd_3[1] = ParamConstants.CC_BROKER;
                 subjectToAdd_3[2] = srcBrokerId.ToString();
                 SyreVexSocket.AddSocketSubscription(gs_resp_uiMsgUpdBroker, _req_endpoint, subjectToAdd_3, true);
-                SendAndAddRespSubscription(gs_resp_uiMsgUpdBroker, subjectToAdd_3);
+                RecordRespSubscription(gs_resp_uiMsgUpdBroker, subjectToAdd_3);
 
             }
 
@@ -694,7 +694,7 @@ namespace MilaBex
                 subjectToAdd_3[1] = ParamConstants.CC_REGION;
                 subjectToAdd_3[2] = srcRegion.ToString();
                 SyreVexSocket.AddSocketSubscription(gs_resp_uiMsgUpdRegion, _req_endpoint, subjectToAdd_3, true);
-                SendAndAddRespSubscription(gs_resp_uiMsgUpdRegion, subjectToAdd_3);
+                RecordRespSubscription(gs_resp_uiMsgUpdRegion, subjectToAdd_3);
             }
 
             return true;

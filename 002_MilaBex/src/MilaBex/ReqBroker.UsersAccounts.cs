@@ -23,7 +23,7 @@ public partial class ReqBroker :IReqApi
         req = roleData.ProtoSerialize();
 
         // The log tag is built from the role name, so each role gets its own entry.
-        AppState.Api.ga("ROLE_" + roleData.RoleName, AppState.Api._req_endpoint, NorenConstants.tJ, req, null, true);
+        AppState.Api.SendRequestTo("ROLE_" + roleData.RoleName, AppState.Api._req_endpoint, NorenConstants.tJ, req, null, true);
     }
 
     public static void SendRequestToGetRoleNames()
@@ -36,7 +36,7 @@ public partial class ReqBroker :IReqApi
 
         var req = keys.ProtoSerialize();
 
-        AppState.Api.ga(NorenConstants.tK, AppState.Api._req_endpoint, NorenConstants.bLz, req, null, true);
+        AppState.Api.SendRequestTo(NorenConstants.tK, AppState.Api._req_endpoint, NorenConstants.bLz, req, null, true);
     }
 
     /// <summary>
@@ -62,7 +62,7 @@ public partial class ReqBroker :IReqApi
 
         req = keys.ProtoSerialize();
 
-        AppState.Api.ga(NorenConstants.tL + strRole, AppState.Api._req_endpoint, NorenConstants.bLy, req, echo, true);
+        AppState.Api.SendRequestTo(NorenConstants.tL + strRole, AppState.Api._req_endpoint, NorenConstants.bLy, req, echo, true);
     }
 
     /// <summary>
@@ -78,7 +78,7 @@ public partial class ReqBroker :IReqApi
         var keys = new KeyFields();
         keys.Keys.Add(textMessage);
         req = keys.ProtoSerialize();
-        AppState.Api.ga(NorenConstants.tM, AppState.Api._req_endpoint, new string[] { NorenConstants.gA, AppState.Api.srcBrokerId }, req, true);
+        AppState.Api.SendElseMessageTo(NorenConstants.tM, AppState.Api._req_endpoint, new string[] { NorenConstants.gA, AppState.Api.srcBrokerId }, req, true);
 
     }
 
@@ -96,7 +96,7 @@ public partial class ReqBroker :IReqApi
 
         var req = keys.ProtoSerialize();
 
-        AppState.Api.ga(NorenConstants.tN + strRole, AppState.Api._req_endpoint, NorenConstants.bLA, req, null, true);
+        AppState.Api.SendRequestTo(NorenConstants.tN + strRole, AppState.Api._req_endpoint, NorenConstants.bLA, req, null, true);
     }
 
      /// <summary>
@@ -115,7 +115,7 @@ public partial class ReqBroker :IReqApi
 
             var req = keys.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.tO, AppState.Api._req_endpoint, NorenConstants.bLE, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.tO, AppState.Api._req_endpoint, NorenConstants.bLE, req, null, true);
 
             return true;
         }
@@ -139,7 +139,7 @@ public partial class ReqBroker :IReqApi
 
             var req = keys.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.tP, AppState.Api._req_endpoint, NorenConstants.bLF, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.tP, AppState.Api._req_endpoint, NorenConstants.bLF, req, null, true);
 
             return true;
         }
@@ -173,7 +173,7 @@ public partial class ReqBroker :IReqApi
             echo = System.Text.Encoding.ASCII.GetBytes(BrokerId);
             req = keys.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.tQ, AppState.Api._req_endpoint, NorenConstants.bLG, req, echo, true);
+            AppState.Api.SendRequestTo(NorenConstants.tQ, AppState.Api._req_endpoint, NorenConstants.bLG, req, echo, true);
             return true;
         }
         catch
@@ -193,7 +193,7 @@ public partial class ReqBroker :IReqApi
 
             byte[] req = userDetails.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.tT + userDetails.UserId, AppState.Api._req_endpoint, NorenConstants.bLI, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.tT + userDetails.UserId, AppState.Api._req_endpoint, NorenConstants.bLI, req, null, true);
             return true;
         }
         catch
@@ -215,7 +215,7 @@ public partial class ReqBroker :IReqApi
             
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(Echo);
 
-            AppState.Api.ga(NorenConstants.tU + userDetails.UserId, AppState.Api._req_endpoint, NorenConstants.bLH, req, echo, true);
+            AppState.Api.SendRequestTo(NorenConstants.tU + userDetails.UserId, AppState.Api._req_endpoint, NorenConstants.bLH, req, echo, true);
             return true;
         }
         catch
@@ -241,7 +241,7 @@ public partial class ReqBroker :IReqApi
             var req = keys.ProtoSerialize();
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(UserId);
             string sLog = string.Format(NorenConstants.tV, UserId);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLJ, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLJ, req, echo, true);
             return true;
         }
         catch
@@ -257,7 +257,7 @@ public partial class ReqBroker :IReqApi
             clientDetails.SrcUserId = AppState.Api.srcUserId;
 
             byte[] req = clientDetails.ProtoSerialize();
-            AppState.Api.ga(NorenConstants.tW + clientDetails.AcctId, AppState.Api._req_endpoint, NorenConstants.bLK, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.tW + clientDetails.AcctId, AppState.Api._req_endpoint, NorenConstants.bLK, req, null, true);
             return true;
         }
         catch
@@ -282,7 +282,7 @@ public partial class ReqBroker :IReqApi
             var req = keys.ProtoSerialize();
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(InvestorId);
             string sLog = string.Format(NorenConstants.tX, InvestorId);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLL, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLL, req, echo, true);
             return true;
         }
         catch
@@ -299,7 +299,7 @@ public partial class ReqBroker :IReqApi
 
             byte[] req = clientDetails.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.tY + clientDetails.AcctId, AppState.Api._req_endpoint, NorenConstants.bLM, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.tY + clientDetails.AcctId, AppState.Api._req_endpoint, NorenConstants.bLM, req, null, true);
             return true;
         }
         catch
@@ -321,7 +321,7 @@ public partial class ReqBroker :IReqApi
             var req = keys.ProtoSerialize();
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(AccountId);
             string sLog = string.Format(NorenConstants.tZ, AccountId);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLN, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLN, req, echo, true);
             return true;
         }
         catch
@@ -350,7 +350,7 @@ public partial class ReqBroker :IReqApi
             }
             byte[] req = investorDetails.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.ua, AppState.Api._req_endpoint, NorenConstants.bLO, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.ua, AppState.Api._req_endpoint, NorenConstants.bLO, req, null, true);
             return true;
         }
         catch
@@ -377,7 +377,7 @@ public partial class ReqBroker :IReqApi
             byte[] req = investorDetails.ProtoSerialize();
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(Echo);
 
-            AppState.Api.ga(NorenConstants.ub, AppState.Api._req_endpoint, NorenConstants.bLP, req, echo, true);
+            AppState.Api.SendRequestTo(NorenConstants.ub, AppState.Api._req_endpoint, NorenConstants.bLP, req, echo, true);
             return true;
         }
         catch
@@ -404,7 +404,7 @@ public partial class ReqBroker :IReqApi
             // The handler is registered against the message type, not the user id. Concurrent
             // lookups for different users share one registration slot per type.
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLQ, new MilaBexResponse<UserDetails>(OnGetUserDetails), AppState.Api._req_endpoint);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLQ, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLQ, req, echo, true);
             return true;
         }
         catch 
@@ -428,7 +428,7 @@ public partial class ReqBroker :IReqApi
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(strEchoBack);
             string sLog = string.Format(NorenConstants.ud, AccountId);
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLR, new MilaBexResponse<ClientDetails>(OnGetAccountDetails), AppState.Api._req_endpoint);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLR, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLR, req, echo, true);
             return true;
         }
         catch
@@ -454,7 +454,7 @@ public partial class ReqBroker :IReqApi
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(AccountId);
             string sLog = string.Format(NorenConstants.ue, AccountId);
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLS, new MilaBexResponse<ClientDetails>(OnFindAccountDetails), AppState.Api._req_endpoint);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLS, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLS, req, echo, true);
         }
         catch {  }
     }
@@ -473,7 +473,7 @@ public partial class ReqBroker :IReqApi
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(strEcho);
             string sLog = string.Format(NorenConstants.ug);
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLT, new MilaBexResponse<EdisReportMsg>(OnGetEdisRepo), AppState.Api._req_endpoint);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLT, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLT, req, echo, true);
         }
         catch { }
     }
@@ -488,7 +488,7 @@ public partial class ReqBroker :IReqApi
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(strEcho);
             string sLog = string.Format(NorenConstants.ug);
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLU, new MilaBexResponse<EdisReportMsg>(OnGetEdisRepo), AppState.Api._req_endpoint);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLU, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLU, req, echo, true);
         }
         catch { }
     }
@@ -503,7 +503,7 @@ public partial class ReqBroker :IReqApi
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(strEcho);
             string sLog = string.Format(NorenConstants.ug);
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLV, new MilaBexResponse<EdisReportMsg>(OnGetEdisRepo), AppState.Api._req_endpoint);
-            AppState.Api.ga(sLog, AppState.Api._req_endpoint, NorenConstants.bLV, req, echo, true);
+            AppState.Api.SendRequestTo(sLog, AppState.Api._req_endpoint, NorenConstants.bLV, req, echo, true);
         }
         catch { }
     }
@@ -526,7 +526,7 @@ public partial class ReqBroker :IReqApi
             // An empty or null echo is sent as null rather than as an empty byte array.
             if (string.IsNullOrEmpty(sEchoback) == false)
                 echo = System.Text.Encoding.ASCII.GetBytes(sEchoback);
-            AppState.Api.ga(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLW, req, echo, true);
+            AppState.Api.SendRequestTo(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLW, req, echo, true);
             return true;
         }
          catch
@@ -547,7 +547,7 @@ public partial class ReqBroker :IReqApi
 
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLX, new MilaBexResponse<OrderMarginAck>(response), AppState.Api._req_endpoint);
             byte[] req = basketMargin.ProtoSerialize();
-            AppState.Api.ga(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLX, req, null, true);
+            AppState.Api.SendRequestTo(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLX, req, null, true);
             return true;
         }
         catch
@@ -564,7 +564,7 @@ public partial class ReqBroker :IReqApi
 
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLY, new MilaBexResponse<OrderMarginAck>(response), AppState.Api._req_endpoint);
             byte[] req = basketMargin.ProtoSerialize();
-            AppState.Api.ga(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLY, req, null, true);
+            AppState.Api.SendRequestTo(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLY, req, null, true);
             return true;
         }
         catch
@@ -581,7 +581,7 @@ public partial class ReqBroker :IReqApi
 
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLY1, new MilaBexResponse<OrderMarginAck>(response), AppState.Api._req_endpoint);
             byte[] req = basketMargin.ProtoSerialize();
-            AppState.Api.ga(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLY1, req, null, true);
+            AppState.Api.SendRequestTo(string.Empty, AppState.Api._req_endpoint, NorenConstants.bLY1, req, null, true);
             return true;
         }
         catch
@@ -606,7 +606,7 @@ public partial class ReqBroker :IReqApi
             // The log tag appends the search key, so repeated searches stay distinguishable in the
             // log.
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bLZ, new MilaBexResponse<EntityList>(OnEntitySearchUserName), AppState.Api._req_endpoint);
-            AppState.Api.ga(NorenConstants.ul + SearchKey, AppState.Api._req_endpoint, NorenConstants.bLZ, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.ul + SearchKey, AppState.Api._req_endpoint, NorenConstants.bLZ, req, null, true);
             return true;
         }
         catch { return false; }
@@ -621,7 +621,7 @@ public partial class ReqBroker :IReqApi
         {
             req = keys.ProtoSerialize();
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bMA, new MilaBexResponse<EntityList>(OnEntitySearchUserId), AppState.Api._req_endpoint);
-            AppState.Api.ga(NorenConstants.um + SearchKey, AppState.Api._req_endpoint, NorenConstants.bMA, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.um + SearchKey, AppState.Api._req_endpoint, NorenConstants.bMA, req, null, true);
             return true;
         }
         catch { return false; }
@@ -636,7 +636,7 @@ public partial class ReqBroker :IReqApi
         {
             req = keys.ProtoSerialize();
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bMB, new MilaBexResponse<EntityList>(OnSearchAccountName), AppState.Api._req_endpoint);
-            AppState.Api.ga(NorenConstants.un + SearchKey, AppState.Api._req_endpoint, NorenConstants.bMB, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.un + SearchKey, AppState.Api._req_endpoint, NorenConstants.bMB, req, null, true);
             return true;
         }
         catch { return false; }
@@ -651,7 +651,7 @@ public partial class ReqBroker :IReqApi
         {
             req = keys.ProtoSerialize();
             AppState.Api.MilaBex_RegisterRequest(NorenConstants.bMC, new MilaBexResponse<EntityList>(OnSearchAccountId), AppState.Api._req_endpoint);
-            AppState.Api.ga(NorenConstants.uo + SearchKey, AppState.Api._req_endpoint, NorenConstants.bMC, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.uo + SearchKey, AppState.Api._req_endpoint, NorenConstants.bMC, req, null, true);
             return true;
         }
         catch { return false; }
@@ -674,7 +674,7 @@ public partial class ReqBroker :IReqApi
             byte[] echo= System.Text.Encoding.ASCII.GetBytes(strReqNum);
             byte[] req = key.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.up, AppState.Api._req_endpoint, NorenConstants.bME, req, echo,true);
+            AppState.Api.SendRequestTo(NorenConstants.up, AppState.Api._req_endpoint, NorenConstants.bME, req, echo,true);
             return true;
         }
         catch { return false; }
@@ -698,7 +698,7 @@ public partial class ReqBroker :IReqApi
             byte[] echo = System.Text.Encoding.ASCII.GetBytes(strReqNum);
             byte[] req = key.ProtoSerialize();
 
-            AppState.Api.ga(NorenConstants.uq, AppState.Api._req_endpoint, NorenConstants.ConnectionKeySetting, req, echo,true);
+            AppState.Api.SendRequestTo(NorenConstants.uq, AppState.Api._req_endpoint, NorenConstants.ConnectionKeySetting, req, echo,true);
             return true;
         }
         catch { return false; }
@@ -710,7 +710,7 @@ public partial class ReqBroker :IReqApi
     /// </summary>
     public static void SendReq_GetMarketStatus()
     {
-        AppState.Api.ga(NorenConstants.ur, AppState.Api._req_endpoint, NorenConstants.bNC, null, null,true);
+        AppState.Api.SendRequestTo(NorenConstants.ur, AppState.Api._req_endpoint, NorenConstants.bNC, null, null,true);
     }
 
     /// <summary>
@@ -733,7 +733,7 @@ public partial class ReqBroker :IReqApi
         byte[] echo = System.Text.Encoding.ASCII.GetBytes(strGrpName);
 
         AppState.Api.MilaBex_RegisterRequest(NorenConstants.bMG,new MilaBexResponse<ConfigData>(OnGetConfigData),AppState.Api._req_endpoint);
-        AppState.Api.ga(NorenConstants.us + strLog, AppState.Api._req_endpoint, NorenConstants.bMG, req, echo,true);
+        AppState.Api.SendRequestTo(NorenConstants.us + strLog, AppState.Api._req_endpoint, NorenConstants.bMG, req, echo,true);
     }
   
    /// <summary>
@@ -748,7 +748,7 @@ public partial class ReqBroker :IReqApi
         byte[] req = keys.ProtoSerialize();
         
         AppState.Api.MilaBex_RegisterRequest(NorenConstants.bMH,new MilaBexResponse<EntityList>(OnGetProAccounts),AppState.Api._req_endpoint);
-        AppState.Api.ga(NorenConstants.uu, AppState.Api._req_endpoint, NorenConstants.bMH, req, null, true);
+        AppState.Api.SendRequestTo(NorenConstants.uu, AppState.Api._req_endpoint, NorenConstants.bMH, req, null, true);
     }
 
     /// <summary>
@@ -778,7 +778,7 @@ public partial class ReqBroker :IReqApi
             // not chosen is sent unstamped.
             byte[] req = addHolding.ProtoSerialize();
 
-            AppState.Api.ga(sTag, AppState.Api._req_endpoint, NorenConstants.bMJ, req, null, true);
+            AppState.Api.SendRequestTo(sTag, AppState.Api._req_endpoint, NorenConstants.bMJ, req, null, true);
             return true;
         }
         catch
@@ -796,7 +796,7 @@ public partial class ReqBroker :IReqApi
 
             byte[] req = addHolding.ProtoSerialize();
             // No log tag is passed; null goes in its place.
-            AppState.Api.ga(null, AppState.Api._req_endpoint, NorenConstants.bMK, req, null, true);
+            AppState.Api.SendRequestTo(null, AppState.Api._req_endpoint, NorenConstants.bMK, req, null, true);
             return true;
         }
         catch
@@ -821,7 +821,7 @@ public partial class ReqBroker :IReqApi
         try
         {
             req = keys.ProtoSerialize();
-            AppState.Api.ga(NorenConstants.uz, AppState.Api._req_endpoint, NorenConstants.bNI, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.uz, AppState.Api._req_endpoint, NorenConstants.bNI, req, null, true);
             return true;
         }
         catch { return false; }
@@ -840,7 +840,7 @@ public partial class ReqBroker :IReqApi
         try
         {
             AppState.Api.MilaBex_RegisterRequest(strLogon, new MilaBexResponse<OmsProtos.KeyFields>(OnTopNKeyForExch), AppState.Api._req_endpoint);
-            AppState.Api.ga(NorenConstants.v0 + Exch, AppState.Api._req_endpoint, strLogon, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.v0 + Exch, AppState.Api._req_endpoint, strLogon, req, null, true);
             return true;
         }
         catch
@@ -861,7 +861,7 @@ public partial class ReqBroker :IReqApi
         reqDt = reqEcho = oKeys.ProtoSerialize();
 
         AppState.Api.MilaBex_RegisterRequest(strLogon, new MilaBexResponse<OmsProtos.TrendData>(OnTopNResponse), AppState.Api._req_endpoint);
-        AppState.Api.ga(NorenConstants.v1 + sExch, AppState.Api._req_endpoint, strLogon, reqDt, null,true);
+        AppState.Api.SendRequestTo(NorenConstants.v1 + sExch, AppState.Api._req_endpoint, strLogon, reqDt, null,true);
     }
     /// <summary>
     /// This mirrors GetTopNItems, using bMQ for the bottom-N list.
@@ -874,7 +874,7 @@ public partial class ReqBroker :IReqApi
         reqDt = reqEcho = oKeys.ProtoSerialize();
 
         AppState.Api.MilaBex_RegisterRequest(strLogon, new MilaBexResponse<OmsProtos.TrendData>(OnBottomNResponse), AppState.Api._req_endpoint);
-        AppState.Api.ga(NorenConstants.v2 + sExch, AppState.Api._req_endpoint, strLogon, reqDt, null,true);
+        AppState.Api.SendRequestTo(NorenConstants.v2 + sExch, AppState.Api._req_endpoint, strLogon, reqDt, null,true);
     }
 
     /// <summary>
@@ -894,7 +894,7 @@ public partial class ReqBroker :IReqApi
             reqDt = reqEcho = oKeys.ProtoSerialize();
 
             AppState.Api.MilaBex_RegisterRequest(strLogon, new MilaBexResponse<OmsProtos.Indexdata>(OnIndexResponse), AppState.Api._req_endpoint);
-            AppState.Api.ga(NorenConstants.v3 + sExch, AppState.Api._req_endpoint, strLogon, reqDt, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.v3 + sExch, AppState.Api._req_endpoint, strLogon, reqDt, null, true);
             return true;
         }
         catch { return false; }
@@ -920,7 +920,7 @@ public partial class ReqBroker :IReqApi
 
 
  
-            AppState.Api.ga(NorenConstants.v6, AppState.Api._req_endpoint, NorenConstants.bMS, req, null, true);
+            AppState.Api.SendRequestTo(NorenConstants.v6, AppState.Api._req_endpoint, NorenConstants.bMS, req, null, true);
             return true;
 
         }

@@ -18,7 +18,6 @@ namespace MilaBex
             }
 
             string[] asParam = new string[3];
-            asParam = new string[3];
             asParam[0] = "MW";
             asParam[1] = strExch;
             asParam[2] = strToken;
@@ -63,7 +62,6 @@ namespace MilaBex
             }
 
             string[] asParam = new string[3];
-            asParam = new string[3];
             asParam[0] = "DP";
             asParam[1] = strExch;
             asParam[2] = strToken;
