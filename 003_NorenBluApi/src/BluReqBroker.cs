@@ -72,8 +72,8 @@ namespace NorenBluApi
         public static Boolean BluSendAlertReq(string strmsg, BluAlert blualertinfo, OnResponse onPlaceALertResponse)
         {
             BluInstanceHolder.Instance.m_MilaBexMain.RegisterRequest(n.NSTM_APINC_BLUALERT_PLACE, new ResponseCallback<OiStatus>(onPlaceALertResponse), BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint);
-            byte[] bytesGtDepth = UFT_Convertor.ProtoSerialize(blualertinfo);
-            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(strmsg, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLUALERT_PLACE, bytesGtDepth, null);
+            byte[] bytesBluAlert = UFT_Convertor.ProtoSerialize(blualertinfo);
+            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(strmsg, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLUALERT_PLACE, bytesBluAlert, null);
             return true;
         }
 
@@ -87,8 +87,8 @@ namespace NorenBluApi
 
             BluInstanceHolder.Instance.m_MilaBexMain.RegisterRequest(n.NSTM_APINC_BLUALERT_GETALL, new ResponseCallback<BluAlert>(OnGetAllAlertResponse), BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint);
             userobj.SrcUserId = BluInstanceHolder.Instance.m_MilaBexMain.srcUserId;
-            byte[] bytesGtDepth = UFT_Convertor.ProtoSerialize(userobj);
-            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(strmsg, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLUALERT_GETALL, bytesGtDepth, null);
+            byte[] bytesKeyFields = UFT_Convertor.ProtoSerialize(userobj);
+            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(strmsg, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLUALERT_GETALL, bytesKeyFields, null);
             return true;
         }
 
@@ -99,8 +99,8 @@ namespace NorenBluApi
         public static Boolean SendModifyBluAlert(string strmsg, BluAlert blualertinfo, OnResponse OnModifyAlertResponse)
         {
             BluInstanceHolder.Instance.m_MilaBexMain.RegisterRequest(n.NSTM_APINC_BLUALERT_MODIFY, new ResponseCallback<OiStatus>(OnModifyAlertResponse), BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint);
-            byte[] bytesGtDepth = UFT_Convertor.ProtoSerialize(blualertinfo);
-            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(strmsg, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLUALERT_MODIFY, bytesGtDepth, null);
+            byte[] bytesBluAlert = UFT_Convertor.ProtoSerialize(blualertinfo);
+            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(strmsg, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLUALERT_MODIFY, bytesBluAlert, null);
             return true;
         }
 
@@ -110,23 +110,23 @@ namespace NorenBluApi
         /// ASCII, so any non-ASCII character becomes '?'. For example, "ab1" becomes the three
         /// bytes 0x61 0x62 0x31.
         /// </summary>
-        public static Boolean SendGtBluAlgoExeRequest(AlgoExecutorStatus algoExecutor, OnResponse OnModifyAlertResponse, string strechoback = "")
+        public static Boolean SendGtBluAlgoExeRequest(AlgoExecutorStatus algoExecutor, OnResponse OnAlgoExeResponse, string strechoback = "")
         {
             byte[] bytesBluReq;
-            byte[] bytesGtDepth = null;
+            byte[] bytesEchoBack = null;
             if (!string.IsNullOrEmpty(strechoback))
             {
-                bytesGtDepth = System.Text.Encoding.ASCII.GetBytes(strechoback);
+                bytesEchoBack = System.Text.Encoding.ASCII.GetBytes(strechoback);
 
             }
             // This overwrites SrcUserId on the caller's object. The caller's AlgoExecutorStatus
             // keeps the signed-in user id after the call returns.
             algoExecutor.SrcUserId = BluInstanceHolder.Instance.m_MilaBexMain.srcUserId;
-            BluInstanceHolder.Instance.m_MilaBexMain.RegisterRequest(n.NSTM_APINC_BLU_ALGO_EXE_REQ, new ResponseCallback<AlgoExecutor>(OnModifyAlertResponse), BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint);
+            BluInstanceHolder.Instance.m_MilaBexMain.RegisterRequest(n.NSTM_APINC_BLU_ALGO_EXE_REQ, new ResponseCallback<AlgoExecutor>(OnAlgoExeResponse), BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint);
             bytesBluReq = UFT_Convertor.ProtoSerialize(algoExecutor);
             // The message text is always empty here. Only the echo bytes can tie the reply back to
             // the caller.
-            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(string.Empty, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLU_ALGO_EXE_REQ, bytesBluReq, bytesGtDepth);
+            BluInstanceHolder.Instance.m_MilaBexMain.MilaBex_SendRequest(string.Empty, BluInstanceHolder.Instance.m_MilaBexMain._req_endpoint, n.NSTM_APINC_BLU_ALGO_EXE_REQ, bytesBluReq, bytesEchoBack);
             return true;
         }
 

@@ -109,18 +109,18 @@ namespace NorenBluApi
         public void InitializeRegisterResponse()
         {
             // A handler that is null at this point is wrapped as null and is not re-read later.
-            m_MilaBexMain.RegisterResponse(sBasketAssignReg, (CozyServiceCallback)new RequestCallback<BasketOrderParams>(OnAssignBasketRequestInst), m_MilaBexMain._order_endpoint);
-            m_MilaBexMain.RegisterResponse(sBasketLineAssignReg, (CozyServiceCallback)new RequestCallback<BasketOrderParams>(OnAssignBasketLineRequestInst), m_MilaBexMain._order_endpoint);
-            m_MilaBexMain.RegisterResponse(sBasketSubLineAssignReg, (CozyServiceCallback)new RequestCallback<BasketOrderParams>(OnAssignBasketSubLineRequestInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sBasketAssignReg, new RequestCallback<BasketOrderParams>(OnAssignBasketRequestInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sBasketLineAssignReg, new RequestCallback<BasketOrderParams>(OnAssignBasketLineRequestInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sBasketSubLineAssignReg, new RequestCallback<BasketOrderParams>(OnAssignBasketSubLineRequestInst), m_MilaBexMain._order_endpoint);
 
-            m_MilaBexMain.RegisterResponse(sNotifyReg, (CozyServiceCallback)new RequestCallback<BasketOrderParams>(OnNotifyAssignBasketReqInst), m_MilaBexMain._order_endpoint);
-            m_MilaBexMain.RegisterResponse(sNotifyLineReg, (CozyServiceCallback)new RequestCallback<BasketOrderParams>(OnNotifyAssignBasketLineReqInst), m_MilaBexMain._order_endpoint);
-            m_MilaBexMain.RegisterResponse(sNotifySubLineReg, (CozyServiceCallback)new RequestCallback<BasketOrderParams>(OnNotifyAssignBasketSubLineReqInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sNotifyReg, new RequestCallback<BasketOrderParams>(OnNotifyAssignBasketReqInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sNotifyLineReg, new RequestCallback<BasketOrderParams>(OnNotifyAssignBasketLineReqInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sNotifySubLineReg, new RequestCallback<BasketOrderParams>(OnNotifyAssignBasketSubLineReqInst), m_MilaBexMain._order_endpoint);
 
             // The only registration here that decodes BluBroadcastInfo instead of
             // BasketOrderParams.
-            m_MilaBexMain.RegisterResponse(sBasketModifyAssignReg, (CozyServiceCallback)new RequestCallback<BluBroadcastInfo>(OnApproveModifyBasketRequestInst), m_MilaBexMain._order_endpoint);
-            m_MilaBexMain.RegisterResponse(sBasketCancelAssignReg, (CozyServiceCallback)new RequestCallback<BasketOrderParams>(OnApproveCancelRequestInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sBasketModifyAssignReg, new RequestCallback<BluBroadcastInfo>(OnApproveModifyBasketRequestInst), m_MilaBexMain._order_endpoint);
+            m_MilaBexMain.RegisterResponse(sBasketCancelAssignReg, new RequestCallback<BasketOrderParams>(OnApproveCancelRequestInst), m_MilaBexMain._order_endpoint);
         }
 
         /// <summary>
