@@ -2789,7 +2789,7 @@ namespace AlgoPlugin
             // empty text. For example, only slots 0 and 1 set to "1" and "0" gives "1,0,,,,…" with
             // 62 empty entries. On load, GetSelectedOption turns those empty entries back into its
             // default.
-            string[] arrFields = new string[64];
+            string[] arrFields = new string[AlgoConstant.MAX_EXE_PARAMS];
             AlgoExecutor algoExecutor = new AlgoExecutor();
 
             algoExecutor.AlgoName = AlgoPluginStore.GetActualAlgoName(strAlgoName, selectedAlgoMode);

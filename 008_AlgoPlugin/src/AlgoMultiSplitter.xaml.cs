@@ -279,8 +279,8 @@ namespace AlgoPlugin
 
                 // The two shares may add up to less than 100. The rest is left unsplit, or goes to
                 // ANY when that box is checked. A total of 0 is rejected.
-                double B = dPercNSE + dPercBSE;
-                if (B > 100 || B <= 0)
+                double dTotalPerc = dPercNSE + dPercBSE;
+                if (dTotalPerc > 100 || dTotalPerc <= 0)
                 {
                     AlgoPluginStore.uftactions.ShowMessageBox(null, "Error", "NSE + BSE Qty(in %) must be in Range of 1-100", ApiConstants.IconType.Error);
                     return;
@@ -543,7 +543,7 @@ namespace AlgoPlugin
             {
                 // The percentage is rounded up and then adjusted to lot size. For example, 33
                 // percent of 1000 gives 330 before the lot adjustment.
-                lAmount = (long)Math.Ceiling(lQtyToRef * (dPerc / (double)100));
+                lAmount = (long)Math.Ceiling(lQtyToRef * (dPerc / 100));
                 AlgoDataHelper.RoundOffToLotSize(ref lAmount, ParentItem.curBluInfo.scripInfo);
             }
 

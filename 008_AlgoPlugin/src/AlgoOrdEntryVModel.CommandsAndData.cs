@@ -17,172 +17,172 @@ namespace AlgoPlugin
     public partial class AlgoOrdEntryVModel : Store.AlgoData
     {
         #region Commands and Fields
-        RelayCommand jz, ka, kb, kc, kd, ke, kf, kg;
-        ObservableCollection<string> ki;
-        bool kj, kk, kn, ko, kp, kq, kv, le;
-        string kr, ks, kt, kw, kx, ky, kz, la, lb;
-        long ku;
-        int lc, ld;
+        RelayCommand _cmdShowEnvParams, _cmdShowChildParams, _cmdTogleApplyToAll, _cmdRecalPause, _cmdViewDistribution, _cmdSetScripAlert, _cmdConfirmAlert, _cmdCutItems;
+        ObservableCollection<string> _srcAlgoName;
+        bool _b_EnableMod, _bDisableProduct, _bMultiLineMode, _bCopyAlgoVar, _bSameScripAndTrans, _bSameSegments, _bIs24HForm, _bEditLinePrice;
+        string _prefStartTime, _prefEndTime, _prefPauseQty, _defTimeMask, _StatusBarBuyQty, _StatusBarBuyVal, _StatusBarSellQty, _StatusBarSellVal, _StatusResidualQty;
+        long _lPauseQtyOffSet;
+        int _selIndexAlType, _iFocusRowHndl;
 
         public string placeBtnTxt
         {
-            get => kl;
+            get => _placeBtnTxt;
             set
             {
-                if (string.Equals(kl, value, StringComparison.Ordinal))
+                if (string.Equals(_placeBtnTxt, value, StringComparison.Ordinal))
                     return;
-                kl = value;
+                _placeBtnTxt = value;
                 OnPropertyChanged("placeBtnTxt");
             }
         }
 
         public RelayCommand cmdShowEnvParams
         {
-            get => jz;
+            get => _cmdShowEnvParams;
             set
             {
-                if (Equals(jz, value))
+                if (Equals(_cmdShowEnvParams, value))
                     return;
-                jz = value;
+                _cmdShowEnvParams = value;
                 OnPropertyChanged("cmdShowEnvParams");
             }
         }
 
         public RelayCommand cmdShowChildParams
         {
-            get => ka;
+            get => _cmdShowChildParams;
             set
             {
-                if (Equals(ka, value))
+                if (Equals(_cmdShowChildParams, value))
                     return;
-                ka = value;
+                _cmdShowChildParams = value;
                 OnPropertyChanged("cmdShowChildParams");
             }
         }
 
         public RelayCommand cmdTogleApplyToAll
         {
-            get => kb;
+            get => _cmdTogleApplyToAll;
             set
             {
-                if (Equals(kb, value))
+                if (Equals(_cmdTogleApplyToAll, value))
                     return;
-                kb = value;
+                _cmdTogleApplyToAll = value;
                 OnPropertyChanged("cmdTogleApplyToAll");
             }
         }
 
         public RelayCommand cmdRecalPause
         {
-            get => kc;
+            get => _cmdRecalPause;
 
             set
             {
-                if (Equals(kc, value))
+                if (Equals(_cmdRecalPause, value))
                     return;
-                kc = value;
+                _cmdRecalPause = value;
                 OnPropertyChanged("cmdRecalPause");
             }
         }
 
         public RelayCommand cmdViewDistribution
         {
-            get => kd;
+            get => _cmdViewDistribution;
 
             set
             {
-                if (Equals(kd, value))
+                if (Equals(_cmdViewDistribution, value))
                     return;
-                kd = value;
+                _cmdViewDistribution = value;
                 OnPropertyChanged("cmdViewDistribution");
             }
         }
 
         public RelayCommand cmdSetScripAlert
         {
-            get => ke;
+            get => _cmdSetScripAlert;
 
             set
             {
-                if (Equals(ke, value))
+                if (Equals(_cmdSetScripAlert, value))
                     return;
-                ke = value;
+                _cmdSetScripAlert = value;
                 OnPropertyChanged("cmdSetScripAlert");
             }
         }
 
         public RelayCommand cmdConfirmAlert
         {
-            get => kf;
+            get => _cmdConfirmAlert;
 
             set
             {
-                if (Equals(kf, value))
+                if (Equals(_cmdConfirmAlert, value))
                     return;
-                kf = value;
+                _cmdConfirmAlert = value;
                 OnPropertyChanged("cmdConfirmAlert");
             }
         }
 
         public RelayCommand cmdCutItems
         {
-            get => kg;
+            get => _cmdCutItems;
 
             set
             {
-                if (Equals(kg, value))
+                if (Equals(_cmdCutItems, value))
                     return;
-                kg = value;
+                _cmdCutItems = value;
                 OnPropertyChanged("cmdCutItems");
             }
         }
 
         public AlgoBasketOrderInfo curBluInfo
         {
-            get => kh;
+            get => _curBluInfo;
 
             set
             {
-                if (Equals(kh, value))
+                if (Equals(_curBluInfo, value))
                     return;
-                kh = value;
+                _curBluInfo = value;
                 OnPropertyChanged("curBluInfo");
             }
         }
 
         public ObservableCollection<string> srcAlgoName
         {
-            get => ki;
+            get => _srcAlgoName;
 
             set
             {
-                if (Equals(ki, value))
+                if (Equals(_srcAlgoName, value))
                     return;
-                ki = value;
+                _srcAlgoName = value;
                 OnPropertyChanged("srcAlgoName");
             }
         }
 
         public bool b_EnableMod
         {
-            get => kj;
+            get => _b_EnableMod;
             set
             {
-                if (kj == value)
+                if (_b_EnableMod == value)
                     return;
-                kj = value;
+                _b_EnableMod = value;
                 OnPropertyChanged("b_EnableMod");
             }
         }
 
         public bool bDisableProduct
         {
-            get => kk;
+            get => _bDisableProduct;
             set
             {
-                if (kk == value)
+                if (_bDisableProduct == value)
                     return;
-                kk = value;
+                _bDisableProduct = value;
                 OnPropertyChanged("bDisableProduct");
             }
         }
@@ -191,12 +191,12 @@ namespace AlgoPlugin
 
         public bool bEditLinePrice
         {
-            get => le;
+            get => _bEditLinePrice;
             set
             {
-                if (le == value)
+                if (_bEditLinePrice == value)
                     return;
-                le = value;
+                _bEditLinePrice = value;
                 OnPropertyChanged("bEditLinePrice");
             }
         }
@@ -507,12 +507,12 @@ namespace AlgoPlugin
 
         public BluType algoBluType
         {
-            get => km;
+            get => _algoBluType;
             set
             {
-                if (km == value)
+                if (_algoBluType == value)
                     return;
-                km = value;
+                _algoBluType = value;
                 OnPropertyChanged("algoBluType");
             }
         }
@@ -520,120 +520,120 @@ namespace AlgoPlugin
         #region UI_Datas
         public bool bMultiLineMode
         {
-            get => kn;
+            get => _bMultiLineMode;
             set
             {
-                if (kn == value)
+                if (_bMultiLineMode == value)
                     return;
-                kn = value;
+                _bMultiLineMode = value;
                 OnPropertyChanged("bMultiLineMode");
             }
         }
 
         public bool bCopyAlgoVar
         {
-            get => ko;
+            get => _bCopyAlgoVar;
             set
             {
-                if (ko == value)
+                if (_bCopyAlgoVar == value)
                     return;
-                ko = value;
+                _bCopyAlgoVar = value;
                 OnPropertyChanged("bCopyAlgoVar");
             }
         }
 
         public bool bSameScripAndTrans
         {
-            get => kp;
+            get => _bSameScripAndTrans;
             set
             {
-                if (kp == value)
+                if (_bSameScripAndTrans == value)
                     return;
-                kp = value;
+                _bSameScripAndTrans = value;
                 OnPropertyChanged("bSameScripAndTrans");
             }
         }
 
         public bool bSameSegments
         {
-            get => kq;
+            get => _bSameSegments;
             set
             {
-                if (kq == value)
+                if (_bSameSegments == value)
                     return;
-                kq = value;
+                _bSameSegments = value;
                 OnPropertyChanged("bSameSegments");
             }
         }
 
         public string prefStartTime
         {
-            get => kr;
+            get => _prefStartTime;
             set
             {
-                if (string.Equals(kr, value, StringComparison.Ordinal))
+                if (string.Equals(_prefStartTime, value, StringComparison.Ordinal))
                     return;
-                kr = value;
+                _prefStartTime = value;
                 OnPropertyChanged("prefStartTime");
             }
         }
 
         public string prefEndTime
         {
-            get => ks;
+            get => _prefEndTime;
             set
             {
-                if (string.Equals(ks, value, StringComparison.Ordinal))
+                if (string.Equals(_prefEndTime, value, StringComparison.Ordinal))
                     return;
-                ks = value;
+                _prefEndTime = value;
                 OnPropertyChanged("prefEndTime");
             }
         }
 
         public string prefPauseQty
         {
-            get => kt;
+            get => _prefPauseQty;
             set
             {
-                if (string.Equals(kt, value, StringComparison.Ordinal))
+                if (string.Equals(_prefPauseQty, value, StringComparison.Ordinal))
                     return;
-                kt = value;
+                _prefPauseQty = value;
                 OnPropertyChanged("prefPauseQty");
             }
         }
 
         public long lPauseQtyOffSet
         {
-            get => ku;
+            get => _lPauseQtyOffSet;
             set
             {
-                if (ku == value)
+                if (_lPauseQtyOffSet == value)
                     return;
-                ku = value;
+                _lPauseQtyOffSet = value;
                 OnPropertyChanged("lPauseQtyOffSet");
             }
         }
 
         public bool bIs24HForm
         {
-            get => kv;
+            get => _bIs24HForm;
             set
             {
-                if (kv == value)
+                if (_bIs24HForm == value)
                     return;
-                kv = value;
+                _bIs24HForm = value;
                 OnPropertyChanged("bIs24HForm");
             }
         }
 
         public string defTimeMask
         {
-            get => kw;
+            get => _defTimeMask;
             set
             {
-                if (string.Equals(kw, value, StringComparison.Ordinal))
+                if (string.Equals(_defTimeMask, value, StringComparison.Ordinal))
                     return;
-                kw = value;
+                _defTimeMask = value;
                 OnPropertyChanged("defTimeMask");
             }
         }
@@ -934,84 +934,84 @@ namespace AlgoPlugin
 
         public string StatusBarBuyQty
         {
-            get => kx;
+            get => _StatusBarBuyQty;
             set
             {
-                if (string.Equals(kx, value, StringComparison.Ordinal))
+                if (string.Equals(_StatusBarBuyQty, value, StringComparison.Ordinal))
                     return;
-                kx = value;
+                _StatusBarBuyQty = value;
                 OnPropertyChanged("StatusBarBuyQty");
             }
         }
 
         public string StatusBarBuyVal
         {
-            get => ky;
+            get => _StatusBarBuyVal;
             set
             {
-                if (string.Equals(ky, value, StringComparison.Ordinal))
+                if (string.Equals(_StatusBarBuyVal, value, StringComparison.Ordinal))
                     return;
-                ky = value;
+                _StatusBarBuyVal = value;
                 OnPropertyChanged("StatusBarBuyVal");
             }
         }
 
         public string StatusBarSellQty
         {
-            get => kz;
+            get => _StatusBarSellQty;
             set
             {
-                if (string.Equals(kz, value, StringComparison.Ordinal))
+                if (string.Equals(_StatusBarSellQty, value, StringComparison.Ordinal))
                     return;
-                kz = value;
+                _StatusBarSellQty = value;
                 OnPropertyChanged("StatusBarSellQty");
             }
         }
 
         public string StatusBarSellVal
         {
-            get => la;
+            get => _StatusBarSellVal;
             set
             {
-                if (string.Equals(la, value, StringComparison.Ordinal))
+                if (string.Equals(_StatusBarSellVal, value, StringComparison.Ordinal))
                     return;
-                la = value;
+                _StatusBarSellVal = value;
                 OnPropertyChanged("StatusBarSellVal");
             }
         }
 
         public string StatusResidualQty
         {
-            get => lb;
+            get => _StatusResidualQty;
             set
             {
-                if (string.Equals(lb, value, StringComparison.Ordinal))
+                if (string.Equals(_StatusResidualQty, value, StringComparison.Ordinal))
                     return;
-                lb = value;
+                _StatusResidualQty = value;
                 OnPropertyChanged("StatusResidualQty");
             }
         }
 
         public int selIndexAlType
         {
-            get => lc;
+            get => _selIndexAlType;
             set
             {
-                if (lc == value)
+                if (_selIndexAlType == value)
                     return;
-                lc = value;
+                _selIndexAlType = value;
                 OnPropertyChanged("selIndexAlType");
             }
         }
 
         public int iFocusRowHndl
         {
-            get => ld;
+            get => _iFocusRowHndl;
             set
             {
-                if (ld == value)
+                if (_iFocusRowHndl == value)
                     return;
-                ld = value;
+                _iFocusRowHndl = value;
                 OnPropertyChanged("iFocusRowHndl");
             }
         }

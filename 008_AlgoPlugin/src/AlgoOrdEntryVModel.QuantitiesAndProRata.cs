@@ -383,22 +383,22 @@ namespace AlgoPlugin
                     continue;
                 }
 
-                double dateTime = 0;
+                double dPrice = 0;
                 bool isBuy = item.curBluInfo.TransType == "BUY" ? true : false;
                 if (isBuy)
                 {
-                    dateTime = refPrice + ((dPerc / 100) * refPrice);
+                    dPrice = refPrice + ((dPerc / 100) * refPrice);
                 }
                 else
                 {
-                    dateTime = refPrice - ((dPerc / 100) * refPrice);
+                    dPrice = refPrice - ((dPerc / 100) * refPrice);
                 }
 
                 // The sign is saved before the rounding and applied again afterwards, so a
                 // negative result stays negative after tick rounding.
-                bool isBelow0 = dateTime < 0;
+                bool isBelow0 = dPrice < 0;
 
-                double decVal = dateTime.GetInPreci(sData.PreciPoints).RoundOffToTickSize(sData, isBuy);
+                double decVal = dPrice.GetInPreci(sData.PreciPoints).RoundOffToTickSize(sData, isBuy);
 
                 if (isBelow0 && decVal > 0) decVal = -decVal;
 
@@ -517,20 +517,20 @@ namespace AlgoPlugin
                     continue;
                 }
 
-                double dateTime = 0;
+                double dPrice = 0;
                 bool isBuy = item.curBluInfo.TransType == "BUY" ? true : false;
                 if (isBuy)
                 {
-                    dateTime = refPrice - ((dPerc / 100) * refPrice);
+                    dPrice = refPrice - ((dPerc / 100) * refPrice);
                 }
                 else
                 {
-                    dateTime = refPrice + ((dPerc / 100) * refPrice);
+                    dPrice = refPrice + ((dPerc / 100) * refPrice);
                 }
 
-                bool isBelow0 = dateTime < 0;
+                bool isBelow0 = dPrice < 0;
 
-                double decVal = dateTime.GetInPreci(sData.PreciPoints).RoundOffToTickSize(sData, isBuy);
+                double decVal = dPrice.GetInPreci(sData.PreciPoints).RoundOffToTickSize(sData, isBuy);
 
                 if (isBelow0 && decVal > 0) decVal = -decVal;
 

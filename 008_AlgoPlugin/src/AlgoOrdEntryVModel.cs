@@ -56,7 +56,7 @@ namespace AlgoPlugin
 		/// Defaults to "ANY", the first entry of srcExeVenue, so a fresh window has a valid venue
 		/// selected.
 		/// </summary>
-		string _selDefExeVenue = (string)"ANY";
+		string _selDefExeVenue = "ANY";
 		/// <summary>
 		/// Ordinal comparison: a value differing only in case counts as a change and raises
 		/// notification.
@@ -224,7 +224,7 @@ namespace AlgoPlugin
         /// <summary>
         /// Caption of the place button in its default state.
         /// </summary>
-        string kl = "Place Algo";
+        string _placeBtnTxt = "Place Algo";
         public bool bDefShowViewEnvOnce = true;
         #region Order Entry Free Form Fields
         bool _bCoPXEnabled = true;
@@ -249,14 +249,14 @@ namespace AlgoPlugin
 		DispatcherTimer timStsBar;
 		public string p_selectedAlgoName;
 		private ApiConstants.AlgoEntryMode p_algoEntryMode;
-        AlgoBasketOrderInfo kh;
+        AlgoBasketOrderInfo _curBluInfo;
         ObservableCollection<string> _users;
         #endregion
 		bool _bDescendForEach;
-		ApiConstants.BluType km;
+		ApiConstants.BluType _algoBluType;
 		bool bChildEntryBlue;
 		string _percUnchangedPov = "0";
-		long _chkForSecs = (long)0;
+		long _chkForSecs = 0;
         bool _bWarnConfirmation = true;
 		/// <summary>
 		/// Holds lines that were cut, waiting to be pasted back into the multi-line list.

@@ -62,171 +62,171 @@ namespace AlgoPlugin
         }
 
         // Algo Upload
-        ObservableCollection<AlgoItemData> mq;
+        ObservableCollection<AlgoItemData> _importItems;
         public ObservableCollection<AlgoItemData> importItems
         {
-            get { return mq; }
+            get { return _importItems; }
             set
             {
                 // Assigning the same instance raises no change notification.
-                if (object.Equals(mq, value)) return;
-                mq = value;
+                if (object.Equals(_importItems, value)) return;
+                _importItems = value;
                 this.OnPropertyChanged("importItems");
             }
         }
 
-        ObservableCollection<AlgoItemData> mr;
+        ObservableCollection<AlgoItemData> _SelectedBsktItems;
         public ObservableCollection<AlgoItemData> SelectedBsktItems
         {
-            get { return mr; }
+            get { return _SelectedBsktItems; }
             set
             {
-                if (object.Equals(mr, value)) return;
-                mr = value;
+                if (object.Equals(_SelectedBsktItems, value)) return;
+                _SelectedBsktItems = value;
                 this.OnPropertyChanged("SelectedBsktItems");
             }
         }
 
-        AlgoItemData ms;
+        AlgoItemData _selImpItem;
         public AlgoItemData selImpItem
         {
-            get { return ms; }
+            get { return _selImpItem; }
             set
             {
-                if (object.Equals(ms, value)) return;
-                ms = value;
+                if (object.Equals(_selImpItem, value)) return;
+                _selImpItem = value;
                 this.OnPropertyChanged("selImpItem");
             }
         }
 
-        AlgoItemData mt;
+        AlgoItemData _curSelectedBsktItem;
         public AlgoItemData curSelectedBsktItem
         {
-            get { return mt; }
+            get { return _curSelectedBsktItem; }
             set
             {
-                if (object.Equals(mt, value)) return;
-                mt = value;
+                if (object.Equals(_curSelectedBsktItem, value)) return;
+                _curSelectedBsktItem = value;
                 this.OnPropertyChanged("curSelectedBsktItem");
             }
         }
 
         public Dictionary<string, ScripData> SqlSearchResMap;
-        RelayCommand mu;
+        RelayCommand _cmdPlaceAlgoBasket;
         public RelayCommand cmdPlaceAlgoBasket
         {
-            get { return mu; }
+            get { return _cmdPlaceAlgoBasket; }
             set
             {
-                if (object.Equals(mu, value)) return;
-                mu = value;
+                if (object.Equals(_cmdPlaceAlgoBasket, value)) return;
+                _cmdPlaceAlgoBasket = value;
                 this.OnPropertyChanged("cmdPlaceAlgoBasket");
             }
         }
 
-        private RelayCommand mv;
+        private RelayCommand _cmdResetGrid;
         public RelayCommand cmdResetGrid
         {
-            get { return mv; }
+            get { return _cmdResetGrid; }
             set
             {
-                if (object.Equals(mv, value)) return;
-                mv = value;
+                if (object.Equals(_cmdResetGrid, value)) return;
+                _cmdResetGrid = value;
                 this.OnPropertyChanged("cmdResetGrid");
             }
         }
 
-        private RelayCommand mw;
+        private RelayCommand _cmdImportFiles;
         public RelayCommand cmdImportFiles
         {
-            get { return mw; }
+            get { return _cmdImportFiles; }
             set
             {
-                if (object.Equals(mw, value)) return;
-                mw = value;
+                if (object.Equals(_cmdImportFiles, value)) return;
+                _cmdImportFiles = value;
                 this.OnPropertyChanged("cmdImportFiles");
             }
         }
 
-        private RelayCommand mx;
+        private RelayCommand _cmdImportFolder;
         public RelayCommand cmdImportFolder
         {
-            get { return mx; }
+            get { return _cmdImportFolder; }
             set
             {
-                if (object.Equals(mx, value)) return;
-                mx = value;
+                if (object.Equals(_cmdImportFolder, value)) return;
+                _cmdImportFolder = value;
                 this.OnPropertyChanged("cmdImportFolder");
             }
         }
 
-        private RelayCommand my;
+        private RelayCommand _cmdDeleteBasket;
         public RelayCommand cmdDeleteBasket
         {
-            get { return my; }
+            get { return _cmdDeleteBasket; }
             set
             {
-                if (object.Equals(my, value)) return;
-                my = value;
+                if (object.Equals(_cmdDeleteBasket, value)) return;
+                _cmdDeleteBasket = value;
                 this.OnPropertyChanged("cmdDeleteBasket");
             }
         }
 
-        string mz = "0";
+        string _StatusBarBuyQty = "0";
         public string StatusBarBuyQty
         {
-            get { return this.mz; }
+            get { return this._StatusBarBuyQty; }
             set
             {
-                if (string.Equals(this.mz, value, StringComparison.Ordinal)) return;
-                this.mz = value;
+                if (string.Equals(this._StatusBarBuyQty, value, StringComparison.Ordinal)) return;
+                this._StatusBarBuyQty = value;
                 this.OnPropertyChanged("StatusBarBuyQty");
             }
         }
-        string na = "0";
+        string _StatusBarBuyVal = "0";
         public string StatusBarBuyVal
         {
-            get { return this.na; }
+            get { return this._StatusBarBuyVal; }
             set
             {
-                if (string.Equals(this.na, value, StringComparison.Ordinal)) return;
-                this.na = value;
+                if (string.Equals(this._StatusBarBuyVal, value, StringComparison.Ordinal)) return;
+                this._StatusBarBuyVal = value;
                 this.OnPropertyChanged("StatusBarBuyVal");
             }
         }
 
-        string nb = "0";
+        string _StatusBarSellQty = "0";
         public string StatusBarSellQty
         {
-            get { return this.nb; }
+            get { return this._StatusBarSellQty; }
             set
             {
-                if (string.Equals(this.nb, value, StringComparison.Ordinal)) return;
-                this.nb = value;
+                if (string.Equals(this._StatusBarSellQty, value, StringComparison.Ordinal)) return;
+                this._StatusBarSellQty = value;
                 this.OnPropertyChanged("StatusBarSellQty");
             }
         }
 
-        string nc = "0";
+        string _StatusBarSellVal = "0";
         public string StatusBarSellVal
         {
-            get { return this.nc; }
+            get { return this._StatusBarSellVal; }
             set
             {
-                if (string.Equals(this.nc, value, StringComparison.Ordinal)) return;
-                this.nc = value;
+                if (string.Equals(this._StatusBarSellVal, value, StringComparison.Ordinal)) return;
+                this._StatusBarSellVal = value;
                 this.OnPropertyChanged("StatusBarSellVal");
             }
         }
         private ObservableCollection<string> onlineUser;
-        String nd;
+        String _strImpSts;
         public String strImpSts
         {
-            get { return this.nd; }
+            get { return this._strImpSts; }
             set
             {
-                if (String.Equals(this.nd, value, StringComparison.Ordinal)) return;
-                this.nd = value;
+                if (String.Equals(this._strImpSts, value, StringComparison.Ordinal)) return;
+                this._strImpSts = value;
                 this.OnPropertyChanged("strImpSts");
             }
         }

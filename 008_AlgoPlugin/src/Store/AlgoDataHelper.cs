@@ -2125,7 +2125,7 @@ namespace AlgoPlugin.Store
 			{
 				if (string.IsNullOrWhiteSpace(strTime))
 					return false;
-				DateTime dt = DateTime.ParseExact(strTime, strFormat, CultureInfo.InvariantCulture);
+				DateTime.ParseExact(strTime, strFormat, CultureInfo.InvariantCulture);
 				return true;
 			}
 			catch
@@ -2142,8 +2142,7 @@ namespace AlgoPlugin.Store
 		{
 			try
 			{
-				DateTime dt = DateTime.ParseExact(strTime, strFormat, CultureInfo.InvariantCulture);
-				return dt;
+				return DateTime.ParseExact(strTime, strFormat, CultureInfo.InvariantCulture);
 			}
 			catch
 			{
