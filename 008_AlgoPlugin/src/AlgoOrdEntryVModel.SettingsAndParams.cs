@@ -534,7 +534,7 @@ namespace AlgoPlugin
             }
             String smgbox = "Confirm Split of EXCH:ANY BLU into ANY/NSE/BSE Lines or UnderLines";
             // The split goes ahead only when the dialog returns 1.
-            if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(targetWin, "Confirmation", smgbox) != 1)
+            if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(targetWin, "Confirmation", smgbox) != ApiConstants.OK)
                 return;
 
             AlgoMultiSplitter algoMultiSplitter = new AlgoMultiSplitter { Owner = targetWin };
@@ -550,7 +550,7 @@ namespace AlgoPlugin
         private void ReloadAlgoNames()
         {
             String smgbox = "Do you want to Refresh Algo OrderEntry ?";
-            if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(targetWin, "Confirmation", smgbox) != 1)
+            if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(targetWin, "Confirmation", smgbox) != ApiConstants.OK)
                 return;
 
             // Selection, the name list and the cached map are all cleared before GetAllAlgo

@@ -626,7 +626,7 @@ namespace AlgoPlugin
 
                     // Cancel applies the pause quantity offset and stops this submit, so the
                     // operator has to submit again.
-                    if( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", paused, MsgBoxButtons.OK_CANCEL ) != 1 )
+                    if( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", paused, MsgBoxButtons.OK_CANCEL ) != ApiConstants.OK )
                     {
                         RecalPauseQty();
                         AlgoPluginStore.uftactions.ShowToastMessage( "Pause Qty offset applied" , 1, false );
@@ -671,7 +671,7 @@ namespace AlgoPlugin
             if ( !string.IsNullOrEmpty( strMesg ) )
             {
                 strMesg += "\n[OK]Continue anyway...";
-                if ( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", strMesg, MsgBoxButtons.OK_CANCEL ) != 1 )
+                if ( AlgoPluginStore.uftactions.ShowMessageBoxDailog( targetWin, "Confirmation", strMesg, MsgBoxButtons.OK_CANCEL ) != ApiConstants.OK )
                     return;
             }
 

@@ -241,7 +241,7 @@ namespace AlgoPlugin
         {
             if (this.importItems.Count == 0) return;
             // A dialog result of 1 is taken as Yes. Any other answer keeps the grid.
-            if (!bDontAsk && AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Clear Basket List", MsgBoxButtons.YES_NO) != 1) return;
+            if (!bDontAsk && AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", "Do you want to Clear Basket List", MsgBoxButtons.YES_NO) != ApiConstants.OK) return;
             this.importItems.Clear();
             ClearStatusbar();
             // The running import counters restart only when the grid is cleared.
@@ -1043,7 +1043,7 @@ namespace AlgoPlugin
             if (bHasVErr)
             {
                 string strmsg = "AlgoBaskets with Validation Errors will be excluded from Place.\n Do you want to continue?";
-                if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strmsg, MsgBoxButtons.YES_NO) != 1)
+                if (AlgoPluginStore.uftactions.ShowMessageBoxDailog(null, "Confirmation", strmsg, MsgBoxButtons.YES_NO) != ApiConstants.OK)
                     return;
             }
             bool bPlaced = false;
