@@ -868,26 +868,23 @@ namespace MilaBex
         /// <param name="clientid">Clientid.</param>
         public static bool RemoveCNTOrderSubscription(string clientid)
         {
-            string[] subscription = SessionState.gblGenOnUpdtSubscription.GetValueFromDictionary("/CNTOrderUpdate" + clientid);
+            string[] subscription = SessionState.gblGenOnUpdtSubscription.UnRegisterScripFromSubscription("/CNTOrderUpdate" + clientid);
             if (subscription != null)
             {
                 SessionState.RemoveSubscription("/CNTOrderUpdate" + clientid, SessionState._order_endpoint, subscription, true);
-                SessionState.gblGenOnUpdtSubscription.Items.Remove("/CNTOrderUpdate" + clientid);
             }
 
             // The plain order, trade and tagged order keys are all removed here.
-            string[] cnttradesub = SessionState.gblGenOnUpdtSubscription.GetValueFromDictionary("/CNTTradeUpdate" + clientid);
+            string[] cnttradesub = SessionState.gblGenOnUpdtSubscription.UnRegisterScripFromSubscription("/CNTTradeUpdate" + clientid);
             if (cnttradesub != null)
             {
                 SessionState.RemoveSubscription("/CNTTradeUpdate" + clientid, SessionState._order_endpoint, cnttradesub, true);
-                SessionState.gblGenOnUpdtSubscription.Items.Remove("/CNTTradeUpdate" + clientid);
             }
 
-            string[] tradesubscription = SessionState.gblGenOnUpdtSubscription.GetValueFromDictionary("/CNTOrderUpdateWithTag" + clientid);
+            string[] tradesubscription = SessionState.gblGenOnUpdtSubscription.UnRegisterScripFromSubscription("/CNTOrderUpdateWithTag" + clientid);
             if (tradesubscription != null)
             {
                 SessionState.RemoveSubscription("/CNTOrderUpdateWithTag" + clientid, SessionState._order_endpoint, tradesubscription, true);
-                SessionState.gblGenOnUpdtSubscription.Items.Remove("/CNTOrderUpdateWithTag" + clientid);
             }
 
             return true;
