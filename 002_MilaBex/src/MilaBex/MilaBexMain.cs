@@ -673,10 +673,10 @@ namespace MilaBex
             // The old connection is kept so it can be closed only after the replacement has been
             // built. The old callbacks are kept so they can be handed the new ones below.
             CozyMQFramework.cozyMain cmq = CozyConnection;
-            // Clearing assumes both dictionaries exist. That holds after a successful
-            // ConnectToConfigServer that went through ParseExtraParams.
+            // ConfigValues exists after a successful ConnectToConfigServer; ExtraParams only if a
+            // server returned the prefixed payload.
             ConfigValues.Clear();
-            ExtraParams.Clear();
+            ExtraParams?.Clear();
             NorenSessionCallback ibr = FeedBroker;
             NorenSessionCallback itrd = OrderBroker;
             NorenSessionCallback ireq = RequestBroker;
@@ -730,8 +730,9 @@ namespace MilaBex
                     return CreateConnection([strEndPoint], strProfile);
                 ConfigValues?.Clear();
                 ExtraParams?.Clear();
-                // Nulling the connection and broker fields makes CreateConnection build everything
-                // anew against the chosen server.
+                // The old connection is closed; nulling the connection and broker fields makes
+                // CreateConnection build everything anew against the chosen server.
+                CozyConnection.cozy_closure();
                 CozyConnection = null;
                 FeedBroker = null;
                 OrderBroker = null;
@@ -1011,10 +1012,10 @@ namespace MilaBex
                 if (!string.IsNullOrEmpty(sa[i]) && sa[i].Contains('~'))
                 {
                     string[] ar1 = sa[i].Split('~');
-                    // Only the first two parts of each pair are used. A duplicate key makes Add
-                    // throw, and an entry such as "a~" stores an empty value. For example,
-                    // "A~1|B~2" gives two entries.
-                    ExtraParams.Add(ar1[0], ar1[1]);
+                    // Only the first two parts of each pair are used. A key seen before, also from
+                    // an earlier server's payload, takes the new value, and an entry such as "a~"
+                    // stores an empty value. For example, "A~1|B~2" gives two entries.
+                    ExtraParams[ar1[0]] = ar1[1];
                 }
             }
             if (ExtraParams.ContainsKey("LINUXENCRYTEP"))

@@ -148,7 +148,7 @@ namespace MilaBex
         public const string CMD_SAVE_MARKETWATCH = ApiConstants.NOREN_REQ_SAVE_GRP;
         public const string PLACE_ORD = "aqPlcOrd";
 
-        // ReqBroker.UsersAccounts: t*/u*/v* are log texts, b* and gA routes and keys.
+        // ReqBroker.UsersAccounts: t*/u*/v* are log texts, b*, gA and tJ routes and keys.
         public const string tJ = ApiConstants.NOREN_REQ_ADDMOD_ROLES;
         public const string tK = "Get role names";
         public static readonly string bLz = StringCache.du(-1111182328);

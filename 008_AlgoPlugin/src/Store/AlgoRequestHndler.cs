@@ -339,11 +339,11 @@ namespace AlgoPlugin.Store
 
             // Both the params and their Algoexec must be present; otherwise nothing is sent.
             if (bsktParams == null || bsktParams.Algoexec == null) return;
-            responseData = SyreVex.ApiUtils.ProtoSerialize(bsktParams);
 
             var execParam = bsktParams.Algoexec;
             if (execParam == null) return;
             execParam.ModifyAlgoInstance = true;
+            responseData = SyreVex.ApiUtils.ProtoSerialize(bsktParams);
 
             string strTag = string.Empty;
             // A line is identified as basket-line; a sub-line also adds the sub-line id to the
@@ -375,11 +375,10 @@ namespace AlgoPlugin.Store
             // is registered here.
             if (bsktParams == null || bsktParams.Extalgoexec == null) return;
 
-            responseData = SyreVex.ApiUtils.ProtoSerialize(bsktParams);
-
             var execParam = bsktParams.Extalgoexec;
             if (execParam == null) return;
             execParam.ModifyAlgoInstance = true;
+            responseData = SyreVex.ApiUtils.ProtoSerialize(bsktParams);
 
             if (bLine)
             {

@@ -36,6 +36,19 @@ namespace Tests.MilaBexConnection
         }
 
         [Fact]
+        public void AConfigPayloadWithoutTheEndpointLeavesTheNextServersPayloadReadable()
+        {
+            api = NewApi();
+            object[] first = ["LINUXENCRYT|A~1", null], next = ["LINUXENCRYT|A~1|LINUXENCRYTEP~{}", null];
+
+            MilaBexRig.Call(api, "ParseExtraParams", first);
+            MilaBexRig.Call(api, "ParseExtraParams", next);
+
+            Assert.Equal("INVALIDKEY", first[1]);
+            Assert.Equal("{}", next[1]);
+        }
+
+        [Fact]
         public void DirectConnectionAddsDevicesByEndpointAndLicenceRefusalClosesThem()
         {
             using var broker = StartBroker();

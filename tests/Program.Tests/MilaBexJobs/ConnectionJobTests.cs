@@ -70,5 +70,24 @@ namespace Tests.MilaBexJobs
             Assert.True(WaitUntil(() => again.HasSubscription("MW", "NSE", "22"), 20000));
             Assert.Equal(1, hooks);
         }
+
+        [Fact]
+        public void SwitchingServerOrFailingOverClosesTheOldConnection()
+        {
+            using var rig = new MilaBexRig(new Recorder());
+            var old = rig.Api.CozyConnection;
+            string ep = rig.Api._req_endpoint;
+            rig.Api.ConfigValues = new() { ["k"] = "v" }; // the config server answered plain JSON, so no ExtraParams
+
+            Assert.True(rig.Api.ConnectToBackupServer());
+            Assert.False(old.getDevice(ep).isConnected());
+
+            using var again = new MilaBexRig(new Recorder());
+            old = again.Api.CozyConnection;
+            ep = again.Api._req_endpoint;
+            Assert.False(again.Api.ConnectToChosenServer(again.Brokers[MilaBexRig.Req].Endpoint, "key", "other")); // the key is refused
+            again.Api.CozyConnection = old;
+            Assert.False(old.getDevice(ep).isConnected());
+        }
     }
 }
